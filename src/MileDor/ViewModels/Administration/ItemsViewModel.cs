@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.Administration
+{
+    class ItemsViewModel
+    {
+        public ItemsViewModel()
+        {
+        }
+    }
+}

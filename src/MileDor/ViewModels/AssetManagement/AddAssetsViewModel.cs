@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.AssetManagement
+{
+    class AddAssetsViewModel
+    {
+        public AddAssetsViewModel()
+        {
+        }
+    }
+}

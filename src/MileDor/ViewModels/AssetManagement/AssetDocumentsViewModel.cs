@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.AssetManagement
+{
+    class AssetDocumentsViewModel
+    {
+        public AssetDocumentsViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.Procurement
+{
+    class DeliveryOrdersViewModel
+    {
+        public DeliveryOrdersViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.Procurement
+{
+    class InvoicesViewModel
+    {
+        public InvoicesViewModel()
+        {
+        }
+    }
+}

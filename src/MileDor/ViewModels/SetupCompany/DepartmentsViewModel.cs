@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.SetupCompany
+{
+    class DepartmentsViewModel
+    {
+        public DepartmentsViewModel()
+        {
+        }
+    }
+}

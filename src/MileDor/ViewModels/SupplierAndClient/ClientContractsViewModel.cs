@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.SupplierAndClient
+{
+    class ClientContractsViewModel
+    {
+        public ClientContractsViewModel()
+        {
+        }
+    }
+}

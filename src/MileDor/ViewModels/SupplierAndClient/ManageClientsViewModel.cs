@@ -1,0 +1,9 @@
+namespace MileDor.ViewModels.SupplierAndClient
+{
+    class ManageClientsViewModel
+    {
+        public ManageClientsViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace MileDor.Views.Administration
+{
+    public partial class Preplist : ContentPage
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace MileDor.Views.ListPages {
+    using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
+    
+    
+    public partial class NewApprovals : ContentPage {
+    }
+}
