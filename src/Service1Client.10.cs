@@ -11,6 +11,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using WcfService2;
+namespace MileDor.WCF;
 
 public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
 

@@ -16,8 +16,8 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using FAMWCF;
 using WcfService2;
-using YRLocalService.Helpers;
 using WcfService2.Classes;
+namespace MileDor.WCF;
 
 
 public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1

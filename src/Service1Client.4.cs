@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.ComponentModel;
 using System;
+namespace MileDor.WCF;
 
 
 public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {

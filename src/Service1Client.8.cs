@@ -1,3 +1,4 @@
+namespace MileDor.WCF;
 public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
     
     /// <summary>

@@ -3,7 +3,7 @@ namespace FAMWCF {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="FAN_BOM", Namespace="http://schemas.datacontract.org/2004/07/FAMWCF")]
-    public class FAN_BOM {
+    public partial class FAN_BOM {
         
         private bool BOMActiveField;
         

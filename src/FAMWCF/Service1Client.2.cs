@@ -2,8 +2,9 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Threading;
+using FAMWCF;
 
-namespace FAMWCF
+namespace MileDor.WCF
 {
     public partial class Service1Client : ClientBase<IService1>, IService1
     {

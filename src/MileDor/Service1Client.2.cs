@@ -1,6 +1,4 @@
-namespace MileDor {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace MileDor.WCF {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         private void OnGetSelectedSalesFromPOInfomationCompleted(object state) {

@@ -1,4 +1,4 @@
-namespace MileDor {
+namespace MileDor.WCF {
     using System;
 
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {

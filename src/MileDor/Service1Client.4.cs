@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MileDor {
+namespace MileDor.WCF {
     
     
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {

@@ -1,9 +1,7 @@
-namespace MileDor {
+namespace MileDor.WCF {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         private System.IAsyncResult OnBeginGetPaidOutPdf(object[] inValues, System.AsyncCallback callback, object asyncState) {

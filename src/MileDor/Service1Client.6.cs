@@ -1,7 +1,5 @@
-namespace MileDor
+namespace MileDor.WCF
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1
     {
 

@@ -1,18 +1,16 @@
 using System;
 using FAMWCF;
-using MileDor.MyService;
-using MileDor.Pages;
 using MileDor.Services;
 using Newtonsoft.Json;
 
-namespace MileDor
+namespace MileDor.WCF
 {
-	public partial class Service1Client : System.ServiceModel.ClientBase<MyService.IService1>, MyService.IService1
+	public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1
 	{
 		#region Company By User
 		public FANSP_CompanyNames_For_User_Result[] GetCompanyByUser(int userID)
 		{
-			return ((MyService.IService1)(this)).EndGetCompanyByUser(((MyService.IService1)(this)).BeginGetCompanyByUser(userID, null, null));
+			return ((IService1)(this)).EndGetCompanyByUser(((IService1)(this)).BeginGetCompanyByUser(userID, null, null));
 		}
 		#endregion
 
@@ -20,63 +18,63 @@ namespace MileDor
 		#region GetInvoiceForGRN
 		public bool EndGetInvoiceForGRN(string PoNumber)
 		{
-			return ((MyService.IService1)(this)).EndGetInvoiceForGRN(((MyService.IService1)(this)).BeginGetInvoiceForGRN(PoNumber, null, null));
+			return ((IService1)(this)).EndGetInvoiceForGRN(((IService1)(this)).BeginGetInvoiceForGRN(PoNumber, null, null));
 		}
 		#endregion
 
 		#region UploadQuoteAttachments
 		public void UploadQuoteAttachments(int quoteId, WcfService2.Classes.UploadQuoteAttachment[] attachList)
 		{
-			((MyService.IService1)(this)).EndUploadQuoteAttachments(((MyService.IService1)(this)).BeginUploadQuoteAttachments(quoteId, attachList, null, null));
+			((IService1)(this)).EndUploadQuoteAttachments(((IService1)(this)).BeginUploadQuoteAttachments(quoteId, attachList, null, null));
 		}
 		#endregion
 
 		#region CreateStockTransfer1
 		public string EndCreateStockTransfer1(int supplierDetailsID, int companyFromID, int CompanyToID, System.DateTime createdDate, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, bool exported, int[] itemID, string[] itemCode, string[] itemName, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, decimal[] Qty, string pdfDocument)
 		{
-			return ((MyService.IService1)(this)).EndCreateStockTransfer1(((MyService.IService1)(this)).BeginCreateStockTransfer1(supplierDetailsID, companyFromID, CompanyToID, createdDate, createdBy, subTotal, vatTotal, total, notes, exported, itemID, itemCode, itemName, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Qty, pdfDocument, null, null));
+			return ((IService1)(this)).EndCreateStockTransfer1(((IService1)(this)).BeginCreateStockTransfer1(supplierDetailsID, companyFromID, CompanyToID, createdDate, createdBy, subTotal, vatTotal, total, notes, exported, itemID, itemCode, itemName, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Qty, pdfDocument, null, null));
 		}
 		#endregion
 
 		#region POInvoices
 		public WcfService2.Service1PoWithoutInvoices[] EndPOInvoices()
 		{
-			return ((MyService.IService1)(this)).EndPOInvoices(((MyService.IService1)(this)).BeginPOInvoices(null, null));
+			return ((IService1)(this)).EndPOInvoices(((IService1)(this)).BeginPOInvoices(null, null));
 		}
 		#endregion
 
 		#region GetCities
 		public WcfService2.Classes.CityInfo[] EndGetCities()
 		{
-			return ((MyService.IService1)(this)).EndGetCities(((MyService.IService1)(this)).BeginGetCities(null, null));
+			return ((IService1)(this)).EndGetCities(((IService1)(this)).BeginGetCities(null, null));
 		}
 		#endregion
 
 		#region GetTax
 		public string[] EndGetTax()
 		{
-			return ((MyService.IService1)(this)).EndGetTax(((MyService.IService1)(this)).BeginGetTax(null, null));
+			return ((IService1)(this)).EndGetTax(((IService1)(this)).BeginGetTax(null, null));
 		}
 		#endregion
 
 		#region GetInvoices
 		public FAMWCF.FANSP_Invoice_Details_Get_Result[] EndGetInvoices()
 		{
-			return ((MyService.IService1)(this)).EndGetInvoices(((MyService.IService1)(this)).BeginGetInvoices(null, null));
+			return ((IService1)(this)).EndGetInvoices(((IService1)(this)).BeginGetInvoices(null, null));
 		}
 		#endregion
 
 		#region InsertUser
 		public bool EndInsertUser(string employeeID, string firstName, string lastName, int workFlowID, bool active, string cell, string workNumber, string email, int locationID, int securityAccessID, string loginName, string password, int addedBy, int companyDetailsID)
 		{
-			return ((MyService.IService1)(this)).EndInsertUser(((MyService.IService1)(this)).BeginInsertUser(employeeID, firstName, lastName, workFlowID, active, cell, workNumber, email, locationID, securityAccessID, loginName, password, addedBy, companyDetailsID, null, null));
+			return ((IService1)(this)).EndInsertUser(((IService1)(this)).BeginInsertUser(employeeID, firstName, lastName, workFlowID, active, cell, workNumber, email, locationID, securityAccessID, loginName, password, addedBy, companyDetailsID, null, null));
 		}
 		#endregion
 
 		#region GetUsers
 		public string[] EndGetUsers()
 		{
-			return ((MyService.IService1)(this)).EndGetUsers(((MyService.IService1)(this)).BeginGetUsers(null, null));
+			return ((IService1)(this)).EndGetUsers(((IService1)(this)).BeginGetUsers(null, null));
 		}
 		#endregion
 
@@ -84,13 +82,13 @@ namespace MileDor
 		#region GetUserbyID
 		public string EndGetUserbyID(int userID)
 		{
-			return ((MyService.IService1)(this)).EndGetUserbyID(((MyService.IService1)(this)).BeginGetUserbyID(userID, null, null));
+			return ((IService1)(this)).EndGetUserbyID(((IService1)(this)).BeginGetUserbyID(userID, null, null));
 		}
 		#endregion
 
 		#region GetCompanyByUser operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		FAMWCF.FANSP_CompanyNames_For_User_Result[] MyService.IService1.EndGetCompanyByUser(IAsyncResult result)
+		FAMWCF.FANSP_CompanyNames_For_User_Result[] IService1.EndGetCompanyByUser(IAsyncResult result)
 		{
 			return base.Channel.EndGetCompanyByUser(result);
 		}
@@ -98,12 +96,12 @@ namespace MileDor
 		private IAsyncResult OnBeginGetCompanyByUser(object[] inValues, AsyncCallback callback, object asyncState)
 		{
 			int userID = (int)inValues[0];
-			return ((MyService.IService1)(this)).BeginGetCompanyByUser(userID, callback, asyncState);
+			return ((IService1)(this)).BeginGetCompanyByUser(userID, callback, asyncState);
 		}
 
 		private object[] OnEndGetCompanyByUser(IAsyncResult result)
 		{
-			FAMWCF.FANSP_CompanyNames_For_User_Result[] companies = ((MyService.IService1)(this)).EndGetCompanyByUser(result);
+			FAMWCF.FANSP_CompanyNames_For_User_Result[] companies = ((IService1)(this)).EndGetCompanyByUser(result);
 			return new object[] { companies };
 		}
 
@@ -141,13 +139,13 @@ namespace MileDor
 
 		#region GetInvoiceForGRN operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetInvoiceForGRN(string poNumber, AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetInvoiceForGRN(string poNumber, AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetInvoiceForGRN(poNumber, callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		bool MyService.IService1.EndGetInvoiceForGRN(IAsyncResult result)
+		bool IService1.EndGetInvoiceForGRN(IAsyncResult result)
 		{
 			return base.Channel.EndGetInvoiceForGRN(result);
 		}
@@ -155,12 +153,12 @@ namespace MileDor
 		private IAsyncResult OnBeginGetInvoiceForGRN(object[] inValues, AsyncCallback callback, object asyncState)
 		{
 			string poNumber = (string)inValues[0];
-			return ((MyService.IService1)(this)).BeginGetInvoiceForGRN(poNumber, callback, asyncState);
+			return ((IService1)(this)).BeginGetInvoiceForGRN(poNumber, callback, asyncState);
 		}
 
 		private object[] OnEndGetInvoiceForGRN(IAsyncResult result)
 		{
-			bool hasInvoice = ((MyService.IService1)(this)).EndGetInvoiceForGRN(result);
+			bool hasInvoice = ((IService1)(this)).EndGetInvoiceForGRN(result);
 			return new object[] { hasInvoice };
 		}
 
@@ -198,13 +196,13 @@ namespace MileDor
 
 		#region UploadQuoteAttachments operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginUploadQuoteAttachments(int quoteId, WcfService2.Classes.UploadQuoteAttachment[] attachList, AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginUploadQuoteAttachments(int quoteId, WcfService2.Classes.UploadQuoteAttachment[] attachList, AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginUploadQuoteAttachments(quoteId, attachList, callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		void MyService.IService1.EndUploadQuoteAttachments(IAsyncResult result)
+		void IService1.EndUploadQuoteAttachments(IAsyncResult result)
 		{
 			base.Channel.EndUploadQuoteAttachments(result);
 		}
@@ -213,12 +211,12 @@ namespace MileDor
 		{
 			int quoteId = (int)inValues[0];
 			WcfService2.Classes.UploadQuoteAttachment[] attachList = (WcfService2.Classes.UploadQuoteAttachment[])inValues[1];
-			return ((MyService.IService1)(this)).BeginUploadQuoteAttachments(quoteId, attachList, callback, asyncState);
+			return ((IService1)(this)).BeginUploadQuoteAttachments(quoteId, attachList, callback, asyncState);
 		}
 
 		private object[] OnEndUploadQuoteAttachments(IAsyncResult result)
 		{
-			((MyService.IService1)(this)).EndUploadQuoteAttachments(result);
+			((IService1)(this)).EndUploadQuoteAttachments(result);
 			return null;
 		}
 
@@ -256,20 +254,20 @@ namespace MileDor
 
 		#region CreateStockTransfer1 operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginCreateStockTransfer1(int supplierDetailsID, int companyFromID, int CompanyToID, System.DateTime createdDate, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, bool exported, int[] itemID, string[] itemCode, string[] itemName, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, decimal[] Qty, string pdfDocument, AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginCreateStockTransfer1(int supplierDetailsID, int companyFromID, int CompanyToID, System.DateTime createdDate, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, bool exported, int[] itemID, string[] itemCode, string[] itemName, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, decimal[] Qty, string pdfDocument, AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginCreateStockTransfer1(supplierDetailsID, companyFromID, CompanyToID, createdDate, createdBy, subTotal, vatTotal, total, notes, exported, itemID, itemCode, itemName, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Qty, pdfDocument, callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		string MyService.IService1.EndCreateStockTransfer1(IAsyncResult result)
+		string IService1.EndCreateStockTransfer1(IAsyncResult result)
 		{
 			return base.Channel.EndCreateStockTransfer1(result);
 		}
 
 		private IAsyncResult OnBeginCreateStockTransfer1(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginCreateStockTransfer1(
+			return ((IService1)(this)).BeginCreateStockTransfer1(
 				(int)inValues[0], (int)inValues[1], (int)inValues[2], (System.DateTime)inValues[3], (int)inValues[4],
 				(decimal)inValues[5], (decimal)inValues[6], (decimal)inValues[7], (string)inValues[8], (bool)inValues[9],
 				(int[])inValues[10], (string[])inValues[11], (string[])inValues[12],
@@ -279,7 +277,7 @@ namespace MileDor
 
 		private object[] OnEndCreateStockTransfer1(IAsyncResult result)
 		{
-			string message = ((MyService.IService1)(this)).EndCreateStockTransfer1(result);
+			string message = ((IService1)(this)).EndCreateStockTransfer1(result);
 			return new object[] { message };
 		}
 
@@ -322,25 +320,25 @@ namespace MileDor
 
 		#region POInvoices operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginPOInvoices(AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginPOInvoices(AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginPOInvoices(callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Service1PoWithoutInvoices[] MyService.IService1.EndPOInvoices(IAsyncResult result)
+		WcfService2.Service1PoWithoutInvoices[] IService1.EndPOInvoices(IAsyncResult result)
 		{
 			return base.Channel.EndPOInvoices(result);
 		}
 
 		private IAsyncResult OnBeginPOInvoices(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginPOInvoices(callback, asyncState);
+			return ((IService1)(this)).BeginPOInvoices(callback, asyncState);
 		}
 
 		private object[] OnEndPOInvoices(IAsyncResult result)
 		{
-			WcfService2.Service1PoWithoutInvoices[] orders = ((MyService.IService1)(this)).EndPOInvoices(result);
+			WcfService2.Service1PoWithoutInvoices[] orders = ((IService1)(this)).EndPOInvoices(result);
 			return new object[] { orders };
 		}
 
@@ -378,25 +376,25 @@ namespace MileDor
 
 		#region GetCities operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetCities(AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetCities(AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetCities(callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Classes.CityInfo[] MyService.IService1.EndGetCities(IAsyncResult result)
+		WcfService2.Classes.CityInfo[] IService1.EndGetCities(IAsyncResult result)
 		{
 			return base.Channel.EndGetCities(result);
 		}
 
 		private IAsyncResult OnBeginGetCities(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginGetCities(callback, asyncState);
+			return ((IService1)(this)).BeginGetCities(callback, asyncState);
 		}
 
 		private object[] OnEndGetCities(IAsyncResult result)
 		{
-			WcfService2.Classes.CityInfo[] cities = ((MyService.IService1)(this)).EndGetCities(result);
+			WcfService2.Classes.CityInfo[] cities = ((IService1)(this)).EndGetCities(result);
 			return new object[] { cities };
 		}
 
@@ -434,25 +432,25 @@ namespace MileDor
 
 		#region GetTax operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetTax(AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetTax(AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetTax(callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		string[] MyService.IService1.EndGetTax(IAsyncResult result)
+		string[] IService1.EndGetTax(IAsyncResult result)
 		{
 			return base.Channel.EndGetTax(result);
 		}
 
 		private IAsyncResult OnBeginGetTax(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginGetTax(callback, asyncState);
+			return ((IService1)(this)).BeginGetTax(callback, asyncState);
 		}
 
 		private object[] OnEndGetTax(IAsyncResult result)
 		{
-			string[] taxes = ((MyService.IService1)(this)).EndGetTax(result);
+			string[] taxes = ((IService1)(this)).EndGetTax(result);
 			return new object[] { taxes };
 		}
 
@@ -490,25 +488,25 @@ namespace MileDor
 
 		#region GetInvoices operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetInvoices(AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetInvoices(AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetInvoices(callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		FAMWCF.FANSP_Invoice_Details_Get_Result[] MyService.IService1.EndGetInvoices(IAsyncResult result)
+		FAMWCF.FANSP_Invoice_Details_Get_Result[] IService1.EndGetInvoices(IAsyncResult result)
 		{
 			return base.Channel.EndGetInvoices(result);
 		}
 
 		private IAsyncResult OnBeginGetInvoices(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginGetInvoices(callback, asyncState);
+			return ((IService1)(this)).BeginGetInvoices(callback, asyncState);
 		}
 
 		private object[] OnEndGetInvoices(IAsyncResult result)
 		{
-			FAMWCF.FANSP_Invoice_Details_Get_Result[] invoices = ((MyService.IService1)(this)).EndGetInvoices(result);
+			FAMWCF.FANSP_Invoice_Details_Get_Result[] invoices = ((IService1)(this)).EndGetInvoices(result);
 			return new object[] { invoices };
 		}
 
@@ -546,20 +544,20 @@ namespace MileDor
 
 		#region InsertUser operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginInsertUser(string employeeID, string firstName, string lastName, int workFlowID, bool active, string cell, string workNumber, string email, int locationID, int securityAccessID, string loginName, string password, int addedBy, int companyDetailsID, AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginInsertUser(string employeeID, string firstName, string lastName, int workFlowID, bool active, string cell, string workNumber, string email, int locationID, int securityAccessID, string loginName, string password, int addedBy, int companyDetailsID, AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginInsertUser(employeeID, firstName, lastName, workFlowID, active, cell, workNumber, email, locationID, securityAccessID, loginName, password, addedBy, companyDetailsID, callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		bool MyService.IService1.EndInsertUser(IAsyncResult result)
+		bool IService1.EndInsertUser(IAsyncResult result)
 		{
 			return base.Channel.EndInsertUser(result);
 		}
 
 		private IAsyncResult OnBeginInsertUser(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginInsertUser(
+			return ((IService1)(this)).BeginInsertUser(
 				(string)inValues[0], (string)inValues[1], (string)inValues[2], (int)inValues[3], (bool)inValues[4],
 				(string)inValues[5], (string)inValues[6], (string)inValues[7], (int)inValues[8], (int)inValues[9],
 				(string)inValues[10], (string)inValues[11], (int)inValues[12], (int)inValues[13],
@@ -568,7 +566,7 @@ namespace MileDor
 
 		private object[] OnEndInsertUser(IAsyncResult result)
 		{
-			bool inserted = ((MyService.IService1)(this)).EndInsertUser(result);
+			bool inserted = ((IService1)(this)).EndInsertUser(result);
 			return new object[] { inserted };
 		}
 
@@ -611,25 +609,25 @@ namespace MileDor
 
 		#region GetUsers operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetUsers(AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetUsers(AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetUsers(callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		string[] MyService.IService1.EndGetUsers(IAsyncResult result)
+		string[] IService1.EndGetUsers(IAsyncResult result)
 		{
 			return base.Channel.EndGetUsers(result);
 		}
 
 		private IAsyncResult OnBeginGetUsers(object[] inValues, AsyncCallback callback, object asyncState)
 		{
-			return ((MyService.IService1)(this)).BeginGetUsers(callback, asyncState);
+			return ((IService1)(this)).BeginGetUsers(callback, asyncState);
 		}
 
 		private object[] OnEndGetUsers(IAsyncResult result)
 		{
-			string[] users = ((MyService.IService1)(this)).EndGetUsers(result);
+			string[] users = ((IService1)(this)).EndGetUsers(result);
 			return new object[] { users };
 		}
 
@@ -667,13 +665,13 @@ namespace MileDor
 
 		#region GetUserbyID operation
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		IAsyncResult MyService.IService1.BeginGetUserbyID(int userID, AsyncCallback callback, object asyncState)
+		IAsyncResult IService1.BeginGetUserbyID(int userID, AsyncCallback callback, object asyncState)
 		{
 			return base.Channel.BeginGetUserbyID(userID, callback, asyncState);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		string MyService.IService1.EndGetUserbyID(IAsyncResult result)
+		string IService1.EndGetUserbyID(IAsyncResult result)
 		{
 			return base.Channel.EndGetUserbyID(result);
 		}
@@ -681,12 +679,12 @@ namespace MileDor
 		private IAsyncResult OnBeginGetUserbyID(object[] inValues, AsyncCallback callback, object asyncState)
 		{
 			int userID = (int)inValues[0];
-			return ((MyService.IService1)(this)).BeginGetUserbyID(userID, callback, asyncState);
+			return ((IService1)(this)).BeginGetUserbyID(userID, callback, asyncState);
 		}
 
 		private object[] OnEndGetUserbyID(IAsyncResult result)
 		{
-			string user = ((MyService.IService1)(this)).EndGetUserbyID(result);
+			string user = ((IService1)(this)).EndGetUserbyID(result);
 			return new object[] { user };
 		}
 		#endregion

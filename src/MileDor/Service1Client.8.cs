@@ -1,15 +1,15 @@
-namespace MileDor {
+namespace MileDor.WCF {
     using System;
 
 
-    public partial class Service1Client : System.ServiceModel.ClientBase<MileDor.IService1>, MileDor.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         public void GetActiveUOMAsync(object userState) {
             if ((this.onBeginGetActiveUOMDelegate == null)) {
-                this.onBeginGetActiveUOMDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginGetActiveUOM);
+                this.onBeginGetActiveUOMDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetActiveUOM);
             }
             if ((this.onEndGetActiveUOMDelegate == null)) {
-                this.onEndGetActiveUOMDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndGetActiveUOM);
+                this.onEndGetActiveUOMDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetActiveUOM);
             }
             if ((this.onGetActiveUOMCompletedDelegate == null)) {
                 this.onGetActiveUOMCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetActiveUOMCompleted);
@@ -18,30 +18,30 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginItemSupplierDetails(string ItemID, string SupplierID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginItemSupplierDetails(string ItemID, string SupplierID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginItemSupplierDetails(ItemID, SupplierID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndItemSupplierDetails(System.IAsyncResult result) {
+        string[] IService1.EndItemSupplierDetails(System.IAsyncResult result) {
             return base.Channel.EndItemSupplierDetails(result);
         }
         
         private System.IAsyncResult OnBeginItemSupplierDetails(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ItemID = ((string)(inValues[0]));
             string SupplierID = ((string)(inValues[1]));
-            return ((MileDor.IService1)(this)).BeginItemSupplierDetails(ItemID, SupplierID, callback, asyncState);
+            return ((IService1)(this)).BeginItemSupplierDetails(ItemID, SupplierID, callback, asyncState);
         }
         
         private object[] OnEndItemSupplierDetails(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndItemSupplierDetails(result);
+            string[] retVal = ((IService1)(this)).EndItemSupplierDetails(result);
             return new object[] {
                     retVal};
         }
         
         private void OnItemSupplierDetailsCompleted(object state) {
             if ((this.ItemSupplierDetailsCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ItemSupplierDetailsCompleted(this, new ItemSupplierDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -52,10 +52,10 @@ namespace MileDor {
         
         public void ItemSupplierDetailsAsync(string ItemID, string SupplierID, object userState) {
             if ((this.onBeginItemSupplierDetailsDelegate == null)) {
-                this.onBeginItemSupplierDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginItemSupplierDetails);
+                this.onBeginItemSupplierDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginItemSupplierDetails);
             }
             if ((this.onEndItemSupplierDetailsDelegate == null)) {
-                this.onEndItemSupplierDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndItemSupplierDetails);
+                this.onEndItemSupplierDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndItemSupplierDetails);
             }
             if ((this.onItemSupplierDetailsCompletedDelegate == null)) {
                 this.onItemSupplierDetailsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnItemSupplierDetailsCompleted);
@@ -66,29 +66,29 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginItemSuppliers(string ItemID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginItemSuppliers(string ItemID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginItemSuppliers(ItemID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndItemSuppliers(System.IAsyncResult result) {
+        string[] IService1.EndItemSuppliers(System.IAsyncResult result) {
             return base.Channel.EndItemSuppliers(result);
         }
         
         private System.IAsyncResult OnBeginItemSuppliers(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ItemID = ((string)(inValues[0]));
-            return ((MileDor.IService1)(this)).BeginItemSuppliers(ItemID, callback, asyncState);
+            return ((IService1)(this)).BeginItemSuppliers(ItemID, callback, asyncState);
         }
         
         private object[] OnEndItemSuppliers(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndItemSuppliers(result);
+            string[] retVal = ((IService1)(this)).EndItemSuppliers(result);
             return new object[] {
                     retVal};
         }
         
         private void OnItemSuppliersCompleted(object state) {
             if ((this.ItemSuppliersCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ItemSuppliersCompleted(this, new ItemSuppliersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -99,10 +99,10 @@ namespace MileDor {
         
         public void ItemSuppliersAsync(string ItemID, object userState) {
             if ((this.onBeginItemSuppliersDelegate == null)) {
-                this.onBeginItemSuppliersDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginItemSuppliers);
+                this.onBeginItemSuppliersDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginItemSuppliers);
             }
             if ((this.onEndItemSuppliersDelegate == null)) {
-                this.onEndItemSuppliersDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndItemSuppliers);
+                this.onEndItemSuppliersDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndItemSuppliers);
             }
             if ((this.onItemSuppliersCompletedDelegate == null)) {
                 this.onItemSuppliersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnItemSuppliersCompleted);
@@ -112,28 +112,28 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginGetActiveTaxDesc(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetActiveTaxDesc(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetActiveTaxDesc(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndGetActiveTaxDesc(System.IAsyncResult result) {
+        string[] IService1.EndGetActiveTaxDesc(System.IAsyncResult result) {
             return base.Channel.EndGetActiveTaxDesc(result);
         }
         
         private System.IAsyncResult OnBeginGetActiveTaxDesc(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.IService1)(this)).BeginGetActiveTaxDesc(callback, asyncState);
+            return ((IService1)(this)).BeginGetActiveTaxDesc(callback, asyncState);
         }
         
         private object[] OnEndGetActiveTaxDesc(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndGetActiveTaxDesc(result);
+            string[] retVal = ((IService1)(this)).EndGetActiveTaxDesc(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetActiveTaxDescCompleted(object state) {
             if ((this.GetActiveTaxDescCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetActiveTaxDescCompleted(this, new GetActiveTaxDescCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -144,10 +144,10 @@ namespace MileDor {
         
         public void GetActiveTaxDescAsync(object userState) {
             if ((this.onBeginGetActiveTaxDescDelegate == null)) {
-                this.onBeginGetActiveTaxDescDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginGetActiveTaxDesc);
+                this.onBeginGetActiveTaxDescDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetActiveTaxDesc);
             }
             if ((this.onEndGetActiveTaxDescDelegate == null)) {
-                this.onEndGetActiveTaxDescDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndGetActiveTaxDesc);
+                this.onEndGetActiveTaxDescDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetActiveTaxDesc);
             }
             if ((this.onGetActiveTaxDescCompletedDelegate == null)) {
                 this.onGetActiveTaxDescCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetActiveTaxDescCompleted);
@@ -156,12 +156,12 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginUpdateItemDetails(string ItemID, string ItemCode, string Description, string TaxID, string Category, bool Active, string BarCode, string GLCode, string STDesc, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUpdateItemDetails(string ItemID, string ItemCode, string Description, string TaxID, string Category, bool Active, string BarCode, string GLCode, string STDesc, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateItemDetails(ItemID, ItemCode, Description, TaxID, Category, Active, BarCode, GLCode, STDesc, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool MileDor.IService1.EndUpdateItemDetails(System.IAsyncResult result) {
+        bool IService1.EndUpdateItemDetails(System.IAsyncResult result) {
             return base.Channel.EndUpdateItemDetails(result);
         }
         
@@ -175,18 +175,18 @@ namespace MileDor {
             string BarCode = ((string)(inValues[6]));
             string GLCode = ((string)(inValues[7]));
             string STDesc = ((string)(inValues[8]));
-            return ((MileDor.IService1)(this)).BeginUpdateItemDetails(ItemID, ItemCode, Description, TaxID, Category, Active, BarCode, GLCode, STDesc, callback, asyncState);
+            return ((IService1)(this)).BeginUpdateItemDetails(ItemID, ItemCode, Description, TaxID, Category, Active, BarCode, GLCode, STDesc, callback, asyncState);
         }
         
         private object[] OnEndUpdateItemDetails(System.IAsyncResult result) {
-            bool retVal = ((MileDor.IService1)(this)).EndUpdateItemDetails(result);
+            bool retVal = ((IService1)(this)).EndUpdateItemDetails(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateItemDetailsCompleted(object state) {
             if ((this.UpdateItemDetailsCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateItemDetailsCompleted(this, new UpdateItemDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -197,10 +197,10 @@ namespace MileDor {
         
         public void UpdateItemDetailsAsync(string ItemID, string ItemCode, string Description, string TaxID, string Category, bool Active, string BarCode, string GLCode, string STDesc, object userState) {
             if ((this.onBeginUpdateItemDetailsDelegate == null)) {
-                this.onBeginUpdateItemDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginUpdateItemDetails);
+                this.onBeginUpdateItemDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateItemDetails);
             }
             if ((this.onEndUpdateItemDetailsDelegate == null)) {
-                this.onEndUpdateItemDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndUpdateItemDetails);
+                this.onEndUpdateItemDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateItemDetails);
             }
             if ((this.onUpdateItemDetailsCompletedDelegate == null)) {
                 this.onUpdateItemDetailsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateItemDetailsCompleted);
@@ -218,29 +218,29 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginGetItemDetails(string itemID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetItemDetails(string itemID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetItemDetails(itemID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndGetItemDetails(System.IAsyncResult result) {
+        string[] IService1.EndGetItemDetails(System.IAsyncResult result) {
             return base.Channel.EndGetItemDetails(result);
         }
         
         private System.IAsyncResult OnBeginGetItemDetails(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string itemID = ((string)(inValues[0]));
-            return ((MileDor.IService1)(this)).BeginGetItemDetails(itemID, callback, asyncState);
+            return ((IService1)(this)).BeginGetItemDetails(itemID, callback, asyncState);
         }
         
         private object[] OnEndGetItemDetails(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndGetItemDetails(result);
+            string[] retVal = ((IService1)(this)).EndGetItemDetails(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetItemDetailsCompleted(object state) {
             if ((this.GetItemDetailsCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetItemDetailsCompleted(this, new GetItemDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -251,10 +251,10 @@ namespace MileDor {
         
         public void GetItemDetailsAsync(string itemID, object userState) {
             if ((this.onBeginGetItemDetailsDelegate == null)) {
-                this.onBeginGetItemDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginGetItemDetails);
+                this.onBeginGetItemDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetItemDetails);
             }
             if ((this.onEndGetItemDetailsDelegate == null)) {
-                this.onEndGetItemDetailsDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndGetItemDetails);
+                this.onEndGetItemDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetItemDetails);
             }
             if ((this.onGetItemDetailsCompletedDelegate == null)) {
                 this.onGetItemDetailsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetItemDetailsCompleted);
@@ -264,28 +264,28 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginActiveCategories(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginActiveCategories(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginActiveCategories(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndActiveCategories(System.IAsyncResult result) {
+        string[] IService1.EndActiveCategories(System.IAsyncResult result) {
             return base.Channel.EndActiveCategories(result);
         }
         
         private System.IAsyncResult OnBeginActiveCategories(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.IService1)(this)).BeginActiveCategories(callback, asyncState);
+            return ((IService1)(this)).BeginActiveCategories(callback, asyncState);
         }
         
         private object[] OnEndActiveCategories(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndActiveCategories(result);
+            string[] retVal = ((IService1)(this)).EndActiveCategories(result);
             return new object[] {
                     retVal};
         }
         
         private void OnActiveCategoriesCompleted(object state) {
             if ((this.ActiveCategoriesCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ActiveCategoriesCompleted(this, new ActiveCategoriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -296,10 +296,10 @@ namespace MileDor {
         
         public void ActiveCategoriesAsync(object userState) {
             if ((this.onBeginActiveCategoriesDelegate == null)) {
-                this.onBeginActiveCategoriesDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginActiveCategories);
+                this.onBeginActiveCategoriesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginActiveCategories);
             }
             if ((this.onEndActiveCategoriesDelegate == null)) {
-                this.onEndActiveCategoriesDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndActiveCategories);
+                this.onEndActiveCategoriesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndActiveCategories);
             }
             if ((this.onActiveCategoriesCompletedDelegate == null)) {
                 this.onActiveCategoriesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnActiveCategoriesCompleted);
@@ -308,28 +308,28 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginPaidOutLatestNumber(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginPaidOutLatestNumber(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginPaidOutLatestNumber(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.IService1.EndPaidOutLatestNumber(System.IAsyncResult result) {
+        string IService1.EndPaidOutLatestNumber(System.IAsyncResult result) {
             return base.Channel.EndPaidOutLatestNumber(result);
         }
         
         private System.IAsyncResult OnBeginPaidOutLatestNumber(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.IService1)(this)).BeginPaidOutLatestNumber(callback, asyncState);
+            return ((IService1)(this)).BeginPaidOutLatestNumber(callback, asyncState);
         }
         
         private object[] OnEndPaidOutLatestNumber(System.IAsyncResult result) {
-            string retVal = ((MileDor.IService1)(this)).EndPaidOutLatestNumber(result);
+            string retVal = ((IService1)(this)).EndPaidOutLatestNumber(result);
             return new object[] {
                     retVal};
         }
         
         private void OnPaidOutLatestNumberCompleted(object state) {
             if ((this.PaidOutLatestNumberCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.PaidOutLatestNumberCompleted(this, new PaidOutLatestNumberCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -340,10 +340,10 @@ namespace MileDor {
         
         public void PaidOutLatestNumberAsync(object userState) {
             if ((this.onBeginPaidOutLatestNumberDelegate == null)) {
-                this.onBeginPaidOutLatestNumberDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginPaidOutLatestNumber);
+                this.onBeginPaidOutLatestNumberDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginPaidOutLatestNumber);
             }
             if ((this.onEndPaidOutLatestNumberDelegate == null)) {
-                this.onEndPaidOutLatestNumberDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndPaidOutLatestNumber);
+                this.onEndPaidOutLatestNumberDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndPaidOutLatestNumber);
             }
             if ((this.onPaidOutLatestNumberCompletedDelegate == null)) {
                 this.onPaidOutLatestNumberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPaidOutLatestNumberCompleted);
@@ -352,29 +352,29 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginGetInvoicesList(int supID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetInvoicesList(int supID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetInvoicesList(supID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndGetInvoicesList(System.IAsyncResult result) {
+        string[] IService1.EndGetInvoicesList(System.IAsyncResult result) {
             return base.Channel.EndGetInvoicesList(result);
         }
         
         private System.IAsyncResult OnBeginGetInvoicesList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int supID = ((int)(inValues[0]));
-            return ((MileDor.IService1)(this)).BeginGetInvoicesList(supID, callback, asyncState);
+            return ((IService1)(this)).BeginGetInvoicesList(supID, callback, asyncState);
         }
         
         private object[] OnEndGetInvoicesList(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndGetInvoicesList(result);
+            string[] retVal = ((IService1)(this)).EndGetInvoicesList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetInvoicesListCompleted(object state) {
             if ((this.GetInvoicesListCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetInvoicesListCompleted(this, new GetInvoicesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -385,10 +385,10 @@ namespace MileDor {
         
         public void GetInvoicesListAsync(int supID, object userState) {
             if ((this.onBeginGetInvoicesListDelegate == null)) {
-                this.onBeginGetInvoicesListDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginGetInvoicesList);
+                this.onBeginGetInvoicesListDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetInvoicesList);
             }
             if ((this.onEndGetInvoicesListDelegate == null)) {
-                this.onEndGetInvoicesListDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndGetInvoicesList);
+                this.onEndGetInvoicesListDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetInvoicesList);
             }
             if ((this.onGetInvoicesListCompletedDelegate == null)) {
                 this.onGetInvoicesListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetInvoicesListCompleted);
@@ -398,28 +398,28 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginCategoryList(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCategoryList(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCategoryList(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.IService1.EndCategoryList(System.IAsyncResult result) {
+        string[] IService1.EndCategoryList(System.IAsyncResult result) {
             return base.Channel.EndCategoryList(result);
         }
         
         private System.IAsyncResult OnBeginCategoryList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.IService1)(this)).BeginCategoryList(callback, asyncState);
+            return ((IService1)(this)).BeginCategoryList(callback, asyncState);
         }
         
         private object[] OnEndCategoryList(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.IService1)(this)).EndCategoryList(result);
+            string[] retVal = ((IService1)(this)).EndCategoryList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCategoryListCompleted(object state) {
             if ((this.CategoryListCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CategoryListCompleted(this, new CategoryListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -430,10 +430,10 @@ namespace MileDor {
         
         public void CategoryListAsync(object userState) {
             if ((this.onBeginCategoryListDelegate == null)) {
-                this.onBeginCategoryListDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginCategoryList);
+                this.onBeginCategoryListDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCategoryList);
             }
             if ((this.onEndCategoryListDelegate == null)) {
-                this.onEndCategoryListDelegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndCategoryList);
+                this.onEndCategoryListDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCategoryList);
             }
             if ((this.onCategoryListCompletedDelegate == null)) {
                 this.onCategoryListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCategoryListCompleted);
@@ -442,12 +442,12 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginEditDept2(string name, string deptdesc, int managers, int approvallvl, string createdby, string RequestedDeptID, int isactive, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginEditDept2(string name, string deptdesc, int managers, int approvallvl, string createdby, string RequestedDeptID, int isactive, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEditDept2(name, deptdesc, managers, approvallvl, createdby, RequestedDeptID, isactive, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool MileDor.IService1.EndEditDept2(System.IAsyncResult result) {
+        bool IService1.EndEditDept2(System.IAsyncResult result) {
             return base.Channel.EndEditDept2(result);
         }
         
@@ -459,18 +459,18 @@ namespace MileDor {
             string createdby = ((string)(inValues[4]));
             string RequestedDeptID = ((string)(inValues[5]));
             int isactive = ((int)(inValues[6]));
-            return ((MileDor.IService1)(this)).BeginEditDept2(name, deptdesc, managers, approvallvl, createdby, RequestedDeptID, isactive, callback, asyncState);
+            return ((IService1)(this)).BeginEditDept2(name, deptdesc, managers, approvallvl, createdby, RequestedDeptID, isactive, callback, asyncState);
         }
         
         private object[] OnEndEditDept2(System.IAsyncResult result) {
-            bool retVal = ((MileDor.IService1)(this)).EndEditDept2(result);
+            bool retVal = ((IService1)(this)).EndEditDept2(result);
             return new object[] {
                     retVal};
         }
         
         private void OnEditDept2Completed(object state) {
             if ((this.EditDept2Completed != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.EditDept2Completed(this, new EditDept2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -481,10 +481,10 @@ namespace MileDor {
         
         public void EditDept2Async(string name, string deptdesc, int managers, int approvallvl, string createdby, string RequestedDeptID, int isactive, object userState) {
             if ((this.onBeginEditDept2Delegate == null)) {
-                this.onBeginEditDept2Delegate = new System.ServiceModel.ClientBase<MileDor.IService1>.BeginOperationDelegate(this.OnBeginEditDept2);
+                this.onBeginEditDept2Delegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginEditDept2);
             }
             if ((this.onEndEditDept2Delegate == null)) {
-                this.onEndEditDept2Delegate = new System.ServiceModel.ClientBase<MileDor.IService1>.EndOperationDelegate(this.OnEndEditDept2);
+                this.onEndEditDept2Delegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndEditDept2);
             }
             if ((this.onEditDept2CompletedDelegate == null)) {
                 this.onEditDept2CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnEditDept2Completed);
@@ -500,12 +500,12 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.IService1.BeginSendSpecialEmail(string fromEmail, string toEmail, string header, string text, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginSendSpecialEmail(string fromEmail, string toEmail, string header, string text, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSendSpecialEmail(fromEmail, toEmail, header, text, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void MileDor.IService1.EndSendSpecialEmail(System.IAsyncResult result) {
+        void IService1.EndSendSpecialEmail(System.IAsyncResult result) {
             base.Channel.EndSendSpecialEmail(result);
         }
         
@@ -514,17 +514,17 @@ namespace MileDor {
             string toEmail = ((string)(inValues[1]));
             string header = ((string)(inValues[2]));
             string text = ((string)(inValues[3]));
-            return ((MileDor.IService1)(this)).BeginSendSpecialEmail(fromEmail, toEmail, header, text, callback, asyncState);
+            return ((IService1)(this)).BeginSendSpecialEmail(fromEmail, toEmail, header, text, callback, asyncState);
         }
         
         private object[] OnEndSendSpecialEmail(System.IAsyncResult result) {
-            ((MileDor.IService1)(this)).EndSendSpecialEmail(result);
+            ((IService1)(this)).EndSendSpecialEmail(result);
             return null;
         }
         
         private void OnSendSpecialEmailCompleted(object state) {
             if ((this.SendSpecialEmailCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.SendSpecialEmailCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }

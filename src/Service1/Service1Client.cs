@@ -1,10 +1,8 @@
-namespace Service1 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
+namespace MileDor.WCF {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Service1.IService1.EndGetUserApprovalLevel(System.IAsyncResult result) {
+        int IService1.EndGetUserApprovalLevel(System.IAsyncResult result) {
             return base.Channel.EndGetUserApprovalLevel(result);
         }
         
@@ -21,7 +19,7 @@ namespace Service1 {
         
         private void OnGetUserApprovalLevelCompleted(object state) {
             if ((this.GetUserApprovalLevelCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetUserApprovalLevelCompleted(this, new GetUserApprovalLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -32,10 +30,10 @@ namespace Service1 {
         
         public void GetUserApprovalLevelAsync(string UserID, object userState) {
             if ((this.onBeginGetUserApprovalLevelDelegate == null)) {
-                this.onBeginGetUserApprovalLevelDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginGetUserApprovalLevel);
+                this.onBeginGetUserApprovalLevelDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetUserApprovalLevel);
             }
             if ((this.onEndGetUserApprovalLevelDelegate == null)) {
-                this.onEndGetUserApprovalLevelDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndGetUserApprovalLevel);
+                this.onEndGetUserApprovalLevelDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetUserApprovalLevel);
             }
             if ((this.onGetUserApprovalLevelCompletedDelegate == null)) {
                 this.onGetUserApprovalLevelCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserApprovalLevelCompleted);
@@ -45,12 +43,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginApprovalgetUserLevel(int UserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginApprovalgetUserLevel(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApprovalgetUserLevel(UserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Service1.IService1.EndApprovalgetUserLevel(System.IAsyncResult result) {
+        int IService1.EndApprovalgetUserLevel(System.IAsyncResult result) {
             return base.Channel.EndApprovalgetUserLevel(result);
         }
         
@@ -67,7 +65,7 @@ namespace Service1 {
         
         private void OnApprovalgetUserLevelCompleted(object state) {
             if ((this.ApprovalgetUserLevelCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ApprovalgetUserLevelCompleted(this, new ApprovalgetUserLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -78,10 +76,10 @@ namespace Service1 {
         
         public void ApprovalgetUserLevelAsync(int UserID, object userState) {
             if ((this.onBeginApprovalgetUserLevelDelegate == null)) {
-                this.onBeginApprovalgetUserLevelDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginApprovalgetUserLevel);
+                this.onBeginApprovalgetUserLevelDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginApprovalgetUserLevel);
             }
             if ((this.onEndApprovalgetUserLevelDelegate == null)) {
-                this.onEndApprovalgetUserLevelDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndApprovalgetUserLevel);
+                this.onEndApprovalgetUserLevelDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndApprovalgetUserLevel);
             }
             if ((this.onApprovalgetUserLevelCompletedDelegate == null)) {
                 this.onApprovalgetUserLevelCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnApprovalgetUserLevelCompleted);
@@ -91,12 +89,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginCheckIfGrnFromPoExist(string SelectedPO, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCheckIfGrnFromPoExist(string SelectedPO, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCheckIfGrnFromPoExist(SelectedPO, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string Service1.IService1.EndCheckIfGrnFromPoExist(System.IAsyncResult result) {
+        string IService1.EndCheckIfGrnFromPoExist(System.IAsyncResult result) {
             return base.Channel.EndCheckIfGrnFromPoExist(result);
         }
         
@@ -113,7 +111,7 @@ namespace Service1 {
         
         private void OnCheckIfGrnFromPoExistCompleted(object state) {
             if ((this.CheckIfGrnFromPoExistCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CheckIfGrnFromPoExistCompleted(this, new CheckIfGrnFromPoExistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -124,10 +122,10 @@ namespace Service1 {
         
         public void CheckIfGrnFromPoExistAsync(string SelectedPO, object userState) {
             if ((this.onBeginCheckIfGrnFromPoExistDelegate == null)) {
-                this.onBeginCheckIfGrnFromPoExistDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginCheckIfGrnFromPoExist);
+                this.onBeginCheckIfGrnFromPoExistDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCheckIfGrnFromPoExist);
             }
             if ((this.onEndCheckIfGrnFromPoExistDelegate == null)) {
-                this.onEndCheckIfGrnFromPoExistDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndCheckIfGrnFromPoExist);
+                this.onEndCheckIfGrnFromPoExistDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCheckIfGrnFromPoExist);
             }
             if ((this.onCheckIfGrnFromPoExistCompletedDelegate == null)) {
                 this.onCheckIfGrnFromPoExistCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCheckIfGrnFromPoExistCompleted);
@@ -137,12 +135,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginGetProvinces(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetProvinces(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProvinces(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Classes.Provinces[] Service1.IService1.EndGetProvinces(System.IAsyncResult result) {
+        WcfService2.Classes.Provinces[] IService1.EndGetProvinces(System.IAsyncResult result) {
             return base.Channel.EndGetProvinces(result);
         }
         
@@ -158,7 +156,7 @@ namespace Service1 {
         
         private void OnGetProvincesCompleted(object state) {
             if ((this.GetProvincesCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetProvincesCompleted(this, new GetProvincesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -169,10 +167,10 @@ namespace Service1 {
         
         public void GetProvincesAsync(object userState) {
             if ((this.onBeginGetProvincesDelegate == null)) {
-                this.onBeginGetProvincesDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginGetProvinces);
+                this.onBeginGetProvincesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetProvinces);
             }
             if ((this.onEndGetProvincesDelegate == null)) {
-                this.onEndGetProvincesDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndGetProvinces);
+                this.onEndGetProvincesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetProvinces);
             }
             if ((this.onGetProvincesCompletedDelegate == null)) {
                 this.onGetProvincesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetProvincesCompleted);
@@ -181,12 +179,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginGetListUOM(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetListUOM(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetListUOM(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] Service1.IService1.EndGetListUOM(System.IAsyncResult result) {
+        string[] IService1.EndGetListUOM(System.IAsyncResult result) {
             return base.Channel.EndGetListUOM(result);
         }
         
@@ -202,7 +200,7 @@ namespace Service1 {
         
         private void OnGetListUOMCompleted(object state) {
             if ((this.GetListUOMCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetListUOMCompleted(this, new GetListUOMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -213,10 +211,10 @@ namespace Service1 {
         
         public void GetListUOMAsync(object userState) {
             if ((this.onBeginGetListUOMDelegate == null)) {
-                this.onBeginGetListUOMDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginGetListUOM);
+                this.onBeginGetListUOMDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetListUOM);
             }
             if ((this.onEndGetListUOMDelegate == null)) {
-                this.onEndGetListUOMDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndGetListUOM);
+                this.onEndGetListUOMDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetListUOM);
             }
             if ((this.onGetListUOMCompletedDelegate == null)) {
                 this.onGetListUOMCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetListUOMCompleted);
@@ -225,12 +223,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginUpdateUOM(string selectedUOM, string uom, bool active, string description, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUpdateUOM(string selectedUOM, string uom, bool active, string description, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateUOM(selectedUOM, uom, active, description, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool Service1.IService1.EndUpdateUOM(System.IAsyncResult result) {
+        bool IService1.EndUpdateUOM(System.IAsyncResult result) {
             return base.Channel.EndUpdateUOM(result);
         }
         
@@ -250,7 +248,7 @@ namespace Service1 {
         
         private void OnUpdateUOMCompleted(object state) {
             if ((this.UpdateUOMCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateUOMCompleted(this, new UpdateUOMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -261,10 +259,10 @@ namespace Service1 {
         
         public void UpdateUOMAsync(string selectedUOM, string uom, bool active, string description, object userState) {
             if ((this.onBeginUpdateUOMDelegate == null)) {
-                this.onBeginUpdateUOMDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginUpdateUOM);
+                this.onBeginUpdateUOMDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateUOM);
             }
             if ((this.onEndUpdateUOMDelegate == null)) {
-                this.onEndUpdateUOMDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndUpdateUOM);
+                this.onEndUpdateUOMDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateUOM);
             }
             if ((this.onUpdateUOMCompletedDelegate == null)) {
                 this.onUpdateUOMCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUOMCompleted);
@@ -277,12 +275,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginApproveDocument(int userID, int documentID, bool approved, string comments, bool recall, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginApproveDocument(int userID, int documentID, bool approved, string comments, bool recall, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApproveDocument(userID, documentID, approved, comments, recall, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] Service1.IService1.EndApproveDocument(System.IAsyncResult result) {
+        string[] IService1.EndApproveDocument(System.IAsyncResult result) {
             return base.Channel.EndApproveDocument(result);
         }
         
@@ -303,7 +301,7 @@ namespace Service1 {
         
         private void OnApproveDocumentCompleted(object state) {
             if ((this.ApproveDocumentCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ApproveDocumentCompleted(this, new ApproveDocumentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -314,10 +312,10 @@ namespace Service1 {
         
         public void ApproveDocumentAsync(int userID, int documentID, bool approved, string comments, bool recall, object userState) {
             if ((this.onBeginApproveDocumentDelegate == null)) {
-                this.onBeginApproveDocumentDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginApproveDocument);
+                this.onBeginApproveDocumentDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginApproveDocument);
             }
             if ((this.onEndApproveDocumentDelegate == null)) {
-                this.onEndApproveDocumentDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndApproveDocument);
+                this.onEndApproveDocumentDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndApproveDocument);
             }
             if ((this.onApproveDocumentCompletedDelegate == null)) {
                 this.onApproveDocumentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnApproveDocumentCompleted);
@@ -331,12 +329,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginCompanyIDToDetailsID(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCompanyIDToDetailsID(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCompanyIDToDetailsID(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int Service1.IService1.EndCompanyIDToDetailsID(System.IAsyncResult result) {
+        int IService1.EndCompanyIDToDetailsID(System.IAsyncResult result) {
             return base.Channel.EndCompanyIDToDetailsID(result);
         }
         
@@ -353,7 +351,7 @@ namespace Service1 {
         
         private void OnCompanyIDToDetailsIDCompleted(object state) {
             if ((this.CompanyIDToDetailsIDCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CompanyIDToDetailsIDCompleted(this, new CompanyIDToDetailsIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -364,10 +362,10 @@ namespace Service1 {
         
         public void CompanyIDToDetailsIDAsync(int companyID, object userState) {
             if ((this.onBeginCompanyIDToDetailsIDDelegate == null)) {
-                this.onBeginCompanyIDToDetailsIDDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginCompanyIDToDetailsID);
+                this.onBeginCompanyIDToDetailsIDDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCompanyIDToDetailsID);
             }
             if ((this.onEndCompanyIDToDetailsIDDelegate == null)) {
-                this.onEndCompanyIDToDetailsIDDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndCompanyIDToDetailsID);
+                this.onEndCompanyIDToDetailsIDDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCompanyIDToDetailsID);
             }
             if ((this.onCompanyIDToDetailsIDCompletedDelegate == null)) {
                 this.onCompanyIDToDetailsIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCompanyIDToDetailsIDCompleted);
@@ -377,12 +375,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginUnitSizeList(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUnitSizeList(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUnitSizeList(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FAN_UnitSize_Mapping[] Service1.IService1.EndUnitSizeList(System.IAsyncResult result) {
+        FAMWCF.FAN_UnitSize_Mapping[] IService1.EndUnitSizeList(System.IAsyncResult result) {
             return base.Channel.EndUnitSizeList(result);
         }
         
@@ -398,7 +396,7 @@ namespace Service1 {
         
         private void OnUnitSizeListCompleted(object state) {
             if ((this.UnitSizeListCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UnitSizeListCompleted(this, new UnitSizeListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -409,10 +407,10 @@ namespace Service1 {
         
         public void UnitSizeListAsync(object userState) {
             if ((this.onBeginUnitSizeListDelegate == null)) {
-                this.onBeginUnitSizeListDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginUnitSizeList);
+                this.onBeginUnitSizeListDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUnitSizeList);
             }
             if ((this.onEndUnitSizeListDelegate == null)) {
-                this.onEndUnitSizeListDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndUnitSizeList);
+                this.onEndUnitSizeListDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUnitSizeList);
             }
             if ((this.onUnitSizeListCompletedDelegate == null)) {
                 this.onUnitSizeListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUnitSizeListCompleted);
@@ -421,12 +419,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginproductWastageRecipeDetails(string Name, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginproductWastageRecipeDetails(string Name, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginproductWastageRecipeDetails(Name, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FAN_BOM_Details[] Service1.IService1.EndproductWastageRecipeDetails(System.IAsyncResult result) {
+        FAMWCF.FAN_BOM_Details[] IService1.EndproductWastageRecipeDetails(System.IAsyncResult result) {
             return base.Channel.EndproductWastageRecipeDetails(result);
         }
         
@@ -443,7 +441,7 @@ namespace Service1 {
         
         private void OnproductWastageRecipeDetailsCompleted(object state) {
             if ((this.productWastageRecipeDetailsCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.productWastageRecipeDetailsCompleted(this, new productWastageRecipeDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -454,10 +452,10 @@ namespace Service1 {
         
         public void productWastageRecipeDetailsAsync(string Name, object userState) {
             if ((this.onBeginproductWastageRecipeDetailsDelegate == null)) {
-                this.onBeginproductWastageRecipeDetailsDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.BeginOperationDelegate(this.OnBeginproductWastageRecipeDetails);
+                this.onBeginproductWastageRecipeDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginproductWastageRecipeDetails);
             }
             if ((this.onEndproductWastageRecipeDetailsDelegate == null)) {
-                this.onEndproductWastageRecipeDetailsDelegate = new System.ServiceModel.ClientBase<Service1.IService1>.EndOperationDelegate(this.OnEndproductWastageRecipeDetails);
+                this.onEndproductWastageRecipeDetailsDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndproductWastageRecipeDetails);
             }
             if ((this.onproductWastageRecipeDetailsCompletedDelegate == null)) {
                 this.onproductWastageRecipeDetailsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnproductWastageRecipeDetailsCompleted);
@@ -467,12 +465,12 @@ namespace Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Service1.IService1.BeginUpdateUser(int id, string employeeNumber, string firstName, string lastName, string cellNumber, string workNumber, string email, string loginName, string password, bool active, int workflowGroupID, int securityAccessLevel, int CompanyDetailsID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUpdateUser(int id, string employeeNumber, string firstName, string lastName, string cellNumber, string workNumber, string email, string loginName, string password, bool active, int workflowGroupID, int securityAccessLevel, int CompanyDetailsID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateUser(id, employeeNumber, firstName, lastName, cellNumber, workNumber, email, loginName, password, active, workflowGroupID, securityAccessLevel, CompanyDetailsID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool Service1.IService1.EndUpdateUser(System.IAsyncResult result) {
+        bool IService1.EndUpdateUser(System.IAsyncResult result) {
             return base.Channel.EndUpdateUser(result);
         }
         
@@ -501,7 +499,7 @@ namespace Service1 {
         
         private void OnUpdateUserCompleted(object state) {
             if ((this.UpdateUserCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateUserCompleted(this, new UpdateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
-namespace Service1Reference {
-    public partial class Service1Client : System.ServiceModel.ClientBase<Service1Reference.IService1>, Service1Reference.IService1 {
+namespace MileDor.WCF {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         private void OnSendPOCompleted(object state) {
             if ((this.SendPOCompleted != null)) {
-                System.ServiceModel.ClientBase<Service1Reference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1Reference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.SendPOCompleted(this, new SendPOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

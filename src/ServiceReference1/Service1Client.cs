@@ -2,13 +2,10 @@ using System;
 using System.ServiceModel;
 using System.Diagnostics;
 using WcfService2.Classes;
-using ServiceReference1;
 using Xamarin.Forms;
 
-namespace ServiceReference1
+namespace MileDor.WCF
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1
     {

@@ -1,7 +1,7 @@
-namespace WcfService2 {
+namespace MileDor.WCF {
     
     
-    public partial class Service1Client : System.ServiceModel.ClientBase<WcfService2.IService1>, WcfService2.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         
         
@@ -39,12 +39,12 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginCreateUpdatePaidOutCategories(int catID, string catName, int taxID, bool active, string glCode, bool isUpdate, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCreateUpdatePaidOutCategories(int catID, string catName, int taxID, bool active, string glCode, bool isUpdate, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateUpdatePaidOutCategories(catID, catName, taxID, active, glCode, isUpdate, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WcfService2.IService1.EndCreateUpdatePaidOutCategories(System.IAsyncResult result) {
+        bool IService1.EndCreateUpdatePaidOutCategories(System.IAsyncResult result) {
             return base.Channel.EndCreateUpdatePaidOutCategories(result);
         }
         
@@ -55,11 +55,11 @@ namespace WcfService2 {
             bool active = ((bool)(inValues[3]));
             string glCode = ((string)(inValues[4]));
             bool isUpdate = ((bool)(inValues[5]));
-            return ((WcfService2.IService1)(this)).BeginCreateUpdatePaidOutCategories(catID, catName, taxID, active, glCode, isUpdate, callback, asyncState);
+            return ((IService1)(this)).BeginCreateUpdatePaidOutCategories(catID, catName, taxID, active, glCode, isUpdate, callback, asyncState);
         }
         
         private object[] OnEndCreateUpdatePaidOutCategories(System.IAsyncResult result) {
-            bool retVal = ((WcfService2.IService1)(this)).EndCreateUpdatePaidOutCategories(result);
+            bool retVal = ((IService1)(this)).EndCreateUpdatePaidOutCategories(result);
             return new object[] {
                     retVal};
         }
@@ -97,22 +97,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetForecastNetSales(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetForecastNetSales(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetForecastNetSales(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1AVGSales[] WcfService2.IService1.EndGetForecastNetSales(System.IAsyncResult result) {
+        WcfService2.Service1AVGSales[] IService1.EndGetForecastNetSales(System.IAsyncResult result) {
             return base.Channel.EndGetForecastNetSales(result);
         }
         
         private System.IAsyncResult OnBeginGetForecastNetSales(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetForecastNetSales(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetForecastNetSales(companyID, callback, asyncState);
         }
         
         private object[] OnEndGetForecastNetSales(System.IAsyncResult result) {
-            WcfService2.Service1AVGSales[] retVal = ((WcfService2.IService1)(this)).EndGetForecastNetSales(result);
+            WcfService2.Service1AVGSales[] retVal = ((IService1)(this)).EndGetForecastNetSales(result);
             return new object[] {
                     retVal};
         }
@@ -145,22 +145,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetReportURL(int UserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetReportURL(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetReportURL(UserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string WcfService2.IService1.EndGetReportURL(System.IAsyncResult result) {
+        string IService1.EndGetReportURL(System.IAsyncResult result) {
             return base.Channel.EndGetReportURL(result);
         }
         
         private System.IAsyncResult OnBeginGetReportURL(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int UserID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetReportURL(UserID, callback, asyncState);
+            return ((IService1)(this)).BeginGetReportURL(UserID, callback, asyncState);
         }
         
         private object[] OnEndGetReportURL(System.IAsyncResult result) {
-            string retVal = ((WcfService2.IService1)(this)).EndGetReportURL(result);
+            string retVal = ((IService1)(this)).EndGetReportURL(result);
             return new object[] {
                     retVal};
         }
@@ -193,22 +193,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetCompanyIDList(int usersid, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetCompanyIDList(int usersid, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCompanyIDList(usersid, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int[] WcfService2.IService1.EndGetCompanyIDList(System.IAsyncResult result) {
+        int[] IService1.EndGetCompanyIDList(System.IAsyncResult result) {
             return base.Channel.EndGetCompanyIDList(result);
         }
         
         private System.IAsyncResult OnBeginGetCompanyIDList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int usersid = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetCompanyIDList(usersid, callback, asyncState);
+            return ((IService1)(this)).BeginGetCompanyIDList(usersid, callback, asyncState);
         }
         
         private object[] OnEndGetCompanyIDList(System.IAsyncResult result) {
-            int[] retVal = ((WcfService2.IService1)(this)).EndGetCompanyIDList(result);
+            int[] retVal = ((IService1)(this)).EndGetCompanyIDList(result);
             return new object[] {
                     retVal};
         }
@@ -241,22 +241,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginNewGetSuppliersDetailsM(int userID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginNewGetSuppliersDetailsM(int userID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginNewGetSuppliersDetailsM(userID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] WcfService2.IService1.EndNewGetSuppliersDetailsM(System.IAsyncResult result) {
+        string[] IService1.EndNewGetSuppliersDetailsM(System.IAsyncResult result) {
             return base.Channel.EndNewGetSuppliersDetailsM(result);
         }
         
         private System.IAsyncResult OnBeginNewGetSuppliersDetailsM(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int userID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginNewGetSuppliersDetailsM(userID, callback, asyncState);
+            return ((IService1)(this)).BeginNewGetSuppliersDetailsM(userID, callback, asyncState);
         }
         
         private object[] OnEndNewGetSuppliersDetailsM(System.IAsyncResult result) {
-            string[] retVal = ((WcfService2.IService1)(this)).EndNewGetSuppliersDetailsM(result);
+            string[] retVal = ((IService1)(this)).EndNewGetSuppliersDetailsM(result);
             return new object[] {
                     retVal};
         }
@@ -289,22 +289,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginnewGetSuppliersDetails(int user, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginnewGetSuppliersDetails(int user, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginnewGetSuppliersDetails(user, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] WcfService2.IService1.EndnewGetSuppliersDetails(System.IAsyncResult result) {
+        string[] IService1.EndnewGetSuppliersDetails(System.IAsyncResult result) {
             return base.Channel.EndnewGetSuppliersDetails(result);
         }
         
         private System.IAsyncResult OnBeginnewGetSuppliersDetails(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int user = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginnewGetSuppliersDetails(user, callback, asyncState);
+            return ((IService1)(this)).BeginnewGetSuppliersDetails(user, callback, asyncState);
         }
         
         private object[] OnEndnewGetSuppliersDetails(System.IAsyncResult result) {
-            string[] retVal = ((WcfService2.IService1)(this)).EndnewGetSuppliersDetails(result);
+            string[] retVal = ((IService1)(this)).EndnewGetSuppliersDetails(result);
             return new object[] {
                     retVal};
         }
@@ -337,22 +337,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetAllItemsfromCategoryStockTake(int catID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAllItemsfromCategoryStockTake(int catID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAllItemsfromCategoryStockTake(catID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] WcfService2.IService1.EndGetAllItemsfromCategoryStockTake(System.IAsyncResult result) {
+        string[] IService1.EndGetAllItemsfromCategoryStockTake(System.IAsyncResult result) {
             return base.Channel.EndGetAllItemsfromCategoryStockTake(result);
         }
         
         private System.IAsyncResult OnBeginGetAllItemsfromCategoryStockTake(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int catID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetAllItemsfromCategoryStockTake(catID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAllItemsfromCategoryStockTake(catID, callback, asyncState);
         }
         
         private object[] OnEndGetAllItemsfromCategoryStockTake(System.IAsyncResult result) {
-            string[] retVal = ((WcfService2.IService1)(this)).EndGetAllItemsfromCategoryStockTake(result);
+            string[] retVal = ((IService1)(this)).EndGetAllItemsfromCategoryStockTake(result);
             return new object[] {
                     retVal};
         }
@@ -385,21 +385,21 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginActiveTaxAmount(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginActiveTaxAmount(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginActiveTaxAmount(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        double WcfService2.IService1.EndActiveTaxAmount(System.IAsyncResult result) {
+        double IService1.EndActiveTaxAmount(System.IAsyncResult result) {
             return base.Channel.EndActiveTaxAmount(result);
         }
         
         private System.IAsyncResult OnBeginActiveTaxAmount(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((WcfService2.IService1)(this)).BeginActiveTaxAmount(callback, asyncState);
+            return ((IService1)(this)).BeginActiveTaxAmount(callback, asyncState);
         }
         
         private object[] OnEndActiveTaxAmount(System.IAsyncResult result) {
-            double retVal = ((WcfService2.IService1)(this)).EndActiveTaxAmount(result);
+            double retVal = ((IService1)(this)).EndActiveTaxAmount(result);
             return new object[] {
                     retVal};
         }
@@ -431,22 +431,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetPaidOutCategories(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetPaidOutCategories(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPaidOutCategories(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1scPOCategories[] WcfService2.IService1.EndGetPaidOutCategories(System.IAsyncResult result) {
+        WcfService2.Service1scPOCategories[] IService1.EndGetPaidOutCategories(System.IAsyncResult result) {
             return base.Channel.EndGetPaidOutCategories(result);
         }
         
         private System.IAsyncResult OnBeginGetPaidOutCategories(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetPaidOutCategories(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetPaidOutCategories(companyID, callback, asyncState);
         }
         
         private object[] OnEndGetPaidOutCategories(System.IAsyncResult result) {
-            WcfService2.Service1scPOCategories[] retVal = ((WcfService2.IService1)(this)).EndGetPaidOutCategories(result);
+            WcfService2.Service1scPOCategories[] retVal = ((IService1)(this)).EndGetPaidOutCategories(result);
             return new object[] {
                     retVal};
         }
@@ -479,22 +479,22 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetAllDays(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAllDays(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAllDays(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Classes.DayPartRecords[] WcfService2.IService1.EndGetAllDays(System.IAsyncResult result) {
+        WcfService2.Classes.DayPartRecords[] IService1.EndGetAllDays(System.IAsyncResult result) {
             return base.Channel.EndGetAllDays(result);
         }
         
         private System.IAsyncResult OnBeginGetAllDays(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetAllDays(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAllDays(companyID, callback, asyncState);
         }
         
         private object[] OnEndGetAllDays(System.IAsyncResult result) {
-            WcfService2.Classes.DayPartRecords[] retVal = ((WcfService2.IService1)(this)).EndGetAllDays(result);
+            WcfService2.Classes.DayPartRecords[] retVal = ((IService1)(this)).EndGetAllDays(result);
             return new object[] {
                     retVal};
         }
@@ -527,7 +527,7 @@ namespace WcfService2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetUsersID(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetUsersID(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUsersID(companyID, callback, asyncState);
         }
     }

@@ -6,22 +6,22 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ComponentModel;
 
-namespace WcfService2
+namespace MileDor.WCF
 {
     /// <summary>
     /// This client implements the client channel for the WCF Service1 service.
     /// </summary>
-    public partial class Service1Client : System.ServiceModel.ClientBase<WcfService2.IService1>, WcfService2.IService1
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1
     {
         public void getLAtestStockTakeNumberAsync(string GetPage, object userState)
         {
             if ((this.onBegingetLAtestStockTakeNumberDelegate == null))
             {
-                this.onBegingetLAtestStockTakeNumberDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBegingetLAtestStockTakeNumber);
+                this.onBegingetLAtestStockTakeNumberDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBegingetLAtestStockTakeNumber);
             }
             if ((this.onEndgetLAtestStockTakeNumberDelegate == null))
             {
-                this.onEndgetLAtestStockTakeNumberDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndgetLAtestStockTakeNumber);
+                this.onEndgetLAtestStockTakeNumberDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndgetLAtestStockTakeNumber);
             }
             if ((this.ongetLAtestStockTakeNumberCompletedDelegate == null))
             {
@@ -32,25 +32,25 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGETPoInv(System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginGETPoInv(System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGETPoInv(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FANSP_PO_GET_Result[] WcfService2.IService1.EndGETPoInv(System.IAsyncResult result)
+        FAMWCF.FANSP_PO_GET_Result[] IService1.EndGETPoInv(System.IAsyncResult result)
         {
             return base.Channel.EndGETPoInv(result);
         }
 
         private System.IAsyncResult OnBeginGETPoInv(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            return ((WcfService2.IService1)(this)).BeginGETPoInv(callback, asyncState);
+            return ((IService1)(this)).BeginGETPoInv(callback, asyncState);
         }
 
         private object[] OnEndGETPoInv(System.IAsyncResult result)
         {
-            FAMWCF.FANSP_PO_GET_Result[] retVal = ((WcfService2.IService1)(this)).EndGETPoInv(result);
+            FAMWCF.FANSP_PO_GET_Result[] retVal = ((IService1)(this)).EndGETPoInv(result);
             return new object[] {
                     retVal};
         }
@@ -59,7 +59,7 @@ namespace WcfService2
         {
             if ((this.GETPoInvCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GETPoInvCompleted(this, new GETPoInvCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -73,11 +73,11 @@ namespace WcfService2
         {
             if ((this.onBeginGETPoInvDelegate == null))
             {
-                this.onBeginGETPoInvDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGETPoInv);
+                this.onBeginGETPoInvDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGETPoInv);
             }
             if ((this.onEndGETPoInvDelegate == null))
             {
-                this.onEndGETPoInvDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGETPoInv);
+                this.onEndGETPoInvDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGETPoInv);
             }
             if ((this.onGETPoInvCompletedDelegate == null))
             {
@@ -87,13 +87,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetPOtoInvoice(string POnumber, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginGetPOtoInvoice(string POnumber, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetPOtoInvoice(POnumber, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FANSP_PO_TO_INVOICE_GET_Result[] WcfService2.IService1.EndGetPOtoInvoice(System.IAsyncResult result)
+        FAMWCF.FANSP_PO_TO_INVOICE_GET_Result[] IService1.EndGetPOtoInvoice(System.IAsyncResult result)
         {
             return base.Channel.EndGetPOtoInvoice(result);
         }
@@ -101,12 +101,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginGetPOtoInvoice(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string POnumber = ((string)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetPOtoInvoice(POnumber, callback, asyncState);
+            return ((IService1)(this)).BeginGetPOtoInvoice(POnumber, callback, asyncState);
         }
 
         private object[] OnEndGetPOtoInvoice(System.IAsyncResult result)
         {
-            FAMWCF.FANSP_PO_TO_INVOICE_GET_Result[] retVal = ((WcfService2.IService1)(this)).EndGetPOtoInvoice(result);
+            FAMWCF.FANSP_PO_TO_INVOICE_GET_Result[] retVal = ((IService1)(this)).EndGetPOtoInvoice(result);
             return new object[] {
                     retVal};
         }
@@ -115,7 +115,7 @@ namespace WcfService2
         {
             if ((this.GetPOtoInvoiceCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetPOtoInvoiceCompleted(this, new GetPOtoInvoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -129,11 +129,11 @@ namespace WcfService2
         {
             if ((this.onBeginGetPOtoInvoiceDelegate == null))
             {
-                this.onBeginGetPOtoInvoiceDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetPOtoInvoice);
+                this.onBeginGetPOtoInvoiceDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetPOtoInvoice);
             }
             if ((this.onEndGetPOtoInvoiceDelegate == null))
             {
-                this.onEndGetPOtoInvoiceDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetPOtoInvoice);
+                this.onEndGetPOtoInvoiceDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetPOtoInvoice);
             }
             if ((this.onGetPOtoInvoiceCompletedDelegate == null))
             {
@@ -144,13 +144,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginUpdateBOMCategory(WcfService2.Service1BOMCategorytInformation newBOM, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginUpdateBOMCategory(WcfService2.Service1BOMCategorytInformation newBOM, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginUpdateBOMCategory(newBOM, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int WcfService2.IService1.EndUpdateBOMCategory(System.IAsyncResult result)
+        int IService1.EndUpdateBOMCategory(System.IAsyncResult result)
         {
             return base.Channel.EndUpdateBOMCategory(result);
         }
@@ -158,12 +158,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginUpdateBOMCategory(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             WcfService2.Service1BOMCategorytInformation newBOM = ((WcfService2.Service1BOMCategorytInformation)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginUpdateBOMCategory(newBOM, callback, asyncState);
+            return ((IService1)(this)).BeginUpdateBOMCategory(newBOM, callback, asyncState);
         }
 
         private object[] OnEndUpdateBOMCategory(System.IAsyncResult result)
         {
-            int retVal = ((WcfService2.IService1)(this)).EndUpdateBOMCategory(result);
+            int retVal = ((IService1)(this)).EndUpdateBOMCategory(result);
             return new object[] {
                     retVal};
         }
@@ -172,7 +172,7 @@ namespace WcfService2
         {
             if ((this.UpdateBOMCategoryCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateBOMCategoryCompleted(this, new UpdateBOMCategoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -186,11 +186,11 @@ namespace WcfService2
         {
             if ((this.onBeginUpdateBOMCategoryDelegate == null))
             {
-                this.onBeginUpdateBOMCategoryDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginUpdateBOMCategory);
+                this.onBeginUpdateBOMCategoryDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateBOMCategory);
             }
             if ((this.onEndUpdateBOMCategoryDelegate == null))
             {
-                this.onEndUpdateBOMCategoryDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndUpdateBOMCategory);
+                this.onEndUpdateBOMCategoryDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateBOMCategory);
             }
             if ((this.onUpdateBOMCategoryCompletedDelegate == null))
             {
@@ -201,25 +201,25 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginBOMListProductManagement(System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginBOMListProductManagement(System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginBOMListProductManagement(callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] WcfService2.IService1.EndBOMListProductManagement(System.IAsyncResult result)
+        string[] IService1.EndBOMListProductManagement(System.IAsyncResult result)
         {
             return base.Channel.EndBOMListProductManagement(result);
         }
 
         private System.IAsyncResult OnBeginBOMListProductManagement(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            return ((WcfService2.IService1)(this)).BeginBOMListProductManagement(callback, asyncState);
+            return ((IService1)(this)).BeginBOMListProductManagement(callback, asyncState);
         }
 
         private object[] OnEndBOMListProductManagement(System.IAsyncResult result)
         {
-            string[] retVal = ((WcfService2.IService1)(this)).EndBOMListProductManagement(result);
+            string[] retVal = ((IService1)(this)).EndBOMListProductManagement(result);
             return new object[] {
                     retVal};
         }
@@ -228,7 +228,7 @@ namespace WcfService2
         {
             if ((this.BOMListProductManagementCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.BOMListProductManagementCompleted(this, new BOMListProductManagementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -242,11 +242,11 @@ namespace WcfService2
         {
             if ((this.onBeginBOMListProductManagementDelegate == null))
             {
-                this.onBeginBOMListProductManagementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginBOMListProductManagement);
+                this.onBeginBOMListProductManagementDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginBOMListProductManagement);
             }
             if ((this.onEndBOMListProductManagementDelegate == null))
             {
-                this.onEndBOMListProductManagementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndBOMListProductManagement);
+                this.onEndBOMListProductManagementDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndBOMListProductManagement);
             }
             if ((this.onBOMListProductManagementCompletedDelegate == null))
             {
@@ -256,13 +256,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetSuggestedOrderSettings(int supplierID, int companyID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginGetSuggestedOrderSettings(int supplierID, int companyID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetSuggestedOrderSettings(supplierID, companyID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FAN_SuggestedOrders_Admin_New WcfService2.IService1.EndGetSuggestedOrderSettings(System.IAsyncResult result)
+        FAMWCF.FAN_SuggestedOrders_Admin_New IService1.EndGetSuggestedOrderSettings(System.IAsyncResult result)
         {
             return base.Channel.EndGetSuggestedOrderSettings(result);
         }
@@ -271,12 +271,12 @@ namespace WcfService2
         {
             int supplierID = ((int)(inValues[0]));
             int companyID = ((int)(inValues[1]));
-            return ((WcfService2.IService1)(this)).BeginGetSuggestedOrderSettings(supplierID, companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetSuggestedOrderSettings(supplierID, companyID, callback, asyncState);
         }
 
         private object[] OnEndGetSuggestedOrderSettings(System.IAsyncResult result)
         {
-            FAMWCF.FAN_SuggestedOrders_Admin_New retVal = ((WcfService2.IService1)(this)).EndGetSuggestedOrderSettings(result);
+            FAMWCF.FAN_SuggestedOrders_Admin_New retVal = ((IService1)(this)).EndGetSuggestedOrderSettings(result);
             return new object[] {
                     retVal};
         }
@@ -285,7 +285,7 @@ namespace WcfService2
         {
             if ((this.GetSuggestedOrderSettingsCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSuggestedOrderSettingsCompleted(this, new GetSuggestedOrderSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -299,11 +299,11 @@ namespace WcfService2
         {
             if ((this.onBeginGetSuggestedOrderSettingsDelegate == null))
             {
-                this.onBeginGetSuggestedOrderSettingsDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetSuggestedOrderSettings);
+                this.onBeginGetSuggestedOrderSettingsDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetSuggestedOrderSettings);
             }
             if ((this.onEndGetSuggestedOrderSettingsDelegate == null))
             {
-                this.onEndGetSuggestedOrderSettingsDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetSuggestedOrderSettings);
+                this.onEndGetSuggestedOrderSettingsDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetSuggestedOrderSettings);
             }
             if ((this.onGetSuggestedOrderSettingsCompletedDelegate == null))
             {
@@ -315,13 +315,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetFAImages(string imageType, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginGetFAImages(string imageType, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetFAImages(imageType, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[] WcfService2.IService1.EndGetFAImages(System.IAsyncResult result)
+        byte[] IService1.EndGetFAImages(System.IAsyncResult result)
         {
             return base.Channel.EndGetFAImages(result);
         }
@@ -329,12 +329,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginGetFAImages(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string imageType = ((string)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetFAImages(imageType, callback, asyncState);
+            return ((IService1)(this)).BeginGetFAImages(imageType, callback, asyncState);
         }
 
         private object[] OnEndGetFAImages(System.IAsyncResult result)
         {
-            byte[] retVal = ((WcfService2.IService1)(this)).EndGetFAImages(result);
+            byte[] retVal = ((IService1)(this)).EndGetFAImages(result);
             return new object[] {
                     retVal};
         }
@@ -343,7 +343,7 @@ namespace WcfService2
         {
             if ((this.GetFAImagesCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetFAImagesCompleted(this, new GetFAImagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -357,11 +357,11 @@ namespace WcfService2
         {
             if ((this.onBeginGetFAImagesDelegate == null))
             {
-                this.onBeginGetFAImagesDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetFAImages);
+                this.onBeginGetFAImagesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetFAImages);
             }
             if ((this.onEndGetFAImagesDelegate == null))
             {
-                this.onEndGetFAImagesDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetFAImages);
+                this.onEndGetFAImagesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetFAImages);
             }
             if ((this.onGetFAImagesCompletedDelegate == null))
             {
@@ -372,13 +372,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginCreateNewProductManagement(WcfService2.Service1CreateProductManagement bomsOrItems, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginCreateNewProductManagement(WcfService2.Service1CreateProductManagement bomsOrItems, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginCreateNewProductManagement(bomsOrItems, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WcfService2.IService1.EndCreateNewProductManagement(System.IAsyncResult result)
+        bool IService1.EndCreateNewProductManagement(System.IAsyncResult result)
         {
             return base.Channel.EndCreateNewProductManagement(result);
         }
@@ -386,12 +386,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginCreateNewProductManagement(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             WcfService2.Service1CreateProductManagement bomsOrItems = ((WcfService2.Service1CreateProductManagement)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginCreateNewProductManagement(bomsOrItems, callback, asyncState);
+            return ((IService1)(this)).BeginCreateNewProductManagement(bomsOrItems, callback, asyncState);
         }
 
         private object[] OnEndCreateNewProductManagement(System.IAsyncResult result)
         {
-            bool retVal = ((WcfService2.IService1)(this)).EndCreateNewProductManagement(result);
+            bool retVal = ((IService1)(this)).EndCreateNewProductManagement(result);
             return new object[] {
                     retVal};
         }
@@ -400,7 +400,7 @@ namespace WcfService2
         {
             if ((this.CreateNewProductManagementCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreateNewProductManagementCompleted(this, new CreateNewProductManagementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -414,11 +414,11 @@ namespace WcfService2
         {
             if ((this.onBeginCreateNewProductManagementDelegate == null))
             {
-                this.onBeginCreateNewProductManagementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginCreateNewProductManagement);
+                this.onBeginCreateNewProductManagementDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCreateNewProductManagement);
             }
             if ((this.onEndCreateNewProductManagementDelegate == null))
             {
-                this.onEndCreateNewProductManagementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndCreateNewProductManagement);
+                this.onEndCreateNewProductManagementDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCreateNewProductManagement);
             }
             if ((this.onCreateNewProductManagementCompletedDelegate == null))
             {
@@ -429,13 +429,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginUpdateProductMangement(WcfService2.Service1CreateProductManagement updateProduct, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginUpdateProductMangement(WcfService2.Service1CreateProductManagement updateProduct, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginUpdateProductMangement(updateProduct, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool WcfService2.IService1.EndUpdateProductMangement(System.IAsyncResult result)
+        bool IService1.EndUpdateProductMangement(System.IAsyncResult result)
         {
             return base.Channel.EndUpdateProductMangement(result);
         }
@@ -443,12 +443,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginUpdateProductMangement(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             WcfService2.Service1CreateProductManagement updateProduct = ((WcfService2.Service1CreateProductManagement)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginUpdateProductMangement(updateProduct, callback, asyncState);
+            return ((IService1)(this)).BeginUpdateProductMangement(updateProduct, callback, asyncState);
         }
 
         private object[] OnEndUpdateProductMangement(System.IAsyncResult result)
         {
-            bool retVal = ((WcfService2.IService1)(this)).EndUpdateProductMangement(result);
+            bool retVal = ((IService1)(this)).EndUpdateProductMangement(result);
             return new object[] {
                     retVal};
         }
@@ -457,7 +457,7 @@ namespace WcfService2
         {
             if ((this.UpdateProductMangementCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateProductMangementCompleted(this, new UpdateProductMangementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -471,11 +471,11 @@ namespace WcfService2
         {
             if ((this.onBeginUpdateProductMangementDelegate == null))
             {
-                this.onBeginUpdateProductMangementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginUpdateProductMangement);
+                this.onBeginUpdateProductMangementDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateProductMangement);
             }
             if ((this.onEndUpdateProductMangementDelegate == null))
             {
-                this.onEndUpdateProductMangementDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndUpdateProductMangement);
+                this.onEndUpdateProductMangementDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateProductMangement);
             }
             if ((this.onUpdateProductMangementCompletedDelegate == null))
             {
@@ -486,13 +486,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginDetailsInfo(int productManagementID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginDetailsInfo(int productManagementID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginDetailsInfo(productManagementID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FAMWCF.FAN_ProductManagementDetails[] WcfService2.IService1.EndDetailsInfo(System.IAsyncResult result)
+        FAMWCF.FAN_ProductManagementDetails[] IService1.EndDetailsInfo(System.IAsyncResult result)
         {
             return base.Channel.EndDetailsInfo(result);
         }
@@ -500,12 +500,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginDetailsInfo(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             int productManagementID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginDetailsInfo(productManagementID, callback, asyncState);
+            return ((IService1)(this)).BeginDetailsInfo(productManagementID, callback, asyncState);
         }
 
         private object[] OnEndDetailsInfo(System.IAsyncResult result)
         {
-            FAMWCF.FAN_ProductManagementDetails[] retVal = ((WcfService2.IService1)(this)).EndDetailsInfo(result);
+            FAMWCF.FAN_ProductManagementDetails[] retVal = ((IService1)(this)).EndDetailsInfo(result);
             return new object[] {
                     retVal};
         }
@@ -514,7 +514,7 @@ namespace WcfService2
         {
             if ((this.DetailsInfoCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.DetailsInfoCompleted(this, new DetailsInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -528,11 +528,11 @@ namespace WcfService2
         {
             if ((this.onBeginDetailsInfoDelegate == null))
             {
-                this.onBeginDetailsInfoDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginDetailsInfo);
+                this.onBeginDetailsInfoDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginDetailsInfo);
             }
             if ((this.onEndDetailsInfoDelegate == null))
             {
-                this.onEndDetailsInfoDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndDetailsInfo);
+                this.onEndDetailsInfoDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndDetailsInfo);
             }
             if ((this.onDetailsInfoCompletedDelegate == null))
             {
@@ -543,13 +543,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginGetAllItemsfromCategory(int catID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginGetAllItemsfromCategory(int catID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetAllItemsfromCategory(catID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] WcfService2.IService1.EndGetAllItemsfromCategory(System.IAsyncResult result)
+        string[] IService1.EndGetAllItemsfromCategory(System.IAsyncResult result)
         {
             return base.Channel.EndGetAllItemsfromCategory(result);
         }
@@ -557,12 +557,12 @@ namespace WcfService2
         private System.IAsyncResult OnBeginGetAllItemsfromCategory(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             int catID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetAllItemsfromCategory(catID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAllItemsfromCategory(catID, callback, asyncState);
         }
 
         private object[] OnEndGetAllItemsfromCategory(System.IAsyncResult result)
         {
-            string[] retVal = ((WcfService2.IService1)(this)).EndGetAllItemsfromCategory(result);
+            string[] retVal = ((IService1)(this)).EndGetAllItemsfromCategory(result);
             return new object[] {
                     retVal};
         }
@@ -571,7 +571,7 @@ namespace WcfService2
         {
             if ((this.GetAllItemsfromCategoryCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAllItemsfromCategoryCompleted(this, new GetAllItemsfromCategoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -585,11 +585,11 @@ namespace WcfService2
         {
             if ((this.onBeginGetAllItemsfromCategoryDelegate == null))
             {
-                this.onBeginGetAllItemsfromCategoryDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetAllItemsfromCategory);
+                this.onBeginGetAllItemsfromCategoryDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetAllItemsfromCategory);
             }
             if ((this.onEndGetAllItemsfromCategoryDelegate == null))
             {
-                this.onEndGetAllItemsfromCategoryDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetAllItemsfromCategory);
+                this.onEndGetAllItemsfromCategoryDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetAllItemsfromCategory);
             }
             if ((this.onGetAllItemsfromCategoryCompletedDelegate == null))
             {
@@ -600,13 +600,13 @@ namespace WcfService2
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WcfService2.IService1.BeginsaveStockTake(string selectedItemCode, string count, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IService1.BeginsaveStockTake(string selectedItemCode, string count, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginsaveStockTake(selectedItemCode, count, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int WcfService2.IService1.EndsaveStockTake(System.IAsyncResult result)
+        int IService1.EndsaveStockTake(System.IAsyncResult result)
         {
             return base.Channel.EndsaveStockTake(result);
         }
@@ -615,12 +615,12 @@ namespace WcfService2
         {
             string selectedItemCode = ((string)(inValues[0]));
             string count = ((string)(inValues[1]));
-            return ((WcfService2.IService1)(this)).BeginsaveStockTake(selectedItemCode, count, callback, asyncState);
+            return ((IService1)(this)).BeginsaveStockTake(selectedItemCode, count, callback, asyncState);
         }
 
         private object[] OnEndsaveStockTake(System.IAsyncResult result)
         {
-            int retVal = ((WcfService2.IService1)(this)).EndsaveStockTake(result);
+            int retVal = ((IService1)(this)).EndsaveStockTake(result);
             return new object[] {
                     retVal};
         }
@@ -629,7 +629,7 @@ namespace WcfService2
         {
             if ((this.saveStockTakeCompleted != null))
             {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.saveStockTakeCompleted(this, new saveStockTakeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -7,7 +7,7 @@
  * receive the IAsyncResult produced by its own Begin call, and failures of the remote call are
  * raised from the End method.
  */
-namespace WcfService2 {
+namespace MileDor.WCF {
     /// <summary>
     /// Represents the connection to a WCF service.
     /// </summary>

@@ -8,7 +8,7 @@
  * result type. No state is shared between calls, so each pair stands alone, and the operation name
  * strings are the only link between a method and the remote contract.
  */
-namespace WcfService2 {
+namespace MileDor.WCF {
     
     
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {

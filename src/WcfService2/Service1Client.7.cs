@@ -7,7 +7,7 @@
  * methods share no state beyond the channel itself. The only required order is Begin before End,
  * with End receiving the IAsyncResult that Begin returned.
  */
-namespace WcfService2 {
+namespace MileDor.WCF {
     using System;
     
     
@@ -700,11 +700,11 @@ namespace WcfService2 {
             }
             
             /// <summary>
-            /// Casts the reply to the exact Service1stockItems[] type.
+            /// Casts the reply to the exact Service1stockItemsSimple[] type.
             /// </summary>
-            public WcfService2.Service1stockItems[] EndGetAllStockItems(System.IAsyncResult result) {
+            public WcfService2.Service1stockItemsSimple[] EndGetAllStockItems(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                WcfService2.Service1stockItems[] _result = ((WcfService2.Service1stockItems[])(base.EndInvoke("GetAllStockItems", _args, result)));
+                WcfService2.Service1stockItemsSimple[] _result = ((WcfService2.Service1stockItemsSimple[])(base.EndInvoke("GetAllStockItems", _args, result)));
                 return _result;
             }
             

@@ -1,7 +1,5 @@
-namespace WcfService2 {
+namespace MileDor.WCF {
 
-	[System.Diagnostics.DebuggerStepThroughAttribute ( )]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute ( "System.ServiceModel", "4.0.0.0" )]
 	public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
 		private partial class Service1ClientChannel : System.ServiceModel.ClientBase<IService1>.ChannelBase<IService1>, IService1 {
 			public string [] EndGetListLocation ( System.IAsyncResult result ) {

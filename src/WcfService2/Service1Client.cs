@@ -8,9 +8,9 @@
  * and posts OnXxxCompleted back to the caller's synchronization context, where typed event args
  * are built and the event is raised.
  */
-namespace WcfService2 {
+namespace MileDor.WCF {
     
-    public partial class Service1Client : System.ServiceModel.ClientBase<WcfService2.IService1>, WcfService2.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         /// <summary>
         /// Each event carries the outcome of one service operation. The completion handlers shown
@@ -18,148 +18,148 @@ namespace WcfService2 {
         /// nothing is attached is dropped without any error being surfaced. Subscribe before
         /// starting the matching Async call.
         /// </summary>
-        public event System.EventHandler<WcfService2.LatestCategoryIDCompletedEventArgs> LatestCategoryIDCompleted;
-        public event System.EventHandler<WcfService2.UpdateCurrencyCompletedEventArgs> UpdateCurrencyCompleted;
-        public event System.EventHandler<WcfService2.UpdateAccountTypeCompletedEventArgs> UpdateAccountTypeCompleted;
-        public event System.EventHandler<WcfService2.saveStockOnHandCompletedEventArgs> saveStockOnHandCompleted;
-        public event System.EventHandler<WcfService2.GetSelectedLocationCompletedEventArgs> GetSelectedLocationCompleted;
-        public event System.EventHandler<WcfService2.getAllItemsStockTakeCompletedEventArgs> getAllItemsStockTakeCompleted;
-        public event System.EventHandler<WcfService2.getStockOnHandCompletedEventArgs> getStockOnHandCompleted;
-        public event System.EventHandler<WcfService2.GetTaxCategoryNameCompletedEventArgs> GetTaxCategoryNameCompleted;
-        public event System.EventHandler<WcfService2.LocationFromIDCompletedEventArgs> LocationFromIDCompleted;
-        public event System.EventHandler<WcfService2.GetCompanyNameCompletedEventArgs> GetCompanyNameCompleted;
-        public event System.EventHandler<WcfService2.getLAtestStockTakeNumberCompletedEventArgs> getLAtestStockTakeNumberCompleted;
-        public event System.EventHandler<WcfService2.GETPoInvCompletedEventArgs> GETPoInvCompleted;
-        public event System.EventHandler<WcfService2.GetPOtoInvoiceCompletedEventArgs> GetPOtoInvoiceCompleted;
-        public event System.EventHandler<WcfService2.UpdateBOMCategoryCompletedEventArgs> UpdateBOMCategoryCompleted;
-        public event System.EventHandler<WcfService2.BOMListProductManagementCompletedEventArgs> BOMListProductManagementCompleted;
-        public event System.EventHandler<WcfService2.GetSuggestedOrderSettingsCompletedEventArgs> GetSuggestedOrderSettingsCompleted;
-        public event System.EventHandler<WcfService2.GetFAImagesCompletedEventArgs> GetFAImagesCompleted;
-        public event System.EventHandler<WcfService2.CreateNewProductManagementCompletedEventArgs> CreateNewProductManagementCompleted;
-        public event System.EventHandler<WcfService2.UpdateProductMangementCompletedEventArgs> UpdateProductMangementCompleted;
-        public event System.EventHandler<WcfService2.DetailsInfoCompletedEventArgs> DetailsInfoCompleted;
-        public event System.EventHandler<WcfService2.GetAllItemsfromCategoryCompletedEventArgs> GetAllItemsfromCategoryCompleted;
-        public event System.EventHandler<WcfService2.saveStockTakeCompletedEventArgs> saveStockTakeCompleted;
-        public event System.EventHandler<WcfService2.UpdateProductManagementDeatilsCompletedEventArgs> UpdateProductManagementDeatilsCompleted;
-        public event System.EventHandler<WcfService2.BOMDetailsCompletedEventArgs> BOMDetailsCompleted;
-        public event System.EventHandler<WcfService2.GetListProductsCategoryCompletedEventArgs> GetListProductsCategoryCompleted;
-        public event System.EventHandler<WcfService2.RecallInvoiceCompletedEventArgs> RecallInvoiceCompleted;
-        public event System.EventHandler<WcfService2.getSelectedProductInfoCompletedEventArgs> getSelectedProductInfoCompleted;
-        public event System.EventHandler<WcfService2.BOMListCompletedEventArgs> BOMListCompleted;
-        public event System.EventHandler<WcfService2.CreateStockTransferCompletedEventArgs> CreateStockTransferCompleted;
-        public event System.EventHandler<WcfService2.GetListProductTaxCompletedEventArgs> GetListProductTaxCompleted;
-        public event System.EventHandler<WcfService2.getListProductsListviewCompletedEventArgs> getListProductsListviewCompleted;
-        public event System.EventHandler<WcfService2.GetCompanyIDCompletedEventArgs> GetCompanyIDCompleted;
-        public event System.EventHandler<WcfService2.GetCompanyDetailsIDCompletedEventArgs> GetCompanyDetailsIDCompleted;
-        public event System.EventHandler<WcfService2.getTaxIDProductCompletedEventArgs> getTaxIDProductCompleted;
-        public event System.EventHandler<WcfService2.getProductCategoryIDCompletedEventArgs> getProductCategoryIDCompleted;
-        public event System.EventHandler<WcfService2.AddNewProductCompletedEventArgs> AddNewProductCompleted;
-        public event System.EventHandler<WcfService2.UpdateCompanyCompletedEventArgs> UpdateCompanyCompleted;
-        public event System.EventHandler<WcfService2.GetPODeliveryCompletedEventArgs> GetPODeliveryCompleted;
-        public event System.EventHandler<WcfService2.InsertProductCategoryCompletedEventArgs> InsertProductCategoryCompleted;
-        public event System.EventHandler<WcfService2.UpdateProductCategoryCompletedEventArgs> UpdateProductCategoryCompleted;
-        public event System.EventHandler<WcfService2.GetListProductsCompletedEventArgs> GetListProductsCompleted;
-        public event System.EventHandler<WcfService2.selectedCategoryInfoCompletedEventArgs> selectedCategoryInfoCompleted;
-        public event System.EventHandler<WcfService2.GetPODetailsCompletedEventArgs> GetPODetailsCompleted;
-        public event System.EventHandler<WcfService2.GetCompanyByUserCompletedEventArgs> GetCompanyByUserCompleted;
-        public event System.EventHandler<WcfService2.GetInvoiceForGRNCompletedEventArgs> GetInvoiceForGRNCompleted;
+        public event System.EventHandler<LatestCategoryIDCompletedEventArgs> LatestCategoryIDCompleted;
+        public event System.EventHandler<UpdateCurrencyCompletedEventArgs> UpdateCurrencyCompleted;
+        public event System.EventHandler<UpdateAccountTypeCompletedEventArgs> UpdateAccountTypeCompleted;
+        public event System.EventHandler<saveStockOnHandCompletedEventArgs> saveStockOnHandCompleted;
+        public event System.EventHandler<GetSelectedLocationCompletedEventArgs> GetSelectedLocationCompleted;
+        public event System.EventHandler<getAllItemsStockTakeCompletedEventArgs> getAllItemsStockTakeCompleted;
+        public event System.EventHandler<getStockOnHandCompletedEventArgs> getStockOnHandCompleted;
+        public event System.EventHandler<GetTaxCategoryNameCompletedEventArgs> GetTaxCategoryNameCompleted;
+        public event System.EventHandler<LocationFromIDCompletedEventArgs> LocationFromIDCompleted;
+        public event System.EventHandler<GetCompanyNameCompletedEventArgs> GetCompanyNameCompleted;
+        public event System.EventHandler<getLAtestStockTakeNumberCompletedEventArgs> getLAtestStockTakeNumberCompleted;
+        public event System.EventHandler<GETPoInvCompletedEventArgs> GETPoInvCompleted;
+        public event System.EventHandler<GetPOtoInvoiceCompletedEventArgs> GetPOtoInvoiceCompleted;
+        public event System.EventHandler<UpdateBOMCategoryCompletedEventArgs> UpdateBOMCategoryCompleted;
+        public event System.EventHandler<BOMListProductManagementCompletedEventArgs> BOMListProductManagementCompleted;
+        public event System.EventHandler<GetSuggestedOrderSettingsCompletedEventArgs> GetSuggestedOrderSettingsCompleted;
+        public event System.EventHandler<GetFAImagesCompletedEventArgs> GetFAImagesCompleted;
+        public event System.EventHandler<CreateNewProductManagementCompletedEventArgs> CreateNewProductManagementCompleted;
+        public event System.EventHandler<UpdateProductMangementCompletedEventArgs> UpdateProductMangementCompleted;
+        public event System.EventHandler<DetailsInfoCompletedEventArgs> DetailsInfoCompleted;
+        public event System.EventHandler<GetAllItemsfromCategoryCompletedEventArgs> GetAllItemsfromCategoryCompleted;
+        public event System.EventHandler<saveStockTakeCompletedEventArgs> saveStockTakeCompleted;
+        public event System.EventHandler<UpdateProductManagementDeatilsCompletedEventArgs> UpdateProductManagementDeatilsCompleted;
+        public event System.EventHandler<BOMDetailsCompletedEventArgs> BOMDetailsCompleted;
+        public event System.EventHandler<GetListProductsCategoryCompletedEventArgs> GetListProductsCategoryCompleted;
+        public event System.EventHandler<RecallInvoiceCompletedEventArgs> RecallInvoiceCompleted;
+        public event System.EventHandler<getSelectedProductInfoCompletedEventArgs> getSelectedProductInfoCompleted;
+        public event System.EventHandler<BOMListCompletedEventArgs> BOMListCompleted;
+        public event System.EventHandler<CreateStockTransferCompletedEventArgs> CreateStockTransferCompleted;
+        public event System.EventHandler<GetListProductTaxCompletedEventArgs> GetListProductTaxCompleted;
+        public event System.EventHandler<getListProductsListviewCompletedEventArgs> getListProductsListviewCompleted;
+        public event System.EventHandler<GetCompanyIDCompletedEventArgs> GetCompanyIDCompleted;
+        public event System.EventHandler<GetCompanyDetailsIDCompletedEventArgs> GetCompanyDetailsIDCompleted;
+        public event System.EventHandler<getTaxIDProductCompletedEventArgs> getTaxIDProductCompleted;
+        public event System.EventHandler<getProductCategoryIDCompletedEventArgs> getProductCategoryIDCompleted;
+        public event System.EventHandler<AddNewProductCompletedEventArgs> AddNewProductCompleted;
+        public event System.EventHandler<UpdateCompanyCompletedEventArgs> UpdateCompanyCompleted;
+        public event System.EventHandler<GetPODeliveryCompletedEventArgs> GetPODeliveryCompleted;
+        public event System.EventHandler<InsertProductCategoryCompletedEventArgs> InsertProductCategoryCompleted;
+        public event System.EventHandler<UpdateProductCategoryCompletedEventArgs> UpdateProductCategoryCompleted;
+        public event System.EventHandler<GetListProductsCompletedEventArgs> GetListProductsCompleted;
+        public event System.EventHandler<selectedCategoryInfoCompletedEventArgs> selectedCategoryInfoCompleted;
+        public event System.EventHandler<GetPODetailsCompletedEventArgs> GetPODetailsCompleted;
+        public event System.EventHandler<GetCompanyByUserCompletedEventArgs> GetCompanyByUserCompleted;
+        public event System.EventHandler<GetInvoiceForGRNCompletedEventArgs> GetInvoiceForGRNCompleted;
         /// <summary>
         /// The plain AsyncCompletedEventArgs type holds only Error, Cancelled and UserState, so
         /// subscribers to this event, and to the other events declared with that type, receive no
         /// result value.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UploadQuoteAttachmentsCompleted;
-        public event System.EventHandler<WcfService2.CreateStockTransfer1CompletedEventArgs> CreateStockTransfer1Completed;
-        public event System.EventHandler<WcfService2.POInvoicesCompletedEventArgs> POInvoicesCompleted;
-        public event System.EventHandler<WcfService2.GetCitiesCompletedEventArgs> GetCitiesCompleted;
-        public event System.EventHandler<WcfService2.GetTaxCompletedEventArgs> GetTaxCompleted;
-        public event System.EventHandler<WcfService2.GetInvoicesCompletedEventArgs> GetInvoicesCompleted;
-        public event System.EventHandler<WcfService2.InsertUserCompletedEventArgs> InsertUserCompleted;
-        public event System.EventHandler<WcfService2.GetUsersCompletedEventArgs> GetUsersCompleted;
-        public event System.EventHandler<WcfService2.GetUserbyIDCompletedEventArgs> GetUserbyIDCompleted;
-        public event System.EventHandler<WcfService2.GetCompanyCityCompletedEventArgs> GetCompanyCityCompleted;
-        public event System.EventHandler<WcfService2.POPaymentMadeCompletedEventArgs> POPaymentMadeCompleted;
-        public event System.EventHandler<WcfService2.PODeliveryOrdersCompletedEventArgs> PODeliveryOrdersCompleted;
-        public event System.EventHandler<WcfService2.GetStockTransfersCompletedEventArgs> GetStockTransfersCompleted;
-        public event System.EventHandler<WcfService2.GetGoodsReceivedCompletedEventArgs> GetGoodsReceivedCompleted;
-        public event System.EventHandler<WcfService2.GetBusinessUnitsCompletedEventArgs> GetBusinessUnitsCompleted;
-        public event System.EventHandler<WcfService2.GetListInvoicesCompletedEventArgs> GetListInvoicesCompleted;
-        public event System.EventHandler<WcfService2.GetClientsCompletedEventArgs> GetClientsCompleted;
-        public event System.EventHandler<WcfService2.AllInventoryManagementCompletedEventArgs> AllInventoryManagementCompleted;
-        public event System.EventHandler<WcfService2.GetTermsCompletedEventArgs> GetTermsCompleted;
-        public event System.EventHandler<WcfService2.GetApprovalDocumentsCompletedEventArgs> GetApprovalDocumentsCompleted;
-        public event System.EventHandler<WcfService2.GetUserApprovalLevelCompletedEventArgs> GetUserApprovalLevelCompleted;
-        public event System.EventHandler<WcfService2.ApprovalgetUserLevelCompletedEventArgs> ApprovalgetUserLevelCompleted;
-        public event System.EventHandler<WcfService2.CheckIfGrnFromPoExistCompletedEventArgs> CheckIfGrnFromPoExistCompleted;
-        public event System.EventHandler<WcfService2.GetProvincesCompletedEventArgs> GetProvincesCompleted;
-        public event System.EventHandler<WcfService2.GetListUOMCompletedEventArgs> GetListUOMCompleted;
-        public event System.EventHandler<WcfService2.UpdateUOMCompletedEventArgs> UpdateUOMCompleted;
-        public event System.EventHandler<WcfService2.ApproveDocumentCompletedEventArgs> ApproveDocumentCompleted;
-        public event System.EventHandler<WcfService2.CompanyIDToDetailsIDCompletedEventArgs> CompanyIDToDetailsIDCompleted;
-        public event System.EventHandler<WcfService2.UnitSizeListCompletedEventArgs> UnitSizeListCompleted;
-        public event System.EventHandler<WcfService2.productWastageRecipeDetailsCompletedEventArgs> productWastageRecipeDetailsCompleted;
-        public event System.EventHandler<WcfService2.UpdateUserCompletedEventArgs> UpdateUserCompleted;
-        public event System.EventHandler<WcfService2.GetStockTakeNumberFromIdCompletedEventArgs> GetStockTakeNumberFromIdCompleted;
-        public event System.EventHandler<WcfService2.AssignAssetCompletedEventArgs> AssignAssetCompleted;
-        public event System.EventHandler<WcfService2.creditNoteTaxCompletedEventArgs> creditNoteTaxCompleted;
-        public event System.EventHandler<WcfService2.GetAssetDetailsByBarcodeCompletedEventArgs> GetAssetDetailsByBarcodeCompleted;
-        public event System.EventHandler<WcfService2.GetAssetDetailsByIDCompletedEventArgs> GetAssetDetailsByIDCompleted;
-        public event System.EventHandler<WcfService2.updateAssetCompletedEventArgs> updateAssetCompleted;
-        public event System.EventHandler<WcfService2.addAssetCompletedEventArgs> addAssetCompleted;
-        public event System.EventHandler<WcfService2.getAssetsCompletedEventArgs> getAssetsCompleted;
-        public event System.EventHandler<WcfService2.GetQuoteAttachmentCompletedEventArgs> GetQuoteAttachmentCompleted;
-        public event System.EventHandler<WcfService2.GetSelectedQuoteGridCompletedEventArgs> GetSelectedQuoteGridCompleted;
+        public event System.EventHandler<CreateStockTransfer1CompletedEventArgs> CreateStockTransfer1Completed;
+        public event System.EventHandler<POInvoicesCompletedEventArgs> POInvoicesCompleted;
+        public event System.EventHandler<GetCitiesCompletedEventArgs> GetCitiesCompleted;
+        public event System.EventHandler<GetTaxCompletedEventArgs> GetTaxCompleted;
+        public event System.EventHandler<GetInvoicesCompletedEventArgs> GetInvoicesCompleted;
+        public event System.EventHandler<InsertUserCompletedEventArgs> InsertUserCompleted;
+        public event System.EventHandler<GetUsersCompletedEventArgs> GetUsersCompleted;
+        public event System.EventHandler<GetUserbyIDCompletedEventArgs> GetUserbyIDCompleted;
+        public event System.EventHandler<GetCompanyCityCompletedEventArgs> GetCompanyCityCompleted;
+        public event System.EventHandler<POPaymentMadeCompletedEventArgs> POPaymentMadeCompleted;
+        public event System.EventHandler<PODeliveryOrdersCompletedEventArgs> PODeliveryOrdersCompleted;
+        public event System.EventHandler<GetStockTransfersCompletedEventArgs> GetStockTransfersCompleted;
+        public event System.EventHandler<GetGoodsReceivedCompletedEventArgs> GetGoodsReceivedCompleted;
+        public event System.EventHandler<GetBusinessUnitsCompletedEventArgs> GetBusinessUnitsCompleted;
+        public event System.EventHandler<GetListInvoicesCompletedEventArgs> GetListInvoicesCompleted;
+        public event System.EventHandler<GetClientsCompletedEventArgs> GetClientsCompleted;
+        public event System.EventHandler<AllInventoryManagementCompletedEventArgs> AllInventoryManagementCompleted;
+        public event System.EventHandler<GetTermsCompletedEventArgs> GetTermsCompleted;
+        public event System.EventHandler<GetApprovalDocumentsCompletedEventArgs> GetApprovalDocumentsCompleted;
+        public event System.EventHandler<GetUserApprovalLevelCompletedEventArgs> GetUserApprovalLevelCompleted;
+        public event System.EventHandler<ApprovalgetUserLevelCompletedEventArgs> ApprovalgetUserLevelCompleted;
+        public event System.EventHandler<CheckIfGrnFromPoExistCompletedEventArgs> CheckIfGrnFromPoExistCompleted;
+        public event System.EventHandler<GetProvincesCompletedEventArgs> GetProvincesCompleted;
+        public event System.EventHandler<GetListUOMCompletedEventArgs> GetListUOMCompleted;
+        public event System.EventHandler<UpdateUOMCompletedEventArgs> UpdateUOMCompleted;
+        public event System.EventHandler<ApproveDocumentCompletedEventArgs> ApproveDocumentCompleted;
+        public event System.EventHandler<CompanyIDToDetailsIDCompletedEventArgs> CompanyIDToDetailsIDCompleted;
+        public event System.EventHandler<UnitSizeListCompletedEventArgs> UnitSizeListCompleted;
+        public event System.EventHandler<productWastageRecipeDetailsCompletedEventArgs> productWastageRecipeDetailsCompleted;
+        public event System.EventHandler<UpdateUserCompletedEventArgs> UpdateUserCompleted;
+        public event System.EventHandler<GetStockTakeNumberFromIdCompletedEventArgs> GetStockTakeNumberFromIdCompleted;
+        public event System.EventHandler<AssignAssetCompletedEventArgs> AssignAssetCompleted;
+        public event System.EventHandler<creditNoteTaxCompletedEventArgs> creditNoteTaxCompleted;
+        public event System.EventHandler<GetAssetDetailsByBarcodeCompletedEventArgs> GetAssetDetailsByBarcodeCompleted;
+        public event System.EventHandler<GetAssetDetailsByIDCompletedEventArgs> GetAssetDetailsByIDCompleted;
+        public event System.EventHandler<updateAssetCompletedEventArgs> updateAssetCompleted;
+        public event System.EventHandler<addAssetCompletedEventArgs> addAssetCompleted;
+        public event System.EventHandler<getAssetsCompletedEventArgs> getAssetsCompleted;
+        public event System.EventHandler<GetQuoteAttachmentCompletedEventArgs> GetQuoteAttachmentCompleted;
+        public event System.EventHandler<GetSelectedQuoteGridCompletedEventArgs> GetSelectedQuoteGridCompleted;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InsertDateSupplierCreatedDateCompleted;
-        public event System.EventHandler<WcfService2.InsertNewUserCompletedEventArgs> InsertNewUserCompleted;
-        public event System.EventHandler<WcfService2.PDFTESTCompletedEventArgs> PDFTESTCompleted;
-        public event System.EventHandler<WcfService2.InvNoAvailableCompletedEventArgs> InvNoAvailableCompleted;
-        public event System.EventHandler<WcfService2.AddNewItemCompletedEventArgs> AddNewItemCompleted;
-        public event System.EventHandler<WcfService2.AddItemToSupplierCompletedEventArgs> AddItemToSupplierCompleted;
-        public event System.EventHandler<WcfService2.GetAllSupplierNamesCompletedEventArgs> GetAllSupplierNamesCompleted;
-        public event System.EventHandler<WcfService2.SupplierTaxBoolCompletedEventArgs> SupplierTaxBoolCompleted;
-        public event System.EventHandler<WcfService2.UpdateItemSupplierDetailsCompletedEventArgs> UpdateItemSupplierDetailsCompleted;
-        public event System.EventHandler<WcfService2.GetActiveUOMCompletedEventArgs> GetActiveUOMCompleted;
-        public event System.EventHandler<WcfService2.ItemSupplierDetailsCompletedEventArgs> ItemSupplierDetailsCompleted;
-        public event System.EventHandler<WcfService2.ItemSuppliersCompletedEventArgs> ItemSuppliersCompleted;
-        public event System.EventHandler<WcfService2.GetActiveTaxDescCompletedEventArgs> GetActiveTaxDescCompleted;
-        public event System.EventHandler<WcfService2.UpdateItemDetailsCompletedEventArgs> UpdateItemDetailsCompleted;
-        public event System.EventHandler<WcfService2.GetItemDetailsCompletedEventArgs> GetItemDetailsCompleted;
-        public event System.EventHandler<WcfService2.ActiveCategoriesCompletedEventArgs> ActiveCategoriesCompleted;
-        public event System.EventHandler<WcfService2.PaidOutLatestNumberCompletedEventArgs> PaidOutLatestNumberCompleted;
-        public event System.EventHandler<WcfService2.GetInvoicesListCompletedEventArgs> GetInvoicesListCompleted;
-        public event System.EventHandler<WcfService2.CategoryListCompletedEventArgs> CategoryListCompleted;
-        public event System.EventHandler<WcfService2.EditDept2CompletedEventArgs> EditDept2Completed;
+        public event System.EventHandler<InsertNewUserCompletedEventArgs> InsertNewUserCompleted;
+        public event System.EventHandler<PDFTESTCompletedEventArgs> PDFTESTCompleted;
+        public event System.EventHandler<InvNoAvailableCompletedEventArgs> InvNoAvailableCompleted;
+        public event System.EventHandler<AddNewItemCompletedEventArgs> AddNewItemCompleted;
+        public event System.EventHandler<AddItemToSupplierCompletedEventArgs> AddItemToSupplierCompleted;
+        public event System.EventHandler<GetAllSupplierNamesCompletedEventArgs> GetAllSupplierNamesCompleted;
+        public event System.EventHandler<SupplierTaxBoolCompletedEventArgs> SupplierTaxBoolCompleted;
+        public event System.EventHandler<UpdateItemSupplierDetailsCompletedEventArgs> UpdateItemSupplierDetailsCompleted;
+        public event System.EventHandler<GetActiveUOMCompletedEventArgs> GetActiveUOMCompleted;
+        public event System.EventHandler<ItemSupplierDetailsCompletedEventArgs> ItemSupplierDetailsCompleted;
+        public event System.EventHandler<ItemSuppliersCompletedEventArgs> ItemSuppliersCompleted;
+        public event System.EventHandler<GetActiveTaxDescCompletedEventArgs> GetActiveTaxDescCompleted;
+        public event System.EventHandler<UpdateItemDetailsCompletedEventArgs> UpdateItemDetailsCompleted;
+        public event System.EventHandler<GetItemDetailsCompletedEventArgs> GetItemDetailsCompleted;
+        public event System.EventHandler<ActiveCategoriesCompletedEventArgs> ActiveCategoriesCompleted;
+        public event System.EventHandler<PaidOutLatestNumberCompletedEventArgs> PaidOutLatestNumberCompleted;
+        public event System.EventHandler<GetInvoicesListCompletedEventArgs> GetInvoicesListCompleted;
+        public event System.EventHandler<CategoryListCompletedEventArgs> CategoryListCompleted;
+        public event System.EventHandler<EditDept2CompletedEventArgs> EditDept2Completed;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SendSpecialEmailCompleted;
-        public event System.EventHandler<WcfService2.SendEmailCompletedEventArgs> SendEmailCompleted;
-        public event System.EventHandler<WcfService2.CreatePOPDFCompletedEventArgs> CreatePOPDFCompleted;
-        public event System.EventHandler<WcfService2.GetDataCompletedEventArgs> GetDataCompleted;
-        public event System.EventHandler<WcfService2.GetDataUsingDataContractCompletedEventArgs> GetDataUsingDataContractCompleted;
-        public event System.EventHandler<WcfService2.IsUserCredentialsValidCompletedEventArgs> IsUserCredentialsValidCompleted;
-        public event System.EventHandler<WcfService2.getItemTaxIDGRNPOCompletedEventArgs> getItemTaxIDGRNPOCompleted;
-        public event System.EventHandler<WcfService2.TaxIDPercentageCompletedEventArgs> TaxIDPercentageCompleted;
-        public event System.EventHandler<WcfService2.GetEmpDetailsCompletedEventArgs> GetEmpDetailsCompleted;
-        public event System.EventHandler<WcfService2.GetUserDetailsCompletedEventArgs> GetUserDetailsCompleted;
-        public event System.EventHandler<WcfService2.EditEmployeeCompletedEventArgs> EditEmployeeCompleted;
-        public event System.EventHandler<WcfService2.GetDepartmentCompletedEventArgs> GetDepartmentCompleted;
-        public event System.EventHandler<WcfService2.EditDepartmentCompletedEventArgs> EditDepartmentCompleted;
-        public event System.EventHandler<WcfService2.EditUserCompletedEventArgs> EditUserCompleted;
-        public event System.EventHandler<WcfService2.createEmployeeDetailCompletedEventArgs> createEmployeeDetailCompleted;
-        public event System.EventHandler<WcfService2.IDfromUnameCompletedEventArgs> IDfromUnameCompleted;
-        public event System.EventHandler<WcfService2.GetSuppliersCompletedEventArgs> GetSuppliersCompleted;
-        public event System.EventHandler<WcfService2.GetClientCompaniesCompletedEventArgs> GetClientCompaniesCompleted;
-        public event System.EventHandler<WcfService2.GetSupplierDetailsCompletedEventArgs> GetSupplierDetailsCompleted;
-        public event System.EventHandler<WcfService2.RecallPOCompletedEventArgs> RecallPOCompleted;
-        public event System.EventHandler<WcfService2.GetStockInvoicesCompletedEventArgs> GetStockInvoicesCompleted;
-        public event System.EventHandler<WcfService2.GetPO1CompletedEventArgs> GetPO1Completed;
-        public event System.EventHandler<WcfService2.InsertBOMCategoryCompletedEventArgs> InsertBOMCategoryCompleted;
-        public event System.EventHandler<WcfService2.GetAllBOMManagementsCompletedEventArgs> GetAllBOMManagementsCompleted;
-        public event System.EventHandler<WcfService2.GetSelectedBOMForManagementCompletedEventArgs> GetSelectedBOMForManagementCompleted;
-        public event System.EventHandler<WcfService2.UpdateBOMManagementCompletedEventArgs> UpdateBOMManagementCompleted;
-        public event System.EventHandler<WcfService2.CreateNewBOMManagementCompletedEventArgs> CreateNewBOMManagementCompleted;
-        public event System.EventHandler<WcfService2.GetNewBOMNumberCompletedEventArgs> GetNewBOMNumberCompleted;
-        public event System.EventHandler<WcfService2.GetAllExistingBOMCategoriesCompletedEventArgs> GetAllExistingBOMCategoriesCompleted;
-        public event System.EventHandler<WcfService2.GetSelectedBOMCompletedEventArgs> GetSelectedBOMCompleted;
-        public event System.EventHandler<WcfService2.GetStockTakePdfCompletedEventArgs> GetStockTakePdfCompleted;
+        public event System.EventHandler<SendEmailCompletedEventArgs> SendEmailCompleted;
+        public event System.EventHandler<CreatePOPDFCompletedEventArgs> CreatePOPDFCompleted;
+        public event System.EventHandler<GetDataCompletedEventArgs> GetDataCompleted;
+        public event System.EventHandler<GetDataUsingDataContractCompletedEventArgs> GetDataUsingDataContractCompleted;
+        public event System.EventHandler<IsUserCredentialsValidCompletedEventArgs> IsUserCredentialsValidCompleted;
+        public event System.EventHandler<getItemTaxIDGRNPOCompletedEventArgs> getItemTaxIDGRNPOCompleted;
+        public event System.EventHandler<TaxIDPercentageCompletedEventArgs> TaxIDPercentageCompleted;
+        public event System.EventHandler<GetEmpDetailsCompletedEventArgs> GetEmpDetailsCompleted;
+        public event System.EventHandler<GetUserDetailsCompletedEventArgs> GetUserDetailsCompleted;
+        public event System.EventHandler<EditEmployeeCompletedEventArgs> EditEmployeeCompleted;
+        public event System.EventHandler<GetDepartmentCompletedEventArgs> GetDepartmentCompleted;
+        public event System.EventHandler<EditDepartmentCompletedEventArgs> EditDepartmentCompleted;
+        public event System.EventHandler<EditUserCompletedEventArgs> EditUserCompleted;
+        public event System.EventHandler<createEmployeeDetailCompletedEventArgs> createEmployeeDetailCompleted;
+        public event System.EventHandler<IDfromUnameCompletedEventArgs> IDfromUnameCompleted;
+        public event System.EventHandler<GetSuppliersCompletedEventArgs> GetSuppliersCompleted;
+        public event System.EventHandler<GetClientCompaniesCompletedEventArgs> GetClientCompaniesCompleted;
+        public event System.EventHandler<GetSupplierDetailsCompletedEventArgs> GetSupplierDetailsCompleted;
+        public event System.EventHandler<RecallPOCompletedEventArgs> RecallPOCompleted;
+        public event System.EventHandler<GetStockInvoicesCompletedEventArgs> GetStockInvoicesCompleted;
+        public event System.EventHandler<GetPO1CompletedEventArgs> GetPO1Completed;
+        public event System.EventHandler<InsertBOMCategoryCompletedEventArgs> InsertBOMCategoryCompleted;
+        public event System.EventHandler<GetAllBOMManagementsCompletedEventArgs> GetAllBOMManagementsCompleted;
+        public event System.EventHandler<GetSelectedBOMForManagementCompletedEventArgs> GetSelectedBOMForManagementCompleted;
+        public event System.EventHandler<UpdateBOMManagementCompletedEventArgs> UpdateBOMManagementCompleted;
+        public event System.EventHandler<CreateNewBOMManagementCompletedEventArgs> CreateNewBOMManagementCompleted;
+        public event System.EventHandler<GetNewBOMNumberCompletedEventArgs> GetNewBOMNumberCompleted;
+        public event System.EventHandler<GetAllExistingBOMCategoriesCompletedEventArgs> GetAllExistingBOMCategoriesCompleted;
+        public event System.EventHandler<GetSelectedBOMCompletedEventArgs> GetSelectedBOMCompleted;
+        public event System.EventHandler<GetStockTakePdfCompletedEventArgs> GetStockTakePdfCompleted;
         /// <summary>
         /// These two also use the bare args type, so their handlers learn only whether opening or
         /// closing the client failed or was cancelled, plus the user state.
@@ -174,7 +174,7 @@ namespace WcfService2 {
         /// GetQuotApprovalsDocumentIDAsync is what editors usually offer.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginGetQuotApprovalsDocumentID(string QuoteNumber, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginGetQuotApprovalsDocumentID(string QuoteNumber, System.AsyncCallback callback, object asyncState) {
             // QuoteNumber, the callback and the state go to the channel unchanged. Under the
             // Begin/End pattern, the IAsyncResult returned here must later be passed to
             // EndGetQuotApprovalsDocumentID to collect the int.
@@ -187,7 +187,7 @@ namespace WcfService2 {
         /// reports through the completed event's Error instead of letting it escape.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		int WcfService2.IService1.EndGetQuotApprovalsDocumentID(System.IAsyncResult result) {
+		int IService1.EndGetQuotApprovalsDocumentID(System.IAsyncResult result) {
             return base.Channel.EndGetQuotApprovalsDocumentID(result);
         }
         
@@ -199,7 +199,7 @@ namespace WcfService2 {
         /// </summary>
         private System.IAsyncResult OnBeginGetQuotApprovalsDocumentID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string QuoteNumber = ((string)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetQuotApprovalsDocumentID(QuoteNumber, callback, asyncState);
+            return ((IService1)(this)).BeginGetQuotApprovalsDocumentID(QuoteNumber, callback, asyncState);
         }
         
         /// <summary>
@@ -208,7 +208,7 @@ namespace WcfService2 {
         /// 17 becomes object[] { 17 } holding a boxed int.
         /// </summary>
         private object[] OnEndGetQuotApprovalsDocumentID(System.IAsyncResult result) {
-            int retVal = ((WcfService2.IService1)(this)).EndGetQuotApprovalsDocumentID(result);
+            int retVal = ((IService1)(this)).EndGetQuotApprovalsDocumentID(result);
             return new object[] {
                     retVal};
         }
@@ -223,8 +223,8 @@ namespace WcfService2 {
                 // The posted state is the ClientBase completion record. Results, Error, Cancelled
                 // and UserState are copied unchanged into the typed args, so a handler should
                 // check Error and Cancelled before reading the result.
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQuotApprovalsDocumentIDCompleted(this, new WcfService2.GetQuotApprovalsDocumentIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetQuotApprovalsDocumentIDCompleted(this, new GetQuotApprovalsDocumentIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -245,10 +245,10 @@ namespace WcfService2 {
             // later call on this client instance. Repeated lookups therefore allocate only the
             // argument array, not new delegates.
             if ((this.onBeginGetQuotApprovalsDocumentIDDelegate == null)) {
-                this.onBeginGetQuotApprovalsDocumentIDDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetQuotApprovalsDocumentID);
+                this.onBeginGetQuotApprovalsDocumentIDDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetQuotApprovalsDocumentID);
             }
             if ((this.onEndGetQuotApprovalsDocumentIDDelegate == null)) {
-                this.onEndGetQuotApprovalsDocumentIDDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetQuotApprovalsDocumentID);
+                this.onEndGetQuotApprovalsDocumentIDDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetQuotApprovalsDocumentID);
             }
             if ((this.onGetQuotApprovalsDocumentIDCompletedDelegate == null)) {
                 this.onGetQuotApprovalsDocumentIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQuotApprovalsDocumentIDCompleted);
@@ -266,7 +266,7 @@ namespace WcfService2 {
         /// bool the service sends back is collected by EndRedCatResend.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginRedCatResend(string docnumber, string transaction, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginRedCatResend(string docnumber, string transaction, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRedCatResend(docnumber, transaction, callback, asyncState);
         }
         
@@ -275,7 +275,7 @@ namespace WcfService2 {
         /// by InvokeAsync and reaches subscribers as Error on RedCatResendCompletedEventArgs.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		bool WcfService2.IService1.EndRedCatResend(System.IAsyncResult result) {
+		bool IService1.EndRedCatResend(System.IAsyncResult result) {
             return base.Channel.EndRedCatResend(result);
         }
         
@@ -287,7 +287,7 @@ namespace WcfService2 {
         private System.IAsyncResult OnBeginRedCatResend(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string docnumber = ((string)(inValues[0]));
             string transaction = ((string)(inValues[1]));
-            return ((WcfService2.IService1)(this)).BeginRedCatResend(docnumber, transaction, callback, asyncState);
+            return ((IService1)(this)).BeginRedCatResend(docnumber, transaction, callback, asyncState);
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace WcfService2 {
         /// and a false reply is delivered the same way rather than as an error.
         /// </summary>
         private object[] OnEndRedCatResend(System.IAsyncResult result) {
-            bool retVal = ((WcfService2.IService1)(this)).EndRedCatResend(result);
+            bool retVal = ((IService1)(this)).EndRedCatResend(result);
             return new object[] {
                     retVal};
         }
@@ -307,8 +307,8 @@ namespace WcfService2 {
         /// </summary>
         private void OnRedCatResendCompleted(object state) {
             if ((this.RedCatResendCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
-                this.RedCatResendCompleted(this, new WcfService2.RedCatResendCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
+                this.RedCatResendCompleted(this, new RedCatResendCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,10 +329,10 @@ namespace WcfService2 {
             // operation's. A completion for one operation is therefore never routed to another
             // operation's handler.
             if ((this.onBeginRedCatResendDelegate == null)) {
-                this.onBeginRedCatResendDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginRedCatResend);
+                this.onBeginRedCatResendDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginRedCatResend);
             }
             if ((this.onEndRedCatResendDelegate == null)) {
-                this.onEndRedCatResendDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndRedCatResend);
+                this.onEndRedCatResendDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndRedCatResend);
             }
             if ((this.onRedCatResendCompletedDelegate == null)) {
                 this.onRedCatResendCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRedCatResendCompleted);
@@ -351,7 +351,7 @@ namespace WcfService2 {
         /// receive the same record shape.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginViewSalesOrders(int UserID, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginViewSalesOrders(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginViewSalesOrders(UserID, callback, asyncState);
         }
         
@@ -360,7 +360,7 @@ namespace WcfService2 {
         /// copied on this side before it reaches the adapter.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Service1ViewSalesmanagement[] WcfService2.IService1.EndViewSalesOrders(System.IAsyncResult result) {
+		WcfService2.Service1ViewSalesmanagement[] IService1.EndViewSalesOrders(System.IAsyncResult result) {
             return base.Channel.EndViewSalesOrders(result);
         }
         
@@ -371,7 +371,7 @@ namespace WcfService2 {
         /// </summary>
         private System.IAsyncResult OnBeginViewSalesOrders(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int UserID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginViewSalesOrders(UserID, callback, asyncState);
+            return ((IService1)(this)).BeginViewSalesOrders(UserID, callback, asyncState);
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace WcfService2 {
         /// reply of three orders becomes object[] { Service1ViewSalesmanagement[3] }.
         /// </summary>
         private object[] OnEndViewSalesOrders(System.IAsyncResult result) {
-            WcfService2.Service1ViewSalesmanagement[] retVal = ((WcfService2.IService1)(this)).EndViewSalesOrders(result);
+            WcfService2.Service1ViewSalesmanagement[] retVal = ((IService1)(this)).EndViewSalesOrders(result);
             return new object[] {
                     retVal};
         }
@@ -390,8 +390,8 @@ namespace WcfService2 {
         /// </summary>
         private void OnViewSalesOrdersCompleted(object state) {
             if ((this.ViewSalesOrdersCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
-                this.ViewSalesOrdersCompleted(this, new WcfService2.ViewSalesOrdersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
+                this.ViewSalesOrdersCompleted(this, new ViewSalesOrdersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -409,10 +409,10 @@ namespace WcfService2 {
         /// </summary>
 		public void ViewSalesOrdersAsync(int UserID, object userState) {
             if ((this.onBeginViewSalesOrdersDelegate == null)) {
-                this.onBeginViewSalesOrdersDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginViewSalesOrders);
+                this.onBeginViewSalesOrdersDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginViewSalesOrders);
             }
             if ((this.onEndViewSalesOrdersDelegate == null)) {
-                this.onEndViewSalesOrdersDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndViewSalesOrders);
+                this.onEndViewSalesOrdersDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndViewSalesOrders);
             }
             if ((this.onViewSalesOrdersCompletedDelegate == null)) {
                 this.onViewSalesOrdersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnViewSalesOrdersCompleted);
@@ -430,7 +430,7 @@ namespace WcfService2 {
         /// silently returns the other list.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginGetSalesFromPO(int UserID, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginGetSalesFromPO(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSalesFromPO(UserID, callback, asyncState);
         }
         
@@ -439,7 +439,7 @@ namespace WcfService2 {
         /// raised here and ends up as Error on GetSalesFromPOCompletedEventArgs.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Service1ViewSalesmanagement[] WcfService2.IService1.EndGetSalesFromPO(System.IAsyncResult result) {
+		WcfService2.Service1ViewSalesmanagement[] IService1.EndGetSalesFromPO(System.IAsyncResult result) {
             return base.Channel.EndGetSalesFromPO(result);
         }
         
@@ -449,7 +449,7 @@ namespace WcfService2 {
         /// </summary>
         private System.IAsyncResult OnBeginGetSalesFromPO(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int UserID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetSalesFromPO(UserID, callback, asyncState);
+            return ((IService1)(this)).BeginGetSalesFromPO(UserID, callback, asyncState);
         }
         
         /// <summary>
@@ -457,7 +457,7 @@ namespace WcfService2 {
         /// one-element array whose single entry is the empty records array.
         /// </summary>
         private object[] OnEndGetSalesFromPO(System.IAsyncResult result) {
-            WcfService2.Service1ViewSalesmanagement[] retVal = ((WcfService2.IService1)(this)).EndGetSalesFromPO(result);
+            WcfService2.Service1ViewSalesmanagement[] retVal = ((IService1)(this)).EndGetSalesFromPO(result);
             return new object[] {
                     retVal};
         }
@@ -469,8 +469,8 @@ namespace WcfService2 {
         /// </summary>
         private void OnGetSalesFromPOCompleted(object state) {
             if ((this.GetSalesFromPOCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSalesFromPOCompleted(this, new WcfService2.GetSalesFromPOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetSalesFromPOCompleted(this, new GetSalesFromPOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -490,10 +490,10 @@ namespace WcfService2 {
             // Lazily creates and caches this operation's begin, end and completion delegates on
             // the client instance, so later calls reuse them.
             if ((this.onBeginGetSalesFromPODelegate == null)) {
-                this.onBeginGetSalesFromPODelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetSalesFromPO);
+                this.onBeginGetSalesFromPODelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetSalesFromPO);
             }
             if ((this.onEndGetSalesFromPODelegate == null)) {
-                this.onEndGetSalesFromPODelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetSalesFromPO);
+                this.onEndGetSalesFromPODelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetSalesFromPO);
             }
             if ((this.onGetSalesFromPOCompletedDelegate == null)) {
                 this.onGetSalesFromPOCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSalesFromPOCompleted);
@@ -509,7 +509,7 @@ namespace WcfService2 {
         /// records for that one document.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginGetSelectedSalesFromPOPickerInformation(int DocumentID, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginGetSelectedSalesFromPOPickerInformation(int DocumentID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSelectedSalesFromPOPickerInformation(DocumentID, callback, asyncState);
         }
         
@@ -518,7 +518,7 @@ namespace WcfService2 {
         /// InvokeAsync and reported through the completed event's Error.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Service1SalesFromPOClass[] WcfService2.IService1.EndGetSelectedSalesFromPOPickerInformation(System.IAsyncResult result) {
+		WcfService2.Service1SalesFromPOClass[] IService1.EndGetSelectedSalesFromPOPickerInformation(System.IAsyncResult result) {
             return base.Channel.EndGetSelectedSalesFromPOPickerInformation(result);
         }
         
@@ -528,7 +528,7 @@ namespace WcfService2 {
         /// </summary>
         private System.IAsyncResult OnBeginGetSelectedSalesFromPOPickerInformation(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int DocumentID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetSelectedSalesFromPOPickerInformation(DocumentID, callback, asyncState);
+            return ((IService1)(this)).BeginGetSelectedSalesFromPOPickerInformation(DocumentID, callback, asyncState);
         }
         
         /// <summary>
@@ -536,7 +536,7 @@ namespace WcfService2 {
         /// handler.
         /// </summary>
         private object[] OnEndGetSelectedSalesFromPOPickerInformation(System.IAsyncResult result) {
-            WcfService2.Service1SalesFromPOClass[] retVal = ((WcfService2.IService1)(this)).EndGetSelectedSalesFromPOPickerInformation(result);
+            WcfService2.Service1SalesFromPOClass[] retVal = ((IService1)(this)).EndGetSelectedSalesFromPOPickerInformation(result);
             return new object[] {
                     retVal};
         }
@@ -548,8 +548,8 @@ namespace WcfService2 {
         /// </summary>
         private void OnGetSelectedSalesFromPOPickerInformationCompleted(object state) {
             if ((this.GetSelectedSalesFromPOPickerInformationCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfService2.IService1>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSelectedSalesFromPOPickerInformationCompleted(this, new WcfService2.GetSelectedSalesFromPOPickerInformationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetSelectedSalesFromPOPickerInformationCompleted(this, new GetSelectedSalesFromPOPickerInformationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -569,10 +569,10 @@ namespace WcfService2 {
             // Builds this operation's delegates on the first request and keeps them for the
             // lifetime of the client instance.
             if ((this.onBeginGetSelectedSalesFromPOPickerInformationDelegate == null)) {
-                this.onBeginGetSelectedSalesFromPOPickerInformationDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.BeginOperationDelegate(this.OnBeginGetSelectedSalesFromPOPickerInformation);
+                this.onBeginGetSelectedSalesFromPOPickerInformationDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetSelectedSalesFromPOPickerInformation);
             }
             if ((this.onEndGetSelectedSalesFromPOPickerInformationDelegate == null)) {
-                this.onEndGetSelectedSalesFromPOPickerInformationDelegate = new System.ServiceModel.ClientBase<WcfService2.IService1>.EndOperationDelegate(this.OnEndGetSelectedSalesFromPOPickerInformation);
+                this.onEndGetSelectedSalesFromPOPickerInformationDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetSelectedSalesFromPOPickerInformation);
             }
             if ((this.onGetSelectedSalesFromPOPickerInformationCompletedDelegate == null)) {
                 this.onGetSelectedSalesFromPOPickerInformationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSelectedSalesFromPOPickerInformationCompleted);
@@ -590,7 +590,7 @@ namespace WcfService2 {
         /// two record sets for the same document.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		System.IAsyncResult WcfService2.IService1.BeginGetSelectedSalesFromPOInfomation(int DocumentID, System.AsyncCallback callback, object asyncState) {
+		System.IAsyncResult IService1.BeginGetSelectedSalesFromPOInfomation(int DocumentID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSelectedSalesFromPOInfomation(DocumentID, callback, asyncState);
         }
         
@@ -599,7 +599,7 @@ namespace WcfService2 {
         /// call surface here, when the end adapter runs.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		WcfService2.Service1SalesPOItemInformationClass[] WcfService2.IService1.EndGetSelectedSalesFromPOInfomation(System.IAsyncResult result) {
+		WcfService2.Service1SalesPOItemInformationClass[] IService1.EndGetSelectedSalesFromPOInfomation(System.IAsyncResult result) {
             return base.Channel.EndGetSelectedSalesFromPOInfomation(result);
         }
         
@@ -609,7 +609,7 @@ namespace WcfService2 {
         /// </summary>
         private System.IAsyncResult OnBeginGetSelectedSalesFromPOInfomation(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int DocumentID = ((int)(inValues[0]));
-            return ((WcfService2.IService1)(this)).BeginGetSelectedSalesFromPOInfomation(DocumentID, callback, asyncState);
+            return ((IService1)(this)).BeginGetSelectedSalesFromPOInfomation(DocumentID, callback, asyncState);
         }
         
         /// <summary>
@@ -618,7 +618,7 @@ namespace WcfService2 {
         /// Service1SalesPOItemInformationClass[2] }.
         /// </summary>
         private object[] OnEndGetSelectedSalesFromPOInfomation(System.IAsyncResult result) {
-            WcfService2.Service1SalesPOItemInformationClass[] retVal = ((WcfService2.IService1)(this)).EndGetSelectedSalesFromPOInfomation(result);
+            WcfService2.Service1SalesPOItemInformationClass[] retVal = ((IService1)(this)).EndGetSelectedSalesFromPOInfomation(result);
             return new object[] {
                     retVal};
         }

@@ -9,7 +9,7 @@ namespace WcfService2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Service1stockItems", Namespace="http://schemas.datacontract.org/2004/07/WcfService2")]
     [System.SerializableAttribute()]
-    public partial class Service1stockItems : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Service1stockItemsSimple : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -84,7 +84,7 @@ namespace WcfService2 {
 }
 
 
-namespace MileDor {
+namespace MileDor.WCF {
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -119,10 +119,10 @@ namespace MileDor {
             this.results = results;
         }
         
-        public WcfService2.Service1stockItems[] Result {
+        public WcfService2.Service1stockItemsSimple[] Result {
             get {
                 base.RaiseExceptionIfNecessary();
-                return ((WcfService2.Service1stockItems[])(this.results[0]));
+                return ((WcfService2.Service1stockItemsSimple[])(this.results[0]));
             }
         }
     }
@@ -352,7 +352,7 @@ namespace MileDor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1stockItems[] IService1.EndGetAllStockItems(System.IAsyncResult result) {
+        WcfService2.Service1stockItemsSimple[] IService1.EndGetAllStockItems(System.IAsyncResult result) {
             return base.Channel.EndGetAllStockItems(result);
         }
         
@@ -361,7 +361,7 @@ namespace MileDor {
         }
         
         private object[] OnEndGetAllStockItems(System.IAsyncResult result) {
-            WcfService2.Service1stockItems[] retVal = ((IService1)(this)).EndGetAllStockItems(result);
+            WcfService2.Service1stockItemsSimple[] retVal = ((IService1)(this)).EndGetAllStockItems(result);
             return new object[] {
                     retVal};
         }

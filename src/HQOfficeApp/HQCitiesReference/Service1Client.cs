@@ -1,12 +1,12 @@
-namespace HQOfficeApp.HQCitiesReference {
+namespace MileDor.WCF {
     using System;
     
     
-    public partial class Service1Client : System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>, HQOfficeApp.HQCitiesReference.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         private void OnaddCityCompleted(object state) {
             if ((this.addCityCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.addCityCompleted(this, new addCityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -17,10 +17,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void addCityAsync(int cityid, string city, int provinceid, bool active, object userState) {
             if ((this.onBeginaddCityDelegate == null)) {
-                this.onBeginaddCityDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginaddCity);
+                this.onBeginaddCityDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginaddCity);
             }
             if ((this.onEndaddCityDelegate == null)) {
-                this.onEndaddCityDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndaddCity);
+                this.onEndaddCityDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndaddCity);
             }
             if ((this.onaddCityCompletedDelegate == null)) {
                 this.onaddCityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnaddCityCompleted);
@@ -33,12 +33,12 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginGetSelectedBusinessUnit(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regNo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetSelectedBusinessUnit(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regNo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSelectedBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regNo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string HQOfficeApp.HQCitiesReference.IService1.EndGetSelectedBusinessUnit(System.IAsyncResult result) {
+        string IService1.EndGetSelectedBusinessUnit(System.IAsyncResult result) {
             return base.Channel.EndGetSelectedBusinessUnit(result);
         }
         
@@ -59,18 +59,18 @@ namespace HQOfficeApp.HQCitiesReference {
             string glcode = ((string)(inValues[13]));
             string primaryemail = ((string)(inValues[14]));
             string regNo = ((string)(inValues[15]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginGetSelectedBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regNo, callback, asyncState);
+            return ((IService1)(this)).BeginGetSelectedBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regNo, callback, asyncState);
         }
         
         private object[] OnEndGetSelectedBusinessUnit(System.IAsyncResult result) {
-            string retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndGetSelectedBusinessUnit(result);
+            string retVal = ((IService1)(this)).EndGetSelectedBusinessUnit(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetSelectedBusinessUnitCompleted(object state) {
             if ((this.GetSelectedBusinessUnitCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSelectedBusinessUnitCompleted(this, new GetSelectedBusinessUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -81,10 +81,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void GetSelectedBusinessUnitAsync(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regNo, object userState) {
             if ((this.onBeginGetSelectedBusinessUnitDelegate == null)) {
-                this.onBeginGetSelectedBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginGetSelectedBusinessUnit);
+                this.onBeginGetSelectedBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetSelectedBusinessUnit);
             }
             if ((this.onEndGetSelectedBusinessUnitDelegate == null)) {
-                this.onEndGetSelectedBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndGetSelectedBusinessUnit);
+                this.onEndGetSelectedBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetSelectedBusinessUnit);
             }
             if ((this.onGetSelectedBusinessUnitCompletedDelegate == null)) {
                 this.onGetSelectedBusinessUnitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSelectedBusinessUnitCompleted);
@@ -109,29 +109,29 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginDatagridTax(int taxID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginDatagridTax(int taxID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDatagridTax(taxID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int HQOfficeApp.HQCitiesReference.IService1.EndDatagridTax(System.IAsyncResult result) {
+        int IService1.EndDatagridTax(System.IAsyncResult result) {
             return base.Channel.EndDatagridTax(result);
         }
         
         private System.IAsyncResult OnBeginDatagridTax(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int taxID = ((int)(inValues[0]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginDatagridTax(taxID, callback, asyncState);
+            return ((IService1)(this)).BeginDatagridTax(taxID, callback, asyncState);
         }
         
         private object[] OnEndDatagridTax(System.IAsyncResult result) {
-            int retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndDatagridTax(result);
+            int retVal = ((IService1)(this)).EndDatagridTax(result);
             return new object[] {
                     retVal};
         }
         
         private void OnDatagridTaxCompleted(object state) {
             if ((this.DatagridTaxCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.DatagridTaxCompleted(this, new DatagridTaxCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -142,10 +142,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void DatagridTaxAsync(int taxID, object userState) {
             if ((this.onBeginDatagridTaxDelegate == null)) {
-                this.onBeginDatagridTaxDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginDatagridTax);
+                this.onBeginDatagridTaxDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginDatagridTax);
             }
             if ((this.onEndDatagridTaxDelegate == null)) {
-                this.onEndDatagridTaxDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndDatagridTax);
+                this.onEndDatagridTaxDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndDatagridTax);
             }
             if ((this.onDatagridTaxCompletedDelegate == null)) {
                 this.onDatagridTaxCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDatagridTaxCompleted);
@@ -155,29 +155,29 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginItemIdtax(int Item, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginItemIdtax(int Item, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginItemIdtax(Item, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int HQOfficeApp.HQCitiesReference.IService1.EndItemIdtax(System.IAsyncResult result) {
+        int IService1.EndItemIdtax(System.IAsyncResult result) {
             return base.Channel.EndItemIdtax(result);
         }
         
         private System.IAsyncResult OnBeginItemIdtax(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int Item = ((int)(inValues[0]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginItemIdtax(Item, callback, asyncState);
+            return ((IService1)(this)).BeginItemIdtax(Item, callback, asyncState);
         }
         
         private object[] OnEndItemIdtax(System.IAsyncResult result) {
-            int retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndItemIdtax(result);
+            int retVal = ((IService1)(this)).EndItemIdtax(result);
             return new object[] {
                     retVal};
         }
         
         private void OnItemIdtaxCompleted(object state) {
             if ((this.ItemIdtaxCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ItemIdtaxCompleted(this, new ItemIdtaxCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -188,10 +188,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void ItemIdtaxAsync(int Item, object userState) {
             if ((this.onBeginItemIdtaxDelegate == null)) {
-                this.onBeginItemIdtaxDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginItemIdtax);
+                this.onBeginItemIdtaxDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginItemIdtax);
             }
             if ((this.onEndItemIdtaxDelegate == null)) {
-                this.onEndItemIdtaxDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndItemIdtax);
+                this.onEndItemIdtaxDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndItemIdtax);
             }
             if ((this.onItemIdtaxCompletedDelegate == null)) {
                 this.onItemIdtaxCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnItemIdtaxCompleted);
@@ -201,12 +201,12 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginUpdateBusinessUnit(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regno, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUpdateBusinessUnit(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regno, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regno, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool HQOfficeApp.HQCitiesReference.IService1.EndUpdateBusinessUnit(System.IAsyncResult result) {
+        bool IService1.EndUpdateBusinessUnit(System.IAsyncResult result) {
             return base.Channel.EndUpdateBusinessUnit(result);
         }
         
@@ -227,18 +227,18 @@ namespace HQOfficeApp.HQCitiesReference {
             string glcode = ((string)(inValues[13]));
             string primaryemail = ((string)(inValues[14]));
             string regno = ((string)(inValues[15]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginUpdateBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regno, callback, asyncState);
+            return ((IService1)(this)).BeginUpdateBusinessUnit(cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, regno, callback, asyncState);
         }
         
         private object[] OnEndUpdateBusinessUnit(System.IAsyncResult result) {
-            bool retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndUpdateBusinessUnit(result);
+            bool retVal = ((IService1)(this)).EndUpdateBusinessUnit(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateBusinessUnitCompleted(object state) {
             if ((this.UpdateBusinessUnitCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateBusinessUnitCompleted(this, new UpdateBusinessUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -249,10 +249,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void UpdateBusinessUnitAsync(int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, string regno, object userState) {
             if ((this.onBeginUpdateBusinessUnitDelegate == null)) {
-                this.onBeginUpdateBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginUpdateBusinessUnit);
+                this.onBeginUpdateBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateBusinessUnit);
             }
             if ((this.onEndUpdateBusinessUnitDelegate == null)) {
-                this.onEndUpdateBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndUpdateBusinessUnit);
+                this.onEndUpdateBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateBusinessUnit);
             }
             if ((this.onUpdateBusinessUnitCompletedDelegate == null)) {
                 this.onUpdateBusinessUnitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateBusinessUnitCompleted);
@@ -277,28 +277,28 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginListBusinessUnit(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginListBusinessUnit(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginListBusinessUnit(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1BusinessUnit_Details[] HQOfficeApp.HQCitiesReference.IService1.EndListBusinessUnit(System.IAsyncResult result) {
+        WcfService2.Service1BusinessUnit_Details[] IService1.EndListBusinessUnit(System.IAsyncResult result) {
             return base.Channel.EndListBusinessUnit(result);
         }
         
         private System.IAsyncResult OnBeginListBusinessUnit(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginListBusinessUnit(callback, asyncState);
+            return ((IService1)(this)).BeginListBusinessUnit(callback, asyncState);
         }
         
         private object[] OnEndListBusinessUnit(System.IAsyncResult result) {
-            HQOfficeApp.WcfService2.Service1BusinessUnit_Details[] retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndListBusinessUnit(result);
+            WcfService2.Service1BusinessUnit_Details[] retVal = ((IService1)(this)).EndListBusinessUnit(result);
             return new object[] {
                     retVal};
         }
         
         private void OnListBusinessUnitCompleted(object state) {
             if ((this.ListBusinessUnitCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListBusinessUnitCompleted(this, new ListBusinessUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -309,10 +309,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void ListBusinessUnitAsync(object userState) {
             if ((this.onBeginListBusinessUnitDelegate == null)) {
-                this.onBeginListBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginListBusinessUnit);
+                this.onBeginListBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginListBusinessUnit);
             }
             if ((this.onEndListBusinessUnitDelegate == null)) {
-                this.onEndListBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndListBusinessUnit);
+                this.onEndListBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndListBusinessUnit);
             }
             if ((this.onListBusinessUnitCompletedDelegate == null)) {
                 this.onListBusinessUnitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListBusinessUnitCompleted);
@@ -321,12 +321,12 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginaddBusinessUnit(string regno, int companyid, int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginaddBusinessUnit(string regno, int companyid, int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginaddBusinessUnit(regno, companyid, cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string HQOfficeApp.HQCitiesReference.IService1.EndaddBusinessUnit(System.IAsyncResult result) {
+        string IService1.EndaddBusinessUnit(System.IAsyncResult result) {
             return base.Channel.EndaddBusinessUnit(result);
         }
         
@@ -348,18 +348,18 @@ namespace HQOfficeApp.HQCitiesReference {
             string redcatid = ((string)(inValues[14]));
             string glcode = ((string)(inValues[15]));
             string primaryemail = ((string)(inValues[16]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginaddBusinessUnit(regno, companyid, cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, callback, asyncState);
+            return ((IService1)(this)).BeginaddBusinessUnit(regno, companyid, cityid, companyname, addres1, address2, address3, postal1, postal2, postal3, telephone, active, franchisecorporate, externalid, redcatid, glcode, primaryemail, callback, asyncState);
         }
         
         private object[] OnEndaddBusinessUnit(System.IAsyncResult result) {
-            string retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndaddBusinessUnit(result);
+            string retVal = ((IService1)(this)).EndaddBusinessUnit(result);
             return new object[] {
                     retVal};
         }
         
         private void OnaddBusinessUnitCompleted(object state) {
             if ((this.addBusinessUnitCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.addBusinessUnitCompleted(this, new addBusinessUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -370,10 +370,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void addBusinessUnitAsync(string regno, int companyid, int cityid, string companyname, string addres1, string address2, string address3, string postal1, string postal2, string postal3, string telephone, bool active, string franchisecorporate, string externalid, string redcatid, string glcode, string primaryemail, object userState) {
             if ((this.onBeginaddBusinessUnitDelegate == null)) {
-                this.onBeginaddBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginaddBusinessUnit);
+                this.onBeginaddBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginaddBusinessUnit);
             }
             if ((this.onEndaddBusinessUnitDelegate == null)) {
-                this.onEndaddBusinessUnitDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndaddBusinessUnit);
+                this.onEndaddBusinessUnitDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndaddBusinessUnit);
             }
             if ((this.onaddBusinessUnitCompletedDelegate == null)) {
                 this.onaddBusinessUnitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnaddBusinessUnitCompleted);
@@ -399,28 +399,28 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginListCities(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginListCities(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginListCities(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] HQOfficeApp.HQCitiesReference.IService1.EndListCities(System.IAsyncResult result) {
+        string[] IService1.EndListCities(System.IAsyncResult result) {
             return base.Channel.EndListCities(result);
         }
         
         private System.IAsyncResult OnBeginListCities(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginListCities(callback, asyncState);
+            return ((IService1)(this)).BeginListCities(callback, asyncState);
         }
         
         private object[] OnEndListCities(System.IAsyncResult result) {
-            string[] retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndListCities(result);
+            string[] retVal = ((IService1)(this)).EndListCities(result);
             return new object[] {
                     retVal};
         }
         
         private void OnListCitiesCompleted(object state) {
             if ((this.ListCitiesCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListCitiesCompleted(this, new ListCitiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -431,10 +431,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void ListCitiesAsync(object userState) {
             if ((this.onBeginListCitiesDelegate == null)) {
-                this.onBeginListCitiesDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginListCities);
+                this.onBeginListCitiesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginListCities);
             }
             if ((this.onEndListCitiesDelegate == null)) {
-                this.onEndListCitiesDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndListCities);
+                this.onEndListCitiesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndListCities);
             }
             if ((this.onListCitiesCompletedDelegate == null)) {
                 this.onListCitiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListCitiesCompleted);
@@ -443,29 +443,29 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginSelectedProvinceName(string CityName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginSelectedProvinceName(string CityName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSelectedProvinceName(CityName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string HQOfficeApp.HQCitiesReference.IService1.EndSelectedProvinceName(System.IAsyncResult result) {
+        string IService1.EndSelectedProvinceName(System.IAsyncResult result) {
             return base.Channel.EndSelectedProvinceName(result);
         }
         
         private System.IAsyncResult OnBeginSelectedProvinceName(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string CityName = ((string)(inValues[0]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginSelectedProvinceName(CityName, callback, asyncState);
+            return ((IService1)(this)).BeginSelectedProvinceName(CityName, callback, asyncState);
         }
         
         private object[] OnEndSelectedProvinceName(System.IAsyncResult result) {
-            string retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndSelectedProvinceName(result);
+            string retVal = ((IService1)(this)).EndSelectedProvinceName(result);
             return new object[] {
                     retVal};
         }
         
         private void OnSelectedProvinceNameCompleted(object state) {
             if ((this.SelectedProvinceNameCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.SelectedProvinceNameCompleted(this, new SelectedProvinceNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -476,10 +476,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void SelectedProvinceNameAsync(string CityName, object userState) {
             if ((this.onBeginSelectedProvinceNameDelegate == null)) {
-                this.onBeginSelectedProvinceNameDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginSelectedProvinceName);
+                this.onBeginSelectedProvinceNameDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginSelectedProvinceName);
             }
             if ((this.onEndSelectedProvinceNameDelegate == null)) {
-                this.onEndSelectedProvinceNameDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndSelectedProvinceName);
+                this.onEndSelectedProvinceNameDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndSelectedProvinceName);
             }
             if ((this.onSelectedProvinceNameCompletedDelegate == null)) {
                 this.onSelectedProvinceNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSelectedProvinceNameCompleted);
@@ -489,12 +489,12 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginUpdateCity(string selectedCityName, string cityname, bool active, int provinceid, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginUpdateCity(string selectedCityName, string cityname, bool active, int provinceid, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateCity(selectedCityName, cityname, active, provinceid, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool HQOfficeApp.HQCitiesReference.IService1.EndUpdateCity(System.IAsyncResult result) {
+        bool IService1.EndUpdateCity(System.IAsyncResult result) {
             return base.Channel.EndUpdateCity(result);
         }
         
@@ -503,18 +503,18 @@ namespace HQOfficeApp.HQCitiesReference {
             string cityname = ((string)(inValues[1]));
             bool active = ((bool)(inValues[2]));
             int provinceid = ((int)(inValues[3]));
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginUpdateCity(selectedCityName, cityname, active, provinceid, callback, asyncState);
+            return ((IService1)(this)).BeginUpdateCity(selectedCityName, cityname, active, provinceid, callback, asyncState);
         }
         
         private object[] OnEndUpdateCity(System.IAsyncResult result) {
-            bool retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndUpdateCity(result);
+            bool retVal = ((IService1)(this)).EndUpdateCity(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateCityCompleted(object state) {
             if ((this.UpdateCityCompleted != null)) {
-                System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateCityCompleted(this, new UpdateCityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -525,10 +525,10 @@ namespace HQOfficeApp.HQCitiesReference {
         
         public void UpdateCityAsync(string selectedCityName, string cityname, bool active, int provinceid, object userState) {
             if ((this.onBeginUpdateCityDelegate == null)) {
-                this.onBeginUpdateCityDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.BeginOperationDelegate(this.OnBeginUpdateCity);
+                this.onBeginUpdateCityDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginUpdateCity);
             }
             if ((this.onEndUpdateCityDelegate == null)) {
-                this.onEndUpdateCityDelegate = new System.ServiceModel.ClientBase<HQOfficeApp.HQCitiesReference.IService1>.EndOperationDelegate(this.OnEndUpdateCity);
+                this.onEndUpdateCityDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndUpdateCity);
             }
             if ((this.onUpdateCityCompletedDelegate == null)) {
                 this.onUpdateCityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCityCompleted);
@@ -541,21 +541,21 @@ namespace HQOfficeApp.HQCitiesReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult HQOfficeApp.HQCitiesReference.IService1.BeginLatestCityID(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginLatestCityID(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLatestCityID(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int HQOfficeApp.HQCitiesReference.IService1.EndLatestCityID(System.IAsyncResult result) {
+        int IService1.EndLatestCityID(System.IAsyncResult result) {
             return base.Channel.EndLatestCityID(result);
         }
         
         private System.IAsyncResult OnBeginLatestCityID(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((HQOfficeApp.HQCitiesReference.IService1)(this)).BeginLatestCityID(callback, asyncState);
+            return ((IService1)(this)).BeginLatestCityID(callback, asyncState);
         }
         
         private object[] OnEndLatestCityID(System.IAsyncResult result) {
-            int retVal = ((HQOfficeApp.HQCitiesReference.IService1)(this)).EndLatestCityID(result);
+            int retVal = ((IService1)(this)).EndLatestCityID(result);
             return new object[] {
                     retVal};
         }

@@ -5,7 +5,6 @@
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using MileDor.Controls;
 using System.Globalization;
 
 namespace MileDor.Classes

@@ -1,9 +1,8 @@
-using MileDor.NonMob;
 using System;
 using System.ComponentModel;
 using System.ServiceModel;
 
-namespace MileDor.NonMob
+namespace MileDor.WCF
 {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         #region GetListCurrenciesAsync

@@ -1,9 +1,9 @@
-namespace MileDor.Service1 {
+namespace MileDor.WCF {
 
-    public partial class Service1Client : System.ServiceModel.ClientBase<MileDor.Service1.IService1>, MileDor.Service1.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         private object[] OnEndGetQuotePendingCount(System.IAsyncResult result) {
-            int retVal = ((MileDor.Service1.IService1)(this)).EndGetQuotePendingCount(result);
+            int retVal = ((IService1)(this)).EndGetQuotePendingCount(result);
             return new object[] {
                     retVal};
         }
@@ -36,22 +36,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetImageInvoices(string InvoiceID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetImageInvoices(string InvoiceID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetImageInvoices(InvoiceID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[] MileDor.Service1.IService1.EndGetImageInvoices(System.IAsyncResult result) {
+        byte[] IService1.EndGetImageInvoices(System.IAsyncResult result) {
             return base.Channel.EndGetImageInvoices(result);
         }
         
         private System.IAsyncResult OnBeginGetImageInvoices(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string InvoiceID = ((string)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetImageInvoices(InvoiceID, callback, asyncState);
+            return ((IService1)(this)).BeginGetImageInvoices(InvoiceID, callback, asyncState);
         }
         
         private object[] OnEndGetImageInvoices(System.IAsyncResult result) {
-            byte[] retVal = ((MileDor.Service1.IService1)(this)).EndGetImageInvoices(result);
+            byte[] retVal = ((IService1)(this)).EndGetImageInvoices(result);
             return new object[] {
                     retVal};
         }
@@ -82,22 +82,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetImageProductWastage(int DocID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetImageProductWastage(int DocID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetImageProductWastage(DocID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[] MileDor.Service1.IService1.EndGetImageProductWastage(System.IAsyncResult result) {
+        byte[] IService1.EndGetImageProductWastage(System.IAsyncResult result) {
             return base.Channel.EndGetImageProductWastage(result);
         }
         
         private System.IAsyncResult OnBeginGetImageProductWastage(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int DocID = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetImageProductWastage(DocID, callback, asyncState);
+            return ((IService1)(this)).BeginGetImageProductWastage(DocID, callback, asyncState);
         }
         
         private object[] OnEndGetImageProductWastage(System.IAsyncResult result) {
-            byte[] retVal = ((MileDor.Service1.IService1)(this)).EndGetImageProductWastage(result);
+            byte[] retVal = ((IService1)(this)).EndGetImageProductWastage(result);
             return new object[] {
                     retVal};
         }
@@ -128,22 +128,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetImageWastage(int DocID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetImageWastage(int DocID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetImageWastage(DocID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[] MileDor.Service1.IService1.EndGetImageWastage(System.IAsyncResult result) {
+        byte[] IService1.EndGetImageWastage(System.IAsyncResult result) {
             return base.Channel.EndGetImageWastage(result);
         }
         
         private System.IAsyncResult OnBeginGetImageWastage(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int DocID = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetImageWastage(DocID, callback, asyncState);
+            return ((IService1)(this)).BeginGetImageWastage(DocID, callback, asyncState);
         }
         
         private object[] OnEndGetImageWastage(System.IAsyncResult result) {
-            byte[] retVal = ((MileDor.Service1.IService1)(this)).EndGetImageWastage(result);
+            byte[] retVal = ((IService1)(this)).EndGetImageWastage(result);
             return new object[] {
                     retVal};
         }
@@ -174,12 +174,12 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginSaveStockWastage(WcfService2.Service1NewStockOnHandOBJ[] stockDetails, int companyID, int categoryID, string RestaurantName, long userID, System.DateTime date, byte[] Attachment, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginSaveStockWastage(WcfService2.Service1NewStockOnHandOBJ[] stockDetails, int companyID, int categoryID, string RestaurantName, long userID, System.DateTime date, byte[] Attachment, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveStockWastage(stockDetails, companyID, categoryID, RestaurantName, userID, date, Attachment, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int MileDor.Service1.IService1.EndSaveStockWastage(System.IAsyncResult result) {
+        int IService1.EndSaveStockWastage(System.IAsyncResult result) {
             return base.Channel.EndSaveStockWastage(result);
         }
         
@@ -191,11 +191,11 @@ namespace MileDor.Service1 {
             long userID = ((long)(inValues[4]));
             System.DateTime date = ((System.DateTime)(inValues[5]));
             byte[] Attachment = ((byte[])(inValues[6]));
-            return ((MileDor.Service1.IService1)(this)).BeginSaveStockWastage(stockDetails, companyID, categoryID, RestaurantName, userID, date, Attachment, callback, asyncState);
+            return ((IService1)(this)).BeginSaveStockWastage(stockDetails, companyID, categoryID, RestaurantName, userID, date, Attachment, callback, asyncState);
         }
         
         private object[] OnEndSaveStockWastage(System.IAsyncResult result) {
-            int retVal = ((MileDor.Service1.IService1)(this)).EndSaveStockWastage(result);
+            int retVal = ((IService1)(this)).EndSaveStockWastage(result);
             return new object[] {
                     retVal};
         }
@@ -232,22 +232,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginStockWastageListview(int clientnumid, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginStockWastageListview(int clientnumid, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginStockWastageListview(clientnumid, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1DocumentProductWastage[] MileDor.Service1.IService1.EndStockWastageListview(System.IAsyncResult result) {
+        WcfService2.Service1DocumentProductWastage[] IService1.EndStockWastageListview(System.IAsyncResult result) {
             return base.Channel.EndStockWastageListview(result);
         }
         
         private System.IAsyncResult OnBeginStockWastageListview(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int clientnumid = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginStockWastageListview(clientnumid, callback, asyncState);
+            return ((IService1)(this)).BeginStockWastageListview(clientnumid, callback, asyncState);
         }
         
         private object[] OnEndStockWastageListview(System.IAsyncResult result) {
-            WcfService2.Service1DocumentProductWastage[] retVal = ((MileDor.Service1.IService1)(this)).EndStockWastageListview(result);
+            WcfService2.Service1DocumentProductWastage[] retVal = ((IService1)(this)).EndStockWastageListview(result);
             return new object[] {
                     retVal};
         }
@@ -278,22 +278,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetAllPaidOut(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAllPaidOut(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAllPaidOut(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1PaidoutDocs[] MileDor.Service1.IService1.EndGetAllPaidOut(System.IAsyncResult result) {
+        WcfService2.Service1PaidoutDocs[] IService1.EndGetAllPaidOut(System.IAsyncResult result) {
             return base.Channel.EndGetAllPaidOut(result);
         }
         
         private System.IAsyncResult OnBeginGetAllPaidOut(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetAllPaidOut(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAllPaidOut(companyID, callback, asyncState);
         }
         
         private object[] OnEndGetAllPaidOut(System.IAsyncResult result) {
-            WcfService2.Service1PaidoutDocs[] retVal = ((MileDor.Service1.IService1)(this)).EndGetAllPaidOut(result);
+            WcfService2.Service1PaidoutDocs[] retVal = ((IService1)(this)).EndGetAllPaidOut(result);
             return new object[] {
                     retVal};
         }
@@ -324,22 +324,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetAccessControlForUser(int userID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAccessControlForUser(int userID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAccessControlForUser(userID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Classes.AccessControl MileDor.Service1.IService1.EndGetAccessControlForUser(System.IAsyncResult result) {
+        WcfService2.Classes.AccessControl IService1.EndGetAccessControlForUser(System.IAsyncResult result) {
             return base.Channel.EndGetAccessControlForUser(result);
         }
         
         private System.IAsyncResult OnBeginGetAccessControlForUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int userID = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetAccessControlForUser(userID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAccessControlForUser(userID, callback, asyncState);
         }
         
         private object[] OnEndGetAccessControlForUser(System.IAsyncResult result) {
-            WcfService2.Classes.AccessControl retVal = ((MileDor.Service1.IService1)(this)).EndGetAccessControlForUser(result);
+            WcfService2.Classes.AccessControl retVal = ((IService1)(this)).EndGetAccessControlForUser(result);
             return new object[] {
                     retVal};
         }
@@ -370,22 +370,22 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginGetUserSecurityLevel(int UserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetUserSecurityLevel(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUserSecurityLevel(UserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int MileDor.Service1.IService1.EndGetUserSecurityLevel(System.IAsyncResult result) {
+        int IService1.EndGetUserSecurityLevel(System.IAsyncResult result) {
             return base.Channel.EndGetUserSecurityLevel(result);
         }
         
         private System.IAsyncResult OnBeginGetUserSecurityLevel(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int UserID = ((int)(inValues[0]));
-            return ((MileDor.Service1.IService1)(this)).BeginGetUserSecurityLevel(UserID, callback, asyncState);
+            return ((IService1)(this)).BeginGetUserSecurityLevel(UserID, callback, asyncState);
         }
         
         private object[] OnEndGetUserSecurityLevel(System.IAsyncResult result) {
-            int retVal = ((MileDor.Service1.IService1)(this)).EndGetUserSecurityLevel(result);
+            int retVal = ((IService1)(this)).EndGetUserSecurityLevel(result);
             return new object[] {
                     retVal};
         }
@@ -416,12 +416,12 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginaddUOM(int tid, string uom, bool active, string description, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginaddUOM(int tid, string uom, bool active, string description, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginaddUOM(tid, uom, active, description, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.Service1.IService1.EndaddUOM(System.IAsyncResult result) {
+        string IService1.EndaddUOM(System.IAsyncResult result) {
             return base.Channel.EndaddUOM(result);
         }
         
@@ -430,11 +430,11 @@ namespace MileDor.Service1 {
             string uom = ((string)(inValues[1]));
             bool active = ((bool)(inValues[2]));
             string description = ((string)(inValues[3]));
-            return ((MileDor.Service1.IService1)(this)).BeginaddUOM(tid, uom, active, description, callback, asyncState);
+            return ((IService1)(this)).BeginaddUOM(tid, uom, active, description, callback, asyncState);
         }
         
         private object[] OnEndaddUOM(System.IAsyncResult result) {
-            string retVal = ((MileDor.Service1.IService1)(this)).EndaddUOM(result);
+            string retVal = ((IService1)(this)).EndaddUOM(result);
             return new object[] {
                     retVal};
         }
@@ -468,21 +468,21 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginLatestTID(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginLatestTID(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLatestTID(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int MileDor.Service1.IService1.EndLatestTID(System.IAsyncResult result) {
+        int IService1.EndLatestTID(System.IAsyncResult result) {
             return base.Channel.EndLatestTID(result);
         }
         
         private System.IAsyncResult OnBeginLatestTID(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.Service1.IService1)(this)).BeginLatestTID(callback, asyncState);
+            return ((IService1)(this)).BeginLatestTID(callback, asyncState);
         }
         
         private object[] OnEndLatestTID(System.IAsyncResult result) {
-            int retVal = ((MileDor.Service1.IService1)(this)).EndLatestTID(result);
+            int retVal = ((IService1)(this)).EndLatestTID(result);
             return new object[] {
                     retVal};
         }
@@ -512,12 +512,12 @@ namespace MileDor.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Service1.IService1.BeginaddCity(int cityid, string city, int provinceid, bool active, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginaddCity(int cityid, string city, int provinceid, bool active, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginaddCity(cityid, city, provinceid, active, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.Service1.IService1.EndaddCity(System.IAsyncResult result) {
+        string IService1.EndaddCity(System.IAsyncResult result) {
             return base.Channel.EndaddCity(result);
         }
         
@@ -526,11 +526,11 @@ namespace MileDor.Service1 {
             string city = ((string)(inValues[1]));
             int provinceid = ((int)(inValues[2]));
             bool active = ((bool)(inValues[3]));
-            return ((MileDor.Service1.IService1)(this)).BeginaddCity(cityid, city, provinceid, active, callback, asyncState);
+            return ((IService1)(this)).BeginaddCity(cityid, city, provinceid, active, callback, asyncState);
         }
         
         private object[] OnEndaddCity(System.IAsyncResult result) {
-            string retVal = ((MileDor.Service1.IService1)(this)).EndaddCity(result);
+            string retVal = ((IService1)(this)).EndaddCity(result);
             return new object[] {
                     retVal};
         }

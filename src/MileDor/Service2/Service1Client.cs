@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MileDor.Service2 {
+namespace MileDor.WCF {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         private void OnGetDepartmentCompleted(object state) {
             if ((this.GetDepartmentCompleted != null)) {
@@ -358,7 +358,7 @@ namespace MileDor.Service2 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        MileDor.FAMWCF.FANSP_Get_Suppliers_Result[] IService1.EndGetSupplierDetails(System.IAsyncResult result) {
+        FAMWCF.FANSP_Get_Suppliers_Result[] IService1.EndGetSupplierDetails(System.IAsyncResult result) {
             return base.Channel.EndGetSupplierDetails(result);
         }
         
@@ -367,7 +367,7 @@ namespace MileDor.Service2 {
         }
         
         private object[] OnEndGetSupplierDetails(System.IAsyncResult result) {
-            MileDor.FAMWCF.FANSP_Get_Suppliers_Result[] retVal = ((IService1)(this)).EndGetSupplierDetails(result);
+            FAMWCF.FANSP_Get_Suppliers_Result[] retVal = ((IService1)(this)).EndGetSupplierDetails(result);
             return new object[] {
                     retVal};
         }

@@ -1,29 +1,14 @@
 using System;
-using MileDor.Models;
 using System.Net.Http;
 using Xamarin.Forms;
 using System.Threading;
 using MileDor.Services;
-using MileDor.Pages.Logon;
-using MileDor.Pages.MainPage;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Http.Headers;
-using Xamarin.Essentials;
-using Syncfusion.XForms.DataGrid;
-using MileDor.WcfService;
 using Xamarin.Forms.Internals;
-using MileDor.Pages.Propmpts.Controls;
-using MileDor.NewViewModels.Authentication;
-using MileDor.ViewModels;
 using MileDor.Helpers;
-using static MileDor.Models.FANFinance;
-using FamForApp;
-using MileDor.PdfFactories;
-using Syncfusion.Pdf.Grid;
-using MileDor.PDF;
-using UIDocument = MileDor.PdfFactories.UIDocument;
 
-namespace MileDor.Services
+namespace MileDor.WCF
 {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1{
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

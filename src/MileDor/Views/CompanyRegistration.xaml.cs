@@ -14,7 +14,7 @@ namespace MileDor.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CompanyRegistration : ContentPage
     {
-        public static readonly string CompanyRegistry = "https://register.companyregistry.example";
+        public static readonly string CompanyRegistry = Environment.GetEnvironmentVariable("MILEDOR_COMPANY_REGISTRY") ?? "https://register.companyregistry.example";
 
         public CompanyRegistration()
         {

@@ -7,11 +7,11 @@
  * argument type carries that operation's outcome. A handler only hears a completion if it was
  * attached before the event is raised, and it stays attached until it is removed.
  */
-namespace MileDor.WCFProductionService1 { 
+namespace MileDor.WCF { 
     using System;
     
     
-    public partial class Service1Client : System.ServiceModel.ClientBase<MileDor.WCFProductionService1.IService1>, MileDor.WCFProductionService1.IService1 {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         /// <summary>
         /// Supplies neither binding nor address, so ClientBase has to find the one client endpoint
@@ -19,32 +19,6 @@ namespace MileDor.WCFProductionService1 {
         /// entries.
         /// </summary>
         public Service1Client() {
-        }
-        
-        /// <summary>
-        /// endpointConfigurationName selects one named client endpoint from configuration when more
-        /// than one serves this contract. Both the binding and the address come from that entry.
-        /// </summary>
-        public Service1Client(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Takes the binding from the named configuration entry but replaces its address with
-        /// remoteAddress. ClientBase turns the string into an EndpointAddress, so it must be an
-        /// absolute URI or construction throws a format error before any call is made.
-        /// </summary>
-        public Service1Client(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Same as the string overload, except the caller builds the EndpointAddress. That object
-        /// can carry an endpoint identity or address headers in addition to the URI, which a bare
-        /// string cannot.
-        /// </summary>
-        public Service1Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         /// <summary>

@@ -1,4 +1,4 @@
-namespace MileDor.WcfService1
+namespace MileDor.WCF
 {
     using System;
     using System.ComponentModel;

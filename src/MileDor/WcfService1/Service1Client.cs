@@ -1,7 +1,5 @@
-namespace MileDor.WcfService1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class Service1Client : System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>, MileDor.WcfService1.IService1 {
+namespace MileDor.WCF {
+    public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         public void CreateDeliveryNotesAsync(int companyID, string poNumber, int supplierID, decimal[] itemCost, string[] itemName, decimal[] qtyOrdered, decimal[] qtyReceived, int uid, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, int[] itemID, bool rcExported, decimal subTotal, decimal vatTotal, decimal total, string[] comments, bool isInternal, System.DateTime deliveryDate, string deliveryNumberReturn, bool redCat) {
             this.CreateDeliveryNotesAsync(companyID, poNumber, supplierID, itemCost, itemName, qtyOrdered, qtyReceived, uid, lineSubTotal, lineVatTotal, lineTotal, itemID, rcExported, subTotal, vatTotal, total, comments, isInternal, deliveryDate, deliveryNumberReturn, redCat, null);
@@ -9,10 +7,10 @@ namespace MileDor.WcfService1 {
 
         public void CreateDeliveryNotesAsync(int companyID, string poNumber, int supplierID, decimal[] itemCost, string[] itemName, decimal[] qtyOrdered, decimal[] qtyReceived, int uid, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, int[] itemID, bool rcExported, decimal subTotal, decimal vatTotal, decimal total, string[] comments, bool isInternal, System.DateTime deliveryDate, string deliveryNumberReturn, bool redCat, object userState) {
             if ((this.onBeginCreateDeliveryNotesDelegate == null)) {
-                this.onBeginCreateDeliveryNotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginCreateDeliveryNotes);
+                this.onBeginCreateDeliveryNotesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCreateDeliveryNotes);
             }
             if ((this.onEndCreateDeliveryNotesDelegate == null)) {
-                this.onEndCreateDeliveryNotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndCreateDeliveryNotes);
+                this.onEndCreateDeliveryNotesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCreateDeliveryNotes);
             }
             if ((this.onCreateDeliveryNotesCompletedDelegate == null)) {
                 this.onCreateDeliveryNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateDeliveryNotesCompleted);
@@ -42,12 +40,12 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginCheckPOQuotes(int[] supplierDetailsID, int companyID, System.DateTime createdDate, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] unitPrice, string quoteNumber, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCheckPOQuotes(int[] supplierDetailsID, int companyID, System.DateTime createdDate, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] unitPrice, string quoteNumber, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCheckPOQuotes(supplierDetailsID, companyID, createdDate, itemID, itemCode, itemDescription, unitPrice, quoteNumber, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.WcfService1.IService1.EndCheckPOQuotes(System.IAsyncResult result) {
+        string IService1.EndCheckPOQuotes(System.IAsyncResult result) {
             return base.Channel.EndCheckPOQuotes(result);
         }
         
@@ -60,18 +58,18 @@ namespace MileDor.WcfService1 {
             string[] itemDescription = ((string[])(inValues[5]));
             decimal[] unitPrice = ((decimal[])(inValues[6]));
             string quoteNumber = ((string)(inValues[7]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginCheckPOQuotes(supplierDetailsID, companyID, createdDate, itemID, itemCode, itemDescription, unitPrice, quoteNumber, callback, asyncState);
+            return ((IService1)(this)).BeginCheckPOQuotes(supplierDetailsID, companyID, createdDate, itemID, itemCode, itemDescription, unitPrice, quoteNumber, callback, asyncState);
         }
         
         private object[] OnEndCheckPOQuotes(System.IAsyncResult result) {
-            string retVal = ((MileDor.WcfService1.IService1)(this)).EndCheckPOQuotes(result);
+            string retVal = ((IService1)(this)).EndCheckPOQuotes(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCheckPOQuotesCompleted(object state) {
             if ((this.CheckPOQuotesCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CheckPOQuotesCompleted(this, new CheckPOQuotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -82,10 +80,10 @@ namespace MileDor.WcfService1 {
         
         public void CheckPOQuotesAsync(int[] supplierDetailsID, int companyID, System.DateTime createdDate, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] unitPrice, string quoteNumber, object userState) {
             if ((this.onBeginCheckPOQuotesDelegate == null)) {
-                this.onBeginCheckPOQuotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginCheckPOQuotes);
+                this.onBeginCheckPOQuotesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCheckPOQuotes);
             }
             if ((this.onEndCheckPOQuotesDelegate == null)) {
-                this.onEndCheckPOQuotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndCheckPOQuotes);
+                this.onEndCheckPOQuotesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCheckPOQuotes);
             }
             if ((this.onCheckPOQuotesCompletedDelegate == null)) {
                 this.onCheckPOQuotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCheckPOQuotesCompleted);
@@ -102,12 +100,12 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginCreatePurchaseOrder(string soNumber, int supplierDetailsID, int companyID, bool recalled, System.DateTime createdDate, int createdBy, System.DateTime deliveryDate, decimal subTotal, decimal vatTotal, decimal total, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] qtyOrdered, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool Approval, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCreatePurchaseOrder(string soNumber, int supplierDetailsID, int companyID, bool recalled, System.DateTime createdDate, int createdBy, System.DateTime deliveryDate, decimal subTotal, decimal vatTotal, decimal total, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] qtyOrdered, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool Approval, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreatePurchaseOrder(soNumber, supplierDetailsID, companyID, recalled, createdDate, createdBy, deliveryDate, subTotal, vatTotal, total, itemID, itemCode, itemDescription, qtyOrdered, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Approval, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.WcfService1.IService1.EndCreatePurchaseOrder(System.IAsyncResult result) {
+        string IService1.EndCreatePurchaseOrder(System.IAsyncResult result) {
             return base.Channel.EndCreatePurchaseOrder(result);
         }
         
@@ -131,18 +129,18 @@ namespace MileDor.WcfService1 {
             decimal[] lineVatTotal = ((decimal[])(inValues[16]));
             decimal[] lineTotal = ((decimal[])(inValues[17]));
             bool Approval = ((bool)(inValues[18]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginCreatePurchaseOrder(soNumber, supplierDetailsID, companyID, recalled, createdDate, createdBy, deliveryDate, subTotal, vatTotal, total, itemID, itemCode, itemDescription, qtyOrdered, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Approval, callback, asyncState);
+            return ((IService1)(this)).BeginCreatePurchaseOrder(soNumber, supplierDetailsID, companyID, recalled, createdDate, createdBy, deliveryDate, subTotal, vatTotal, total, itemID, itemCode, itemDescription, qtyOrdered, unitPrice, lineSubTotal, lineVatTotal, lineTotal, Approval, callback, asyncState);
         }
         
         private object[] OnEndCreatePurchaseOrder(System.IAsyncResult result) {
-            string retVal = ((MileDor.WcfService1.IService1)(this)).EndCreatePurchaseOrder(result);
+            string retVal = ((IService1)(this)).EndCreatePurchaseOrder(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreatePurchaseOrderCompleted(object state) {
             if ((this.CreatePurchaseOrderCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreatePurchaseOrderCompleted(this, new CreatePurchaseOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -153,10 +151,10 @@ namespace MileDor.WcfService1 {
         
         public void CreatePurchaseOrderAsync(string soNumber, int supplierDetailsID, int companyID, bool recalled, System.DateTime createdDate, int createdBy, System.DateTime deliveryDate, decimal subTotal, decimal vatTotal, decimal total, int[] itemID, string[] itemCode, string[] itemDescription, decimal[] qtyOrdered, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool Approval, object userState) {
             if ((this.onBeginCreatePurchaseOrderDelegate == null)) {
-                this.onBeginCreatePurchaseOrderDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginCreatePurchaseOrder);
+                this.onBeginCreatePurchaseOrderDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCreatePurchaseOrder);
             }
             if ((this.onEndCreatePurchaseOrderDelegate == null)) {
-                this.onEndCreatePurchaseOrderDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndCreatePurchaseOrder);
+                this.onEndCreatePurchaseOrderDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCreatePurchaseOrder);
             }
             if ((this.onCreatePurchaseOrderCompletedDelegate == null)) {
                 this.onCreatePurchaseOrderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreatePurchaseOrderCompleted);
@@ -184,29 +182,29 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginCreateInvoiceFromGRN(string grnNumber, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCreateInvoiceFromGRN(string grnNumber, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateInvoiceFromGRN(grnNumber, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.WcfService1.IService1.EndCreateInvoiceFromGRN(System.IAsyncResult result) {
+        string IService1.EndCreateInvoiceFromGRN(System.IAsyncResult result) {
             return base.Channel.EndCreateInvoiceFromGRN(result);
         }
         
         private System.IAsyncResult OnBeginCreateInvoiceFromGRN(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string grnNumber = ((string)(inValues[0]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginCreateInvoiceFromGRN(grnNumber, callback, asyncState);
+            return ((IService1)(this)).BeginCreateInvoiceFromGRN(grnNumber, callback, asyncState);
         }
         
         private object[] OnEndCreateInvoiceFromGRN(System.IAsyncResult result) {
-            string retVal = ((MileDor.WcfService1.IService1)(this)).EndCreateInvoiceFromGRN(result);
+            string retVal = ((IService1)(this)).EndCreateInvoiceFromGRN(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreateInvoiceFromGRNCompleted(object state) {
             if ((this.CreateInvoiceFromGRNCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreateInvoiceFromGRNCompleted(this, new CreateInvoiceFromGRNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -217,10 +215,10 @@ namespace MileDor.WcfService1 {
         
         public void CreateInvoiceFromGRNAsync(string grnNumber, object userState) {
             if ((this.onBeginCreateInvoiceFromGRNDelegate == null)) {
-                this.onBeginCreateInvoiceFromGRNDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginCreateInvoiceFromGRN);
+                this.onBeginCreateInvoiceFromGRNDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCreateInvoiceFromGRN);
             }
             if ((this.onEndCreateInvoiceFromGRNDelegate == null)) {
-                this.onEndCreateInvoiceFromGRNDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndCreateInvoiceFromGRN);
+                this.onEndCreateInvoiceFromGRNDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCreateInvoiceFromGRN);
             }
             if ((this.onCreateInvoiceFromGRNCompletedDelegate == null)) {
                 this.onCreateInvoiceFromGRNCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateInvoiceFromGRNCompleted);
@@ -230,29 +228,29 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginProductWastageListview(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginProductWastageListview(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginProductWastageListview(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1DocumentProductWastage[] MileDor.WcfService1.IService1.EndProductWastageListview(System.IAsyncResult result) {
+        WcfService2.Service1DocumentProductWastage[] IService1.EndProductWastageListview(System.IAsyncResult result) {
             return base.Channel.EndProductWastageListview(result);
         }
         
         private System.IAsyncResult OnBeginProductWastageListview(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginProductWastageListview(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginProductWastageListview(companyID, callback, asyncState);
         }
         
         private object[] OnEndProductWastageListview(System.IAsyncResult result) {
-            WcfService2.Service1DocumentProductWastage[] retVal = ((MileDor.WcfService1.IService1)(this)).EndProductWastageListview(result);
+            WcfService2.Service1DocumentProductWastage[] retVal = ((IService1)(this)).EndProductWastageListview(result);
             return new object[] {
                     retVal};
         }
         
         private void OnProductWastageListviewCompleted(object state) {
             if ((this.ProductWastageListviewCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.ProductWastageListviewCompleted(this, new ProductWastageListviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -263,10 +261,10 @@ namespace MileDor.WcfService1 {
         
         public void ProductWastageListviewAsync(int companyID, object userState) {
             if ((this.onBeginProductWastageListviewDelegate == null)) {
-                this.onBeginProductWastageListviewDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginProductWastageListview);
+                this.onBeginProductWastageListviewDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginProductWastageListview);
             }
             if ((this.onEndProductWastageListviewDelegate == null)) {
-                this.onEndProductWastageListviewDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndProductWastageListview);
+                this.onEndProductWastageListviewDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndProductWastageListview);
             }
             if ((this.onProductWastageListviewCompletedDelegate == null)) {
                 this.onProductWastageListviewCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnProductWastageListviewCompleted);
@@ -276,12 +274,12 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginCreateInvoice(int supplierID, int companyID, int deliveryLocationID, bool recalled, System.DateTime createdDate, System.DateTime paymentMade, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, string paymentMethod, string paymentTerms, bool active, string poNumber, bool creditNote, bool nonEDI, int status, bool exported, System.DateTime auditDate, decimal invoiceCheckTotal, int[] itemID, string[] itemCode, string[] itemName, decimal[] itemQty, decimal[] itemPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool isInternal, System.DateTime invoiceDate, string invoiceNumberReturn, bool redCat, byte[] attachment, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginCreateInvoice(int supplierID, int companyID, int deliveryLocationID, bool recalled, System.DateTime createdDate, System.DateTime paymentMade, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, string paymentMethod, string paymentTerms, bool active, string poNumber, bool creditNote, bool nonEDI, int status, bool exported, System.DateTime auditDate, decimal invoiceCheckTotal, int[] itemID, string[] itemCode, string[] itemName, decimal[] itemQty, decimal[] itemPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool isInternal, System.DateTime invoiceDate, string invoiceNumberReturn, bool redCat, byte[] attachment, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateInvoice(supplierID, companyID, deliveryLocationID, recalled, createdDate, paymentMade, createdBy, subTotal, vatTotal, total, notes, paymentMethod, paymentTerms, active, poNumber, creditNote, nonEDI, status, exported, auditDate, invoiceCheckTotal, itemID, itemCode, itemName, itemQty, itemPrice, lineSubTotal, lineVatTotal, lineTotal, isInternal, invoiceDate, invoiceNumberReturn, redCat, attachment, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.WcfService1.IService1.EndCreateInvoice(System.IAsyncResult result) {
+        string IService1.EndCreateInvoice(System.IAsyncResult result) {
             return base.Channel.EndCreateInvoice(result);
         }
         
@@ -320,18 +318,18 @@ namespace MileDor.WcfService1 {
             string invoiceNumberReturn = ((string)(inValues[31]));
             bool redCat = ((bool)(inValues[32]));
             byte[] attachment = ((byte[])(inValues[33]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginCreateInvoice(supplierID, companyID, deliveryLocationID, recalled, createdDate, paymentMade, createdBy, subTotal, vatTotal, total, notes, paymentMethod, paymentTerms, active, poNumber, creditNote, nonEDI, status, exported, auditDate, invoiceCheckTotal, itemID, itemCode, itemName, itemQty, itemPrice, lineSubTotal, lineVatTotal, lineTotal, isInternal, invoiceDate, invoiceNumberReturn, redCat, attachment, callback, asyncState);
+            return ((IService1)(this)).BeginCreateInvoice(supplierID, companyID, deliveryLocationID, recalled, createdDate, paymentMade, createdBy, subTotal, vatTotal, total, notes, paymentMethod, paymentTerms, active, poNumber, creditNote, nonEDI, status, exported, auditDate, invoiceCheckTotal, itemID, itemCode, itemName, itemQty, itemPrice, lineSubTotal, lineVatTotal, lineTotal, isInternal, invoiceDate, invoiceNumberReturn, redCat, attachment, callback, asyncState);
         }
         
         private object[] OnEndCreateInvoice(System.IAsyncResult result) {
-            string retVal = ((MileDor.WcfService1.IService1)(this)).EndCreateInvoice(result);
+            string retVal = ((IService1)(this)).EndCreateInvoice(result);
             return new object[] {
                     retVal};
         }
         
         private void OnCreateInvoiceCompleted(object state) {
             if ((this.CreateInvoiceCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreateInvoiceCompleted(this, new CreateInvoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -342,10 +340,10 @@ namespace MileDor.WcfService1 {
         
         public void CreateInvoiceAsync(int supplierID, int companyID, int deliveryLocationID, bool recalled, System.DateTime createdDate, System.DateTime paymentMade, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, string paymentMethod, string paymentTerms, bool active, string poNumber, bool creditNote, bool nonEDI, int status, bool exported, System.DateTime auditDate, decimal invoiceCheckTotal, int[] itemID, string[] itemCode, string[] itemName, decimal[] itemQty, decimal[] itemPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, bool isInternal, System.DateTime invoiceDate, string invoiceNumberReturn, bool redCat, byte[] attachment, object userState) {
             if ((this.onBeginCreateInvoiceDelegate == null)) {
-                this.onBeginCreateInvoiceDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginCreateInvoice);
+                this.onBeginCreateInvoiceDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginCreateInvoice);
             }
             if ((this.onEndCreateInvoiceDelegate == null)) {
-                this.onEndCreateInvoiceDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndCreateInvoice);
+                this.onEndCreateInvoiceDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndCreateInvoice);
             }
             if ((this.onCreateInvoiceCompletedDelegate == null)) {
                 this.onCreateInvoiceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateInvoiceCompleted);
@@ -388,29 +386,29 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BegincompanyIDReturn(int userID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BegincompanyIDReturn(int userID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BegincompanyIDReturn(userID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int MileDor.WcfService1.IService1.EndcompanyIDReturn(System.IAsyncResult result) {
+        int IService1.EndcompanyIDReturn(System.IAsyncResult result) {
             return base.Channel.EndcompanyIDReturn(result);
         }
         
         private System.IAsyncResult OnBegincompanyIDReturn(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int userID = ((int)(inValues[0]));
-            return ((MileDor.WcfService1.IService1)(this)).BegincompanyIDReturn(userID, callback, asyncState);
+            return ((IService1)(this)).BegincompanyIDReturn(userID, callback, asyncState);
         }
         
         private object[] OnEndcompanyIDReturn(System.IAsyncResult result) {
-            int retVal = ((MileDor.WcfService1.IService1)(this)).EndcompanyIDReturn(result);
+            int retVal = ((IService1)(this)).EndcompanyIDReturn(result);
             return new object[] {
                     retVal};
         }
         
         private void OncompanyIDReturnCompleted(object state) {
             if ((this.companyIDReturnCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.companyIDReturnCompleted(this, new companyIDReturnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -421,10 +419,10 @@ namespace MileDor.WcfService1 {
         
         public void companyIDReturnAsync(int userID, object userState) {
             if ((this.onBegincompanyIDReturnDelegate == null)) {
-                this.onBegincompanyIDReturnDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBegincompanyIDReturn);
+                this.onBegincompanyIDReturnDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBegincompanyIDReturn);
             }
             if ((this.onEndcompanyIDReturnDelegate == null)) {
-                this.onEndcompanyIDReturnDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndcompanyIDReturn);
+                this.onEndcompanyIDReturnDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndcompanyIDReturn);
             }
             if ((this.oncompanyIDReturnCompletedDelegate == null)) {
                 this.oncompanyIDReturnCompletedDelegate = new System.Threading.SendOrPostCallback(this.OncompanyIDReturnCompleted);
@@ -434,29 +432,29 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginGetCreditNotes(int companyID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetCreditNotes(int companyID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCreditNotes(companyID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.WcfService1.IService1.EndGetCreditNotes(System.IAsyncResult result) {
+        string[] IService1.EndGetCreditNotes(System.IAsyncResult result) {
             return base.Channel.EndGetCreditNotes(result);
         }
         
         private System.IAsyncResult OnBeginGetCreditNotes(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int companyID = ((int)(inValues[0]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginGetCreditNotes(companyID, callback, asyncState);
+            return ((IService1)(this)).BeginGetCreditNotes(companyID, callback, asyncState);
         }
         
         private object[] OnEndGetCreditNotes(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.WcfService1.IService1)(this)).EndGetCreditNotes(result);
+            string[] retVal = ((IService1)(this)).EndGetCreditNotes(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetCreditNotesCompleted(object state) {
             if ((this.GetCreditNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCreditNotesCompleted(this, new GetCreditNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -467,10 +465,10 @@ namespace MileDor.WcfService1 {
         
         public void GetCreditNotesAsync(int companyID, object userState) {
             if ((this.onBeginGetCreditNotesDelegate == null)) {
-                this.onBeginGetCreditNotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.BeginOperationDelegate(this.OnBeginGetCreditNotes);
+                this.onBeginGetCreditNotesDelegate = new System.ServiceModel.ClientBase<IService1>.BeginOperationDelegate(this.OnBeginGetCreditNotes);
             }
             if ((this.onEndGetCreditNotesDelegate == null)) {
-                this.onEndGetCreditNotesDelegate = new System.ServiceModel.ClientBase<MileDor.WcfService1.IService1>.EndOperationDelegate(this.OnEndGetCreditNotes);
+                this.onEndGetCreditNotesDelegate = new System.ServiceModel.ClientBase<IService1>.EndOperationDelegate(this.OnEndGetCreditNotes);
             }
             if ((this.onGetCreditNotesCompletedDelegate == null)) {
                 this.onGetCreditNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCreditNotesCompleted);
@@ -480,22 +478,22 @@ namespace MileDor.WcfService1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.WcfService1.IService1.BeginGetApprovals(string DocType, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetApprovals(string DocType, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetApprovals(DocType, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Service1scApprovals[] MileDor.WcfService1.IService1.EndGetApprovals(System.IAsyncResult result) {
+        WcfService2.Service1scApprovals[] IService1.EndGetApprovals(System.IAsyncResult result) {
             return base.Channel.EndGetApprovals(result);
         }
         
         private System.IAsyncResult OnBeginGetApprovals(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string DocType = ((string)(inValues[0]));
-            return ((MileDor.WcfService1.IService1)(this)).BeginGetApprovals(DocType, callback, asyncState);
+            return ((IService1)(this)).BeginGetApprovals(DocType, callback, asyncState);
         }
         
         private object[] OnEndGetApprovals(System.IAsyncResult result) {
-            WcfService2.Service1scApprovals[] retVal = ((MileDor.WcfService1.IService1)(this)).EndGetApprovals(result);
+            WcfService2.Service1scApprovals[] retVal = ((IService1)(this)).EndGetApprovals(result);
             return new object[] {
                     retVal};
         }

@@ -1,8 +1,8 @@
-namespace VendorPlatform.WcfService2
+namespace MileDor.WCF
 {
     #pragma warning disable 1591
 
-    namespace WcfService2 {
+    namespace VendorPlatformContracts {
         using Xamarin.Forms;
         using System;
         using System.ComponentModel;
@@ -568,8 +568,8 @@ namespace VendorPlatform.WcfService2
 
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="Service1.IService1")]
-    public interface IService1 {
+    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="IService1")]
+    public partial interface IService1 {
         
         [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/checkInvoiceNameAvailability", ReplyAction="http://tempuri.org/IService1/checkInvoiceNameAvailabilityResponse")]
         System.IAsyncResult BegincheckInvoiceNameAvailability(string InvoiceName, int supplierDetailsID, System.AsyncCallback callback, object asyncState);
@@ -623,8 +623,6 @@ namespace VendorPlatform.WcfService2
     public interface IService1Channel : IService1, System.ServiceModel.IClientChannel {
     }
     
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -1,4 +1,4 @@
-namespace MileDor.Mobile.Service1 {
+namespace MileDor.WCF {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         public void UpdateUserAsync(int id, string employeeNumber, string firstName, string lastName, string cellNumber, string workNumber, string email, string loginName, string password, bool active, int workflowGroupID, int securityAccessLevel, int CompanyDetailsID, object userState) {
             if ((this.onBeginUpdateUserDelegate == null)) {
@@ -27,22 +27,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginGetStockTakeNumberFromId(int stockTakeId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetStockTakeNumberFromId(int stockTakeId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetStockTakeNumberFromId(stockTakeId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string MileDor.Mobile.Service1.IService1.EndGetStockTakeNumberFromId(System.IAsyncResult result) {
+        string IService1.EndGetStockTakeNumberFromId(System.IAsyncResult result) {
             return base.Channel.EndGetStockTakeNumberFromId(result);
         }
         
         private System.IAsyncResult OnBeginGetStockTakeNumberFromId(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int stockTakeId = ((int)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginGetStockTakeNumberFromId(stockTakeId, callback, asyncState);
+            return ((IService1)(this)).BeginGetStockTakeNumberFromId(stockTakeId, callback, asyncState);
         }
         
         private object[] OnEndGetStockTakeNumberFromId(System.IAsyncResult result) {
-            string retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndGetStockTakeNumberFromId(result);
+            string retVal = ((IService1)(this)).EndGetStockTakeNumberFromId(result);
             return new object[] {
                     retVal};
         }
@@ -73,12 +73,12 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginAssignAsset(int UID, int BUID, int AID, bool UserOnly, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginAssignAsset(int UID, int BUID, int AID, bool UserOnly, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAssignAsset(UID, BUID, AID, UserOnly, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool MileDor.Mobile.Service1.IService1.EndAssignAsset(System.IAsyncResult result) {
+        bool IService1.EndAssignAsset(System.IAsyncResult result) {
             return base.Channel.EndAssignAsset(result);
         }
         
@@ -87,11 +87,11 @@ namespace MileDor.Mobile.Service1 {
             int BUID = ((int)(inValues[1]));
             int AID = ((int)(inValues[2]));
             bool UserOnly = ((bool)(inValues[3]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginAssignAsset(UID, BUID, AID, UserOnly, callback, asyncState);
+            return ((IService1)(this)).BeginAssignAsset(UID, BUID, AID, UserOnly, callback, asyncState);
         }
         
         private object[] OnEndAssignAsset(System.IAsyncResult result) {
-            bool retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndAssignAsset(result);
+            bool retVal = ((IService1)(this)).EndAssignAsset(result);
             return new object[] {
                     retVal};
         }
@@ -125,22 +125,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BegincreditNoteTax(string supplierTax, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BegincreditNoteTax(string supplierTax, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BegincreditNoteTax(supplierTax, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int MileDor.Mobile.Service1.IService1.EndcreditNoteTax(System.IAsyncResult result) {
+        int IService1.EndcreditNoteTax(System.IAsyncResult result) {
             return base.Channel.EndcreditNoteTax(result);
         }
         
         private System.IAsyncResult OnBegincreditNoteTax(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string supplierTax = ((string)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BegincreditNoteTax(supplierTax, callback, asyncState);
+            return ((IService1)(this)).BegincreditNoteTax(supplierTax, callback, asyncState);
         }
         
         private object[] OnEndcreditNoteTax(System.IAsyncResult result) {
-            int retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndcreditNoteTax(result);
+            int retVal = ((IService1)(this)).EndcreditNoteTax(result);
             return new object[] {
                     retVal};
         }
@@ -171,22 +171,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginGetAssetDetailsByBarcode(string barcode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAssetDetailsByBarcode(string barcode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAssetDetailsByBarcode(barcode, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.Mobile.Service1.IService1.EndGetAssetDetailsByBarcode(System.IAsyncResult result) {
+        string[] IService1.EndGetAssetDetailsByBarcode(System.IAsyncResult result) {
             return base.Channel.EndGetAssetDetailsByBarcode(result);
         }
         
         private System.IAsyncResult OnBeginGetAssetDetailsByBarcode(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string barcode = ((string)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginGetAssetDetailsByBarcode(barcode, callback, asyncState);
+            return ((IService1)(this)).BeginGetAssetDetailsByBarcode(barcode, callback, asyncState);
         }
         
         private object[] OnEndGetAssetDetailsByBarcode(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndGetAssetDetailsByBarcode(result);
+            string[] retVal = ((IService1)(this)).EndGetAssetDetailsByBarcode(result);
             return new object[] {
                     retVal};
         }
@@ -217,22 +217,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginGetAssetDetailsByID(int aID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetAssetDetailsByID(int aID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAssetDetailsByID(aID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.Mobile.Service1.IService1.EndGetAssetDetailsByID(System.IAsyncResult result) {
+        string[] IService1.EndGetAssetDetailsByID(System.IAsyncResult result) {
             return base.Channel.EndGetAssetDetailsByID(result);
         }
         
         private System.IAsyncResult OnBeginGetAssetDetailsByID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int aID = ((int)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginGetAssetDetailsByID(aID, callback, asyncState);
+            return ((IService1)(this)).BeginGetAssetDetailsByID(aID, callback, asyncState);
         }
         
         private object[] OnEndGetAssetDetailsByID(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndGetAssetDetailsByID(result);
+            string[] retVal = ((IService1)(this)).EndGetAssetDetailsByID(result);
             return new object[] {
                     retVal};
         }
@@ -263,12 +263,12 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginupdateAsset(string aID, string aName, string aDescrtiption, int aCategory, int aAsigned, System.DateTime aDate, int aActive, string aBarcode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginupdateAsset(string aID, string aName, string aDescrtiption, int aCategory, int aAsigned, System.DateTime aDate, int aActive, string aBarcode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginupdateAsset(aID, aName, aDescrtiption, aCategory, aAsigned, aDate, aActive, aBarcode, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool MileDor.Mobile.Service1.IService1.EndupdateAsset(System.IAsyncResult result) {
+        bool IService1.EndupdateAsset(System.IAsyncResult result) {
             return base.Channel.EndupdateAsset(result);
         }
         
@@ -281,11 +281,11 @@ namespace MileDor.Mobile.Service1 {
             System.DateTime aDate = ((System.DateTime)(inValues[5]));
             int aActive = ((int)(inValues[6]));
             string aBarcode = ((string)(inValues[7]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginupdateAsset(aID, aName, aDescrtiption, aCategory, aAsigned, aDate, aActive, aBarcode, callback, asyncState);
+            return ((IService1)(this)).BeginupdateAsset(aID, aName, aDescrtiption, aCategory, aAsigned, aDate, aActive, aBarcode, callback, asyncState);
         }
         
         private object[] OnEndupdateAsset(System.IAsyncResult result) {
-            bool retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndupdateAsset(result);
+            bool retVal = ((IService1)(this)).EndupdateAsset(result);
             return new object[] {
                     retVal};
         }
@@ -323,12 +323,12 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginaddAsset(string assetName, string assetDescription, int categoryID, int asigned, System.DateTime dateCreated, int active, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginaddAsset(string assetName, string assetDescription, int categoryID, int asigned, System.DateTime dateCreated, int active, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginaddAsset(assetName, assetDescription, categoryID, asigned, dateCreated, active, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool MileDor.Mobile.Service1.IService1.EndaddAsset(System.IAsyncResult result) {
+        bool IService1.EndaddAsset(System.IAsyncResult result) {
             return base.Channel.EndaddAsset(result);
         }
         
@@ -339,11 +339,11 @@ namespace MileDor.Mobile.Service1 {
             int asigned = ((int)(inValues[3]));
             System.DateTime dateCreated = ((System.DateTime)(inValues[4]));
             int active = ((int)(inValues[5]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginaddAsset(assetName, assetDescription, categoryID, asigned, dateCreated, active, callback, asyncState);
+            return ((IService1)(this)).BeginaddAsset(assetName, assetDescription, categoryID, asigned, dateCreated, active, callback, asyncState);
         }
         
         private object[] OnEndaddAsset(System.IAsyncResult result) {
-            bool retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndaddAsset(result);
+            bool retVal = ((IService1)(this)).EndaddAsset(result);
             return new object[] {
                     retVal};
         }
@@ -379,21 +379,21 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BegingetAssets(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BegingetAssets(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BegingetAssets(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string[] MileDor.Mobile.Service1.IService1.EndgetAssets(System.IAsyncResult result) {
+        string[] IService1.EndgetAssets(System.IAsyncResult result) {
             return base.Channel.EndgetAssets(result);
         }
         
         private System.IAsyncResult OnBegingetAssets(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((MileDor.Mobile.Service1.IService1)(this)).BegingetAssets(callback, asyncState);
+            return ((IService1)(this)).BegingetAssets(callback, asyncState);
         }
         
         private object[] OnEndgetAssets(System.IAsyncResult result) {
-            string[] retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndgetAssets(result);
+            string[] retVal = ((IService1)(this)).EndgetAssets(result);
             return new object[] {
                     retVal};
         }
@@ -423,22 +423,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginGetQuoteAttachment(int quoteID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetQuoteAttachment(int quoteID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetQuoteAttachment(quoteID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        byte[][] MileDor.Mobile.Service1.IService1.EndGetQuoteAttachment(System.IAsyncResult result) {
+        byte[][] IService1.EndGetQuoteAttachment(System.IAsyncResult result) {
             return base.Channel.EndGetQuoteAttachment(result);
         }
         
         private System.IAsyncResult OnBeginGetQuoteAttachment(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int quoteID = ((int)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginGetQuoteAttachment(quoteID, callback, asyncState);
+            return ((IService1)(this)).BeginGetQuoteAttachment(quoteID, callback, asyncState);
         }
         
         private object[] OnEndGetQuoteAttachment(System.IAsyncResult result) {
-            byte[][] retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndGetQuoteAttachment(result);
+            byte[][] retVal = ((IService1)(this)).EndGetQuoteAttachment(result);
             return new object[] {
                     retVal};
         }
@@ -469,22 +469,22 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginGetSelectedQuoteGrid(string quoteNumber, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginGetSelectedQuoteGrid(string quoteNumber, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSelectedQuoteGrid(quoteNumber, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        WcfService2.Classes.QuoteApprovals MileDor.Mobile.Service1.IService1.EndGetSelectedQuoteGrid(System.IAsyncResult result) {
+        WcfService2.Classes.QuoteApprovals IService1.EndGetSelectedQuoteGrid(System.IAsyncResult result) {
             return base.Channel.EndGetSelectedQuoteGrid(result);
         }
         
         private System.IAsyncResult OnBeginGetSelectedQuoteGrid(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string quoteNumber = ((string)(inValues[0]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginGetSelectedQuoteGrid(quoteNumber, callback, asyncState);
+            return ((IService1)(this)).BeginGetSelectedQuoteGrid(quoteNumber, callback, asyncState);
         }
         
         private object[] OnEndGetSelectedQuoteGrid(System.IAsyncResult result) {
-            WcfService2.Classes.QuoteApprovals retVal = ((MileDor.Mobile.Service1.IService1)(this)).EndGetSelectedQuoteGrid(result);
+            WcfService2.Classes.QuoteApprovals retVal = ((IService1)(this)).EndGetSelectedQuoteGrid(result);
             return new object[] {
                     retVal};
         }
@@ -515,12 +515,12 @@ namespace MileDor.Mobile.Service1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MileDor.Mobile.Service1.IService1.BeginInsertDateSupplierCreatedDate(bool isOrder, System.TimeSpan timeTo, System.TimeSpan timeFrom, int dayID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1.BeginInsertDateSupplierCreatedDate(bool isOrder, System.TimeSpan timeTo, System.TimeSpan timeFrom, int dayID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertDateSupplierCreatedDate(isOrder, timeTo, timeFrom, dayID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void MileDor.Mobile.Service1.IService1.EndInsertDateSupplierCreatedDate(System.IAsyncResult result) {
+        void IService1.EndInsertDateSupplierCreatedDate(System.IAsyncResult result) {
             base.Channel.EndInsertDateSupplierCreatedDate(result);
         }
         
@@ -529,7 +529,7 @@ namespace MileDor.Mobile.Service1 {
             System.TimeSpan timeTo = ((System.TimeSpan)(inValues[1]));
             System.TimeSpan timeFrom = ((System.TimeSpan)(inValues[2]));
             int dayID = ((int)(inValues[3]));
-            return ((MileDor.Mobile.Service1.IService1)(this)).BeginInsertDateSupplierCreatedDate(isOrder, timeTo, timeFrom, dayID, callback, asyncState);
+            return ((IService1)(this)).BeginInsertDateSupplierCreatedDate(isOrder, timeTo, timeFrom, dayID, callback, asyncState);
         }
     }
 }

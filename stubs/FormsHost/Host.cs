@@ -1,0 +1,285 @@
+// Stand-in for the phone platform (Android/iOS/UWP head projects and their renderers), which cannot run here.
+// It does the platform's part and no more: Device.PlatformServices (main-thread dispatcher, timers, named sizes),
+// the services Xamarin.Forms asks of the platform (system resources, Application.Properties storage),
+// alerts and action sheets (printed, and answered as set), a fixed screen for layout, then it starts the App.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace FormsHost
+{
+    public sealed class Host
+    {
+        public const double ScreenWidth = 1080, ScreenHeight = 1920;
+
+        static Host _instance;
+        static readonly object Gate = new object();
+
+        readonly BlockingCollection<Action> _queue = new BlockingCollection<Action>();
+        readonly Thread _thread;
+
+        /// <summary>Everything shown: "page X", "alert Title: message".</summary>
+        public readonly List<string> Log = new List<string>();
+
+        /// <summary>Answers an alert with an accept and a cancel button (null: accept).</summary>
+        public Func<string, string, bool> AlertAnswer;
+
+        /// <summary>Answers an action sheet (title, buttons); null: the first button.</summary>
+        public Func<string, string[], string> ActionSheetAnswer;
+
+        public Action<string> Output = Console.WriteLine;
+
+        Host()
+        {
+            _thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new MainThreadContext(this));
+                foreach (var action in _queue.GetConsumingEnumerable())
+                    action();
+            }) { IsBackground = true, Name = "main" };
+            _thread.Start();
+            Invoke(Init);
+        }
+
+        public static Host Instance
+        {
+            get { lock (Gate) return _instance ?? (_instance = new Host()); }
+        }
+
+        public bool IsMainThread => Thread.CurrentThread == _thread;
+
+        public void Post(Action action) => _queue.Add(action);
+
+        public T Invoke<T>(Func<T> func)
+        {
+            if (IsMainThread)
+                return func();
+            var done = new TaskCompletionSource<T>();
+            Post(() =>
+            {
+                try { done.SetResult(func()); }
+                catch (Exception e) { done.SetException(e); }
+            });
+            return done.Task.GetAwaiter().GetResult();
+        }
+
+        public void Invoke(Action action) => Invoke(() => { action(); return 0; });
+
+        void Init()
+        {
+            Device.PlatformServices = new PlatformServices(this);
+            Device.SetIdiom(TargetIdiom.Phone);
+            DependencyService.RegisterSingleton<ISystemResourcesProvider>(new SystemResources());
+            DependencyService.RegisterSingleton<IDeserializer>(new PropertiesStore());
+
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, args) =>
+            {
+                Show("alert " + args.Title + ": " + args.Message);
+                args.SetResult(args.Cancel == null || (AlertAnswer?.Invoke(args.Title, args.Message) ?? true));
+            });
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet", (page, args) =>
+            {
+                var buttons = (args.Buttons ?? Enumerable.Empty<string>()).ToArray();
+                Show("action sheet " + args.Title + ": " + string.Join(" | ", buttons));
+                args.SetResult(ActionSheetAnswer?.Invoke(args.Title, buttons) ?? buttons.FirstOrDefault() ?? args.Cancel);
+            });
+            MessagingCenter.Subscribe<Page, PromptArguments>(this, "Xamarin.SendPrompt", (page, args) =>
+            {
+                Show("prompt " + args.Title + ": " + args.Message);
+                args.SetResult(args.InitialValue);
+            });
+        }
+
+        internal void Show(string line)
+        {
+            lock (Log) Log.Add(line);
+            Output?.Invoke(line);
+        }
+
+        /// <summary>Creates the application on the main thread and shows its first page.</summary>
+        public Application Start(Func<Application> create)
+        {
+            return Invoke(() =>
+            {
+                var app = create();
+                Application.Current = app;
+                app.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == nameof(Application.MainPage))
+                        Shown();
+                };
+                app.ModalPushed += (s, e) => Shown();
+                app.ModalPopped += (s, e) => Shown();
+                Shown();
+                return app;
+            });
+        }
+
+        string _lastShown;
+
+        void Shown()
+        {
+            var page = CurrentPage;
+            if (page == null)
+                return;
+            // a page is on the platform once it is shown: its pending alerts then appear
+            for (Element e = page; e != null; e = e.Parent)
+                if (e is Page p)
+                    p.IsPlatformEnabled = true;
+            page.Layout(new Rectangle(0, 0, ScreenWidth, ScreenHeight));
+            var name = page.GetType().FullName;
+            if (name != _lastShown)
+                Show("page " + name);
+            _lastShown = name;
+        }
+
+        /// <summary>The page a person sees: the top modal page, else the main page, through navigation and master/detail.</summary>
+        public Page CurrentPage
+        {
+            get
+            {
+                var app = Application.Current;
+                if (app?.MainPage == null)
+                    return null;
+                var page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
+                while (true)
+                {
+                    if (page is NavigationPage nav && nav.CurrentPage != null)
+                        page = nav.CurrentPage;
+                    else if (page is FlyoutPage flyout && flyout.Detail != null)
+                        page = flyout.Detail;
+                    else if (page is MasterDetailPage md && md.Detail != null)
+                        page = md.Detail;
+                    else if (page is TabbedPage tabs && tabs.CurrentPage != null)
+                        page = tabs.CurrentPage;
+                    else
+                        return page;
+                }
+            }
+        }
+
+        /// <summary>Runs the main thread until the condition holds (checked there) or the time runs out.</summary>
+        public bool WaitFor(Func<bool> condition, int milliseconds = 20000)
+        {
+            var end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (DateTime.UtcNow < end)
+            {
+                if (Invoke(condition))
+                {
+                    Invoke(Shown);
+                    return true;
+                }
+                Thread.Sleep(20);
+            }
+            return false;
+        }
+
+        sealed class MainThreadContext : SynchronizationContext
+        {
+            readonly Host _host;
+            public MainThreadContext(Host host) { _host = host; }
+            public override void Post(SendOrPostCallback d, object state) => _host.Post(() => d(state));
+            public override void Send(SendOrPostCallback d, object state) => _host.Invoke(() => d(state));
+            public override SynchronizationContext CreateCopy() => this;
+        }
+
+        sealed class PlatformServices : IPlatformServices
+        {
+            readonly Host _host;
+            public PlatformServices(Host host) { _host = host; }
+
+            public bool IsInvokeRequired => !_host.IsMainThread;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public string RuntimePlatform => "FormsHost";
+
+            public void BeginInvokeOnMainThread(Action action) => _host.Post(action);
+            public Ticker CreateTicker() => new HostTicker(_host);
+            public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+            public string GetHash(string input) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(input)));
+            public string GetMD5Hash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input)));
+
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes)
+            {
+                switch (size)
+                {
+                    case NamedSize.Micro: return 10;
+                    case NamedSize.Small: return 12;
+                    case NamedSize.Medium: return 14;
+                    case NamedSize.Large: return 18;
+                    case NamedSize.Title: return 24;
+                    case NamedSize.Subtitle: return 16;
+                    case NamedSize.Header: return 20;
+                    case NamedSize.Caption: return 12;
+                    default: return 14;
+                }
+            }
+
+            public Color GetNamedColor(string name) => Color.Default;
+
+            public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
+            {
+                using (var client = new HttpClient())
+                    return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
+            }
+
+            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("no isolated storage on this host");
+
+            public void OpenUriAction(Uri uri) => _host.Show("open " + uri);
+
+            public void StartTimer(TimeSpan interval, Func<bool> callback)
+            {
+                Timer timer = null;
+                timer = new Timer(_ => _host.Post(() =>
+                {
+                    if (!callback())
+                        timer.Dispose();
+                }), null, interval, interval);
+            }
+
+            public void QuitApplication() => _host.Show("quit");
+
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint)
+            {
+                // a native control's own size: one line of text, as wide as the screen allows
+                var width = double.IsPositiveInfinity(widthConstraint) ? 200 : Math.Min(200, widthConstraint);
+                return new SizeRequest(new Size(width, 40));
+            }
+        }
+
+        sealed class HostTicker : Ticker
+        {
+            readonly Host _host;
+            Timer _timer;
+            public HostTicker(Host host) { _host = host; }
+            protected override void EnableTimer() => _timer = new Timer(_ => _host.Post(() => SendSignals()), null, 16, 16);
+            protected override void DisableTimer() { _timer?.Dispose(); _timer = null; }
+        }
+
+        sealed class SystemResources : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        /// <summary>Application.Properties kept in memory for the life of the process.</summary>
+        sealed class PropertiesStore : IDeserializer
+        {
+            IDictionary<string, object> _saved = new Dictionary<string, object>();
+            public Task<IDictionary<string, object>> DeserializePropertiesAsync() => Task.FromResult<IDictionary<string, object>>(new Dictionary<string, object>(_saved));
+            public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+            {
+                _saved = new Dictionary<string, object>(properties);
+                return Task.CompletedTask;
+            }
+        }
+    }
+}
