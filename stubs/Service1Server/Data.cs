@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 namespace MileDor.Service1Server
 {
-    public class Data
+    public partial class Data
     {
         public List<Company> Companies = new List<Company>();
         public List<User> Users = new List<User>();

@@ -29,6 +29,12 @@ namespace Syncfusion.SfDataGrid.XForms
 
     public class GridTappedEventArgs : EventArgs
     {
+        public GridTappedEventArgs(object rowData)
+        {
+            RowData = rowData;
+        }
+
+        public object RowData { get; }
     }
 
     public class GridItemTappedEventArgs : EventArgs

@@ -176,7 +176,7 @@ namespace Syncfusion.SfDataGrid.XForms
                 SelectedItems.Add(record);
             }
             GridColumn column = columnIndex >= 0 && columnIndex < Columns.Count ? Columns[columnIndex] : null;
-            GridTapped?.Invoke(this, new GridTappedEventArgs());
+            GridTapped?.Invoke(this, new GridTappedEventArgs(record));
             ItemTapped?.Invoke(this, new GridItemTappedEventArgs(record, column));
         }
     }

@@ -6,11 +6,12 @@ using Xunit;
 
 namespace MileDor.Tests
 {
-    public class WcfClientTests : IClassFixture<ServerFixture>
+    [Collection("app")]
+    public class WcfClientTests
     {
         readonly Service1Client _client;
 
-        public WcfClientTests(ServerFixture fixture)
+        public WcfClientTests(AppFixture fixture)
         {
             _client = new Service1Client(BindingHTTP.CreateBasicHttp(), new EndpointAddress(fixture.Server.SoapAddress));
         }

@@ -7,15 +7,11 @@
  */
 using Syncfusion.SfPdfViewer.XForms;
 using System;
-using WcfService2.Models;
 using Xamarin.Forms;
-using MileDor.Delegate;
 using MileDor.Models;
-using MileDor.PdfViewer;
 using Xamarin.Essentials;
 using System.Linq;
 using System.Collections.ObjectModel;
-using MileDor.DbRepository;
 
 namespace MileDor.Classes
 {

@@ -1,7 +1,6 @@
 /*
  * Internal class that holds only an empty parameterless constructor.
  */
-using MileDor.Core.Constants;
 using Syncfusion.SfDataGrid.Cells;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;

@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using Xamarin.Forms.Internals;
 using MileDor.Services;
 using MileDor.Classes;
-using MileDor.Resources;
 using Syncfusion.SfBusyIndicator.XForms;
 using System.Net.Http;
 using Xamarin.Forms;

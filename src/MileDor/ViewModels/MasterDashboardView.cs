@@ -1,14 +1,11 @@
 using MileDor.Classes;
 using MileDor.Services;        
-using MileDor.Popup;  
 using Xamarin.Forms;
 using Xamarin.Essentials;
-using MileDor.Resources;
 using System.Net.Http;
 using System.Xml.Serialization;
 using System.IO;
 using SkiaSharp;
-using MileDor.Services.Interface;
 using Xamarin.Forms.Shapes;
 using System.Timers;
 using Syncfusion.SfDataGrid.XForms;
@@ -20,17 +17,13 @@ using Syncfusion.SfDataGrid.XForms.Control;
 using PCLStorage;
 using Path = System.IO.Path;
 using Syncfusion.SfBusyIndicator.XForms;
-using MileDor.Calc;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
 using Syncfusion.XForms.PopupLayout;
 using System.Net.Sockets;
-using CustomNavigationPage;
 using Plugin.FilePicker.Abstractions;
 using Plugin.FilePicker;
-using PaymentVoucher;
 using System.Runtime.CompilerServices;
-using static MileDor.Calc.PurchaseOrderCalc;
 using Syncfusion.SfPicker.XForms;
 namespace MileDor.ViewModels
 {

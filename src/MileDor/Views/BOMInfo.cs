@@ -1,4 +1,3 @@
-using MileDor.Data;
 using System;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;

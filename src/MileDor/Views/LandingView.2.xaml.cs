@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using WcfService2;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Constants = MileDor.Models.Constants;
 
 namespace MileDor.Views
 {
@@ -85,8 +84,6 @@ namespace MileDor.Views
             {
                 Color = color,
                 IsAntialias = isAntiAlias,
-                TextSize = textSize,
-                TextAlign = align
             };
         }
 
@@ -113,6 +110,8 @@ namespace MileDor.Views
             var firstDataSetPaint = MakeSKPaint(orange, true, 10, SKTextAlign.Left);
             var xLabelsPaint = MakeSKPaint(black, true, 10, SKTextAlign.Center);
             var thirdDataSetPaint = MakeSKPaint(lightOrange, true, 30, SKTextAlign.Left);
+            // SkiaSharp 4 takes the text size from an SKFont and the alignment as an argument
+            var textFont = new SKFont { Size = 10 };
 
             //initialise margins to be 0 to make them customizable on instruction depending
             //on the number of bars available
@@ -152,14 +151,14 @@ namespace MileDor.Views
                     for (int i = 0; i < barChartData.TotalXValues; i++)
                     {
                         //draw the actual chart area and the values for the axes
-                        canvas.DrawText(barChartData.XAxisValues[i], 10 + 30 * i, 187, xLabelsPaint);
+                        canvas.DrawText(barChartData.XAxisValues[i], 10 + 30 * i, 187, SKTextAlign.Center, textFont, xLabelsPaint);
                         canvas.DrawRect(30 * i, 75, 20, 100, thirdDataSetPaint);
                         //fill in the first column's percentage
                         canvas.DrawRect(30 * i, 75 + (float)(100 - barChartData.FirstColumnPercentages[i]), 20, (float)barChartData.FirstColumnPercentages[i], secondDataSetPaint);
                         //rotate the canvas 90 degrees in order to draw the text at a vertical angle
                         canvas.RotateDegrees(90);
                         //draw the first data set value
-                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * 30, labelPaint);
+                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * 30, SKTextAlign.Right, textFont, labelPaint);
                         //reset the canvas text back to horizontal
                         canvas.RotateDegrees(-90);
                     }
@@ -176,7 +175,7 @@ namespace MileDor.Views
                     for (int i = 0; i < barChartData.TotalXValues; i++)
                     {
                         //draw the actual chart area and the values for the axes
-                        canvas.DrawText(barChartData.XAxisValues[i], 20 + barmargins * i, 187, xLabelsPaint);
+                        canvas.DrawText(barChartData.XAxisValues[i], 20 + barmargins * i, 187, SKTextAlign.Center, textFont, xLabelsPaint);
                         canvas.DrawRect(barmargins * i, 75, 40, 100, thirdDataSetPaint);
                         //fill in the first column's percentage
                         canvas.DrawRect(barmargins * i, 75 + (float)(100 - barChartData.FirstColumnPercentages[i]), 20, (float)barChartData.FirstColumnPercentages[i], secondDataSetPaint);
@@ -185,9 +184,9 @@ namespace MileDor.Views
                         //rotate the canvas 90 degrees in order to draw the text at a vertical angle
                         canvas.RotateDegrees(90);
                         //draw the first data set value
-                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * barmargins, labelPaint);
+                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * barmargins, SKTextAlign.Right, textFont, labelPaint);
                         //draw the second data set value
-                        canvas.DrawText(barChartData.SecondColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -25 - i * barmargins, labelPaint);
+                        canvas.DrawText(barChartData.SecondColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -25 - i * barmargins, SKTextAlign.Right, textFont, labelPaint);
                         //reset the canvas text back to horizontal
                         canvas.RotateDegrees(-90);
 
@@ -204,7 +203,7 @@ namespace MileDor.Views
                     for (int i = 0; i < barChartData.TotalXValues; i++)
                     {
                         //draw the actual chart area and the values for the axes
-                        canvas.DrawText(barChartData.XAxisValues[i], 30 + barmargins2 * i, 187, xLabelsPaint);
+                        canvas.DrawText(barChartData.XAxisValues[i], 30 + barmargins2 * i, 187, SKTextAlign.Center, textFont, xLabelsPaint);
                         canvas.DrawRect(barmargins2 * i, 75, 60, 100, thirdDataSetPaint);
                         //fill in the first column's percentage
                         canvas.DrawRect(barmargins2 * i, 75 + (float)(100 - barChartData.FirstColumnPercentages[i]), 20, (float)barChartData.FirstColumnPercentages[i], secondDataSetPaint);
@@ -215,11 +214,11 @@ namespace MileDor.Views
                         //rotate the canvas 90 degrees in order to draw the text at a vertical angle
                         canvas.RotateDegrees(90);
                         //draw the first data set value
-                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * barmargins2, labelPaint);
+                        canvas.DrawText(barChartData.FirstColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -5 - i * barmargins2, SKTextAlign.Right, textFont, labelPaint);
                         //draw the second data set value
-                        canvas.DrawText(barChartData.SecondColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -25 - i * barmargins2, labelPaint);
+                        canvas.DrawText(barChartData.SecondColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -25 - i * barmargins2, SKTextAlign.Right, textFont, labelPaint);
                         //draw the third data set value
-                        canvas.DrawText(barChartData.ThirdColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -45 - i * barmargins2, labelPaint);
+                        canvas.DrawText(barChartData.ThirdColumnValues[i].ToString("C", App.Configuration.DefaultNumberFormatInfo), 70, -45 - i * barmargins2, SKTextAlign.Right, textFont, labelPaint);
                         //reset the canvas text back to horizontal
                         canvas.RotateDegrees(-90);
                     }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Linq;
-using MileDor.ContentViews;
 using MileDor.Models;
 using MileDor.Views.Procurement;
 using MileDor.Views.ListPages;
@@ -24,12 +23,143 @@ using MileDor.Views.Sales_Management.Sales_Order;
 using MileDor.Views.Sales_Management.Sales_Delivery;
 using MileDor.Views.Sales_Management.Sales_Invoice;
 using MileDor.Views.Administration.PrepList;
-using MileDor.StdClasses;
 
 namespace MileDor.Views
 {
     public partial class LandingView : ContentPage
     {
+        // set by the FAB menu so that the page it opens starts a new document
+        public static bool IsNew;
+
+        int companyID;
+        int getYear;
+        int getMonth;
+
+        System.Collections.ObjectModel.ObservableCollection<RecentActivityInfo> RecentActivityCollection = new System.Collections.ObjectModel.ObservableCollection<RecentActivityInfo>();
+
+        public LandingView()
+        {
+            InitializeComponent();
+
+            companyID = App.companyID;
+            getYear = DateTime.Now.Year;
+            getMonth = DateTime.Now.Month;
+
+            DpFrom.Date = new DateTime(getYear, getMonth, 1);
+            DpTo.Date = DateTime.Now.Date;
+
+            ContactsList.ItemTemplate = new DataTemplate(LoadDataTemplate);
+
+            setEnabledFeatures();
+            GetDashBoardInfo();
+            GetRecentActivityList();
+        }
+
+        public void OverlayVisableTrue()
+        {
+            this.activity.IsRunning = true;
+            this.activity.IsEnabled = true;
+            this.activity.IsVisible = true;
+            this.aiLayout.IsVisible = true;
+        }
+        public void OverlayVisableFalse()
+        {
+            this.aiLayout.IsVisible = false;
+            this.activity.IsRunning = false;
+            this.activity.IsEnabled = false;
+            this.activity.IsVisible = false;
+        }
+
+        public async Task GetDashBoardInfo()
+        {
+            try
+            {
+                OverlayVisableTrue();
+                await GetKPIDashboards();
+                await GetPOBarData();
+                await GetInvoiceBarData();
+                await GetStockTranferData(companyID);
+                await getDashBoardPO(DpFrom.Date, DpTo.Date, App.companyID);
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+            finally
+            {
+                OverlayVisableFalse();
+            }
+        }
+
+        // the suppliers with the highest purchase order totals between the two dates
+        public async Task getDashBoardPO(DateTime from, DateTime to, int companyId)
+        {
+            try
+            {
+                WCF.IService1 ch = App._client;
+                Service1GetPurchaseorders topPO = await Task.Factory.FromAsync(ch.BeginGetTopFivePO, ch.EndGetTopFivePO, from, to, companyId, null);
+
+                chrtTopSuppliers.Chart = null;
+                var entries = new List<ChartEntry>();
+                foreach (var item in topPO.topSeven ?? new Service1PurchaseorderItemDashboard[0])
+                {
+                    entries.Add(new ChartEntry((float)item.PurchaseOrderTotal)
+                    {
+                        Label = item.SupplierName,
+                        ValueLabel = item.PurchaseOrderTotal.ToString("C", App.Configuration.DefaultNumberFormatInfo),
+                        TextColor = SkiaSharp.SKColor.Parse("#239D60"),
+                        ValueLabelColor = SkiaSharp.SKColor.Parse("#239D60"),
+                        Color = SkiaSharp.SKColor.Parse("#239D60")
+                    });
+                }
+                chrtTopSuppliers.Chart = new BarChart
+                {
+                    Entries = entries,
+                    LabelOrientation = Microcharts.Orientation.Vertical,
+                    LabelTextSize = Device.RuntimePlatform != "UWP" ? 20 : 12
+                };
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        // shows the menu entries of the features the company has enabled
+        public void EnableQuotes()
+        {
+            AllMenuNewQuotes.IsVisible = AllMenuRecallQuotes.IsVisible = AllMenuAllQuotes.IsVisible = AllMenuCustomerAcceptance.IsVisible = AllMenuDeliveryTracking.IsVisible = AllMenuQuotesTracking.IsVisible = FABMenuQuotes.IsVisible = App.Configuration.GetEnabledFeatures("QuotesEnabled");
+            AllMenuQuotesApprovals.IsVisible = App.Configuration.GetEnabledFeatures("QuotesApprovalsEnabled");
+            AllMenuClientPOApprovals.IsVisible = App.Configuration.GetEnabledFeatures("QuotespoApprovalsEnabled");
+        }
+
+        public void EnableProcurement()
+        {
+            AllMenuGoodsReceivedNotes.IsVisible = FABMenuGoodsReceivedNotes.IsVisible = FABMenuGoodsReceivedNotesFromPO.IsVisible = App.Configuration.GetEnabledFeatures("GoodsReceivedNoteEnabled");
+            AllMenuInvoice.IsVisible = AllMenuCreditNotes.IsVisible = AllMenuAdjustments.IsVisible = FABMenuInvoices.IsVisible = FABMenuInvoicesFromPO.IsVisible = App.Configuration.GetEnabledFeatures("InvoicesEnabled");
+        }
+
+        public void EnableStockManagement()
+        {
+            AllMenuStockTransfer.IsVisible = FABMenuStockTransfer.IsVisible = App.Configuration.GetEnabledFeatures("StockTransfersEnabled");
+            AllMenuStockTransferApprovals.IsVisible = FABMenuStockTransferApprovals.IsVisible = App.Configuration.GetEnabledFeatures("ApprovalsEnabled");
+            AllMenuStockTake.IsVisible = FABMenuStockTake.IsVisible = App.Configuration.GetEnabledFeatures("StockTakeEnabled");
+        }
+
+        public void EnableOrdermanagement()
+        {
+            AllMenuSuggestedOrders.IsVisible = AllMenuPurchaseOrder.IsVisible = AllMenuPORecall.IsVisible = FABMenuPurchaseOrders.IsVisible = FABMenuSuggestedOrders.IsVisible = App.Configuration.GetEnabledFeatures("PurchaseOrdersEnabled");
+            AllMenuPOApproval.IsVisible = App.Configuration.GetEnabledFeatures("POApprovalEnabled");
+        }
+
+        // the configuration (admin) menu; a MasterDetailPage needs its Detail before it is shown
+        private async void ToolbarItemConfiguration_Clicked(object sender, EventArgs e)
+        {
+            App.MasterDashboard.Detail = new NavigationPage(new ContentPage { Title = "Configuration" });
+            App.MasterDashboard.IsPresented = true;
+            await Navigation.PushModalAsync(App.MasterDashboard);
+        }
+
         #region shortCutMenuEvents
       
         private async void ShortcutsMenuQuotes_Tapped(object sender, EventArgs e)

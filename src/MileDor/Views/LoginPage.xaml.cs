@@ -1,7 +1,6 @@
 using MileDor.Classes;
 using System;
 using Xamarin.Forms;
-using MileDor.Views.Additional_Pages;
 using Xamarin.Forms.Xaml;
 using MileDor.Classes.Security;
 using Syncfusion.SfPopupLayout.XForms;

@@ -1,15 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MileDor.DataAccess;
-using MileDor.DataAccess.DBO;
-using MileDor.DataAccess.Reports;
-using MileDor.DataAccess.Services;
-using MileDor.DataAccess.Views;
 using MileDor.Helpers;
-using MileDor.Resources;
-using MileDor.View.Enum;
-using MileDor.ViewModel;
 using MileDor.Views.CustomControls;
 using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.SfRangeSlider.XForms;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.ObjectModel;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;
-using MileDor.CommonClasses;
 using Plugin.FilePicker;
 using Plugin.FilePicker.Abstractions;
 

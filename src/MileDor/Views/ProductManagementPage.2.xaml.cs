@@ -13,7 +13,6 @@ using MileDor.ViewModels;
 using Newtonsoft.Json;
 using MileDor.Services;
 using MileDor.Models;
-using static MileDor.Views.UpdateCategoryPage;
 using Xamarin.Forms;
 using Syncfusion.SfNumericUpDown.XForms;
 using Xamarin.Forms.Xaml;

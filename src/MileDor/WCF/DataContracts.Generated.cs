@@ -102,6 +102,14 @@ namespace WcfService2 {
     
     [System.Runtime.Serialization.DataContractAttribute(Name="Service1.PaidoutDocs", Namespace="http://schemas.datacontract.org/2004/07/WcfService2")]
     public partial class Service1PaidoutDocs {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime CreatedDate { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocID { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaidOutNumber { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Total { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="Service1.ProductForecastClass", Namespace="http://schemas.datacontract.org/2004/07/WcfService2")]
@@ -245,6 +253,8 @@ namespace WcfService2.Classes {
     
     [System.Runtime.Serialization.DataContractAttribute(Name="CreditNoteInfoRepository", Namespace="http://schemas.datacontract.org/2004/07/WcfService2.Classes")]
     public partial class CreditNoteInfoRepository {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public WcfService2.Classes.ItemsInfo[] ItemsInfoCollction { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="DayPartRecords", Namespace="http://schemas.datacontract.org/2004/07/WcfService2.Classes")]

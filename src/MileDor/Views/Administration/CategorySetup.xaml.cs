@@ -10,7 +10,6 @@ using MileDor.Models.Administration;
 using MileDor.ViewModels;
 using System.ComponentModel;
 using Syncfusion.ListView.XForms;
-using MileDor.CustomControllers;
 using Syncfusion.XForms.TabView;
 using System.Net.Http;
 using MileDor.Services;

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using MileDor.Classes;
-using MileDor.ViewModel;
 using Newtonsoft.Json;
 using Syncfusion.SfPicker.XForms;
 using WcfService2;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static MileDor.Classes.EnterpriseClasses;
-using static WcfService2.Service1;
 
 namespace MileDor.Views.Administration
 {

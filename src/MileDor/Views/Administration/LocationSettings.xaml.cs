@@ -8,6 +8,7 @@ using Syncfusion.SfPicker.XForms;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Brush = MileDor.Web_Service.Brush;
 
 namespace MileDor.Views.Administration
 {

@@ -14,7 +14,6 @@ using Xamarin.Essentials;
 using System.Runtime.CompilerServices;
 namespace MileDor.Views.Administration
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NewStockWastage : ContentPage
     {
         public static ObservableCollection<SWDocumentInfo> viewModelSW = new ObservableCollection<SWDocumentInfo>();        

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Xamarin.Forms;
 
-using MileDor.Views.Equipment;
 using Syncfusion.XForms.TabView;
 using WcfService2;
 using MileDor.WCF;
@@ -21,7 +20,6 @@ using Syncfusion.Pdf.Grid;
 using Syncfusion.Pdf.Graphics;
 using Microcharts;
 using SkiaSharp;
-using MileDor.Core;
 using Microcharts.Forms;
 
 namespace MileDor.Views.Administration

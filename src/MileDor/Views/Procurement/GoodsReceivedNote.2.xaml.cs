@@ -12,17 +12,7 @@ using Newtonsoft.Json;
 using Syncfusion.SfBusyIndicator.XForms;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel;
-using MileDor.Views.CustomControls.Alert;
-using MileDor.Views.CustomControls.Containers;
-using MileDor.Views.Modals.Main;
 using MileDor.Views.CustomControls;
-using MileDor.Classes.Services.PO;
-using MileDor.Classes.Services.Notifications;
-using MileDor.Classes.Services.Constants;
-using MileDor.Models.PO;
-using MileDor.Classes.Services.GRN;
-using MileDor.Classes.Services.Company;
-using static MileDor.Classes.Services.Constants.AppConstants;
 
 namespace MileDor.Views.Procurement
 {

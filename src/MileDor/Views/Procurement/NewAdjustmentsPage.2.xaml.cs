@@ -11,7 +11,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static MileDor.Classes.scAdjustment;
-using static MileDor.MainPage;
 
 namespace MileDor.Views.Procurement
 {

@@ -1,5 +1,3 @@
-using MileDor.Models;
-using MileDor.ViewModels.Procurement.Adjustments;
 using MileDor.Views.CustomControls;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;
@@ -7,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MileDor.Views.Procurement
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NewAdjustmentsPage : ContentPage
     {
         public NewAdjustmentsPage()

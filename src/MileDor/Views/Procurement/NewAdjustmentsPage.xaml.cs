@@ -1,7 +1,4 @@
-using MileDor.Models;
 using MileDor.Services;
-using MileDor.Services.Procurement;
-using MileDor.Views.Procurement.Adjustments;
 using Newtonsoft.Json;
 using Microsoft.CSharp;
 using Plugin.Permissions;
@@ -28,11 +25,9 @@ using Plugin.Media;
 using FFImageLoading.Forms;
 using MileDor.Helpers;
 
-using MileDor.Controllers;
 using Syncfusion.SfRangeSlider.XForms;
 using MileDor.Views.CustomControls;
 
-using MileDor.Services.Shared;
 
 namespace MileDor.Views.Procurement {
     public partial class NewAdjustmentsPage : ContentPage {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Xamarin.Forms;
 using MileDor.Helpers;
-using MileDor.Models;
 using PCLStorage;
 using Xamarin.Forms.Internals;
 using MileDor.Views.Procurement;

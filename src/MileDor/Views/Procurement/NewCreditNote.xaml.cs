@@ -1,6 +1,4 @@
 using MileDor.Services;
-using MileDor.ViewModels.ProcurementViewModels;
-using MileDor.Views.Sales;
 using System;
 using System.Linq;
 using Xamarin.Forms;

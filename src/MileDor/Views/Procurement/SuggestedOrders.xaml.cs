@@ -5,20 +5,15 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using MileDor.Views.CustomControls;
-using MileDor.Models;
-using MileDor.Models.Procurement;
 using Syncfusion.SfDataGrid.XForms;
 using MileDor.Services;
 using System.Xml.Serialization;
-using MileDor.Helper;
 using Syncfusion.XlsIO;
-using MileDor.Models.Procurement.SuggestedOrder;
 using Syncfusion.SfAutoComplete.XForms;
 using Syncfusion.SfDataGrid.XForms.Graphics;
 using Xamarin.Essentials;
 using System.Linq.Expressions;
 using MileDor.Views.Procurement;
-using MileDor.Views.HomePage;
 using Syncfusion.SfRangeSlider.XForms;
 
 namespace MileDor.Views.Procurement

@@ -6,7 +6,6 @@ using MileDor.Classes;
 using System.Collections.Generic;
 using System.Linq;
 using MileDor.Views.DataGrids.DataGridClasses;
-using syncDataGridCore;
 using Syncfusion.XForms.Core;
 using WcfService2.Classes;
 using WcfService2;
@@ -22,12 +21,8 @@ using Plugin.Permissions;
 using Syncfusion.Pdf.Parsing;
 using Syncfusion.Pdf;
 using System.Threading.Tasks;
-using MileDor.ServiceClients;
 using Xamarin.Forms.Internals;
 using Syncfusion.SfNumericUpDown.XForms;
-using AddressBook;
-using MileDor.APIMethods;
-using MileDor.Purchases;
 using Microcharts.Forms;
 
 namespace MileDor.Views.Procurement

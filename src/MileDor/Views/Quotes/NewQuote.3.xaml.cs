@@ -29,13 +29,17 @@ namespace MileDor.Views.Quotes
         public NewQuote()
         {
             InitializeComponent();
+#if FOREIGN_REST_NEWQUOTE
             testNames();
+#endif
             Xamarin.Forms.NavigationPage.SetBackButtonTitle(this, "");
 
             dataGrid.SelectionUnit = SelectionUnit.Row;
+#if FOREIGN_REST_NEWQUOTE
             items.Clear();
             totalCount = 0;
             addItemNextButton.IsVisible = true;
+#endif
             testStack.IsVisible = false;
             runningFrame.WidthRequest = 0;
         }
@@ -601,6 +605,7 @@ namespace MileDor.Views.Quotes
             Content = MainLayout;
         }
 
+#if FOREIGN_REST_NEWQUOTE
         static int sortOrder = 1;
         public async void OnPropertyChanged()
         {
@@ -1409,6 +1414,7 @@ namespace MileDor.Views.Quotes
         }
 
         ObservableCollection<Currency> _defaultCurrencies = new ObservableCollection<Currency>();
+#endif
     }
 
     public static class Extentions

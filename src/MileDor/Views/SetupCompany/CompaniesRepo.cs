@@ -1,4 +1,3 @@
-using CollectionView;
 using System;
 using System.Collections.ObjectModel;
 

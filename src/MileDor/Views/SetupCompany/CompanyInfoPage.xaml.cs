@@ -1,11 +1,11 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.ServiceModel;
 using MileDor.WCF;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MileDor.Models;
-using MileDor.Models.Reports;
 using Syncfusion.SfDataGrid.XForms;
 
 namespace MileDor.Views.SetupCompany
@@ -55,6 +55,85 @@ namespace MileDor.Views.SetupCompany
             companyInfoPicker.Items.Add("Back to Menu");
             tapImgMenu.Tapped += tapImgMenu_Tapped;
             imgMenu.GestureRecognizers.Add(tapImgMenu);
+            companyInfoPicker.SelectedIndexChanged += companyInfoPicker_SelectedIndexChanged;
+            App._client.GetCompanyByUserCompleted += GetCompanyByUserCompleted;
+            App._client.UpdateCompanyCompleted += UpdateCompanyCompleted;
+            App._client.GetCompanyByUserAsync(App.userID);
+        }
+
+        private void GetCompanyByUserCompleted(object sender, GetCompanyByUserCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Company Info", "Request Cancelled", "OK");
+                else
+                {
+                    CompanySetupList.gridList = e.Result.ToList();
+                    var repo = new CompaniesRepo();
+                    int index = Math.Max(0, CompanySetupList.gridList.FindIndex(c => c.CompanyDetailsID == App.companyID));
+                    if (repo.companiesCollection.Count == 0)
+                        return;
+                    var company = CompanySetupList.gridList[index];
+                    companyID = company.CompanyDetailsID;
+                    cityID = company.CityID;
+                    companyName = repo.companiesCollection[index].CompanyName;
+                    address1 = repo.companiesCollection[index].Companyadd;
+                    address3 = company.Address3;
+                    active = true;
+                    entcompanyid.Text = companyID.ToString();
+                    entcityid.Text = cityID.ToString();
+                    entcompname.Text = entcompanyname.Text = companyName;
+                    entaddress.Text = entaddress1.Text = address1;
+                    entaddress2.Text = company.Address2;
+                    entaddress3.Text = address3;
+                    entactive.Text = active.ToString();
+                }
+            });
+        }
+
+        private void companyInfoPicker_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            switch (companyInfoPicker.SelectedIndex)
+            {
+                case 0:
+                    companyName = entcompname.Text;
+                    address1 = entaddress.Text;
+                    address3 = entaddress3.Text;
+                    post1 = entpost1.Text;
+                    post2 = entpost2.Text;
+                    post3 = entpost3.Text;
+                    telephone = enttelephone.Text;
+                    regno = entReg.Text;
+                    App._client.UpdateCompanyAsync(companyID, companyName, cityID, address1, entaddress2.Text, address3, post1, post2, post3, telephone, regno, active);
+                    break;
+                case 1:
+                    App._client.GetCompanyByUserAsync(App.userID);
+                    break;
+                case 2:
+                    Navigation.PopToRootAsync();
+                    break;
+                case 3:
+                    Navigation.PopAsync();
+                    break;
+            }
+        }
+
+        private void UpdateCompanyCompleted(object sender, UpdateCompanyCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Company Info", "Request Cancelled", "OK");
+                else if (e.Result)
+                    await DisplayAlert("Company Info", companyName + " has been saved.", "OK");
+                else
+                    await DisplayAlert("Company Info", companyName + " was not saved.", "OK");
+            });
         }
 
 

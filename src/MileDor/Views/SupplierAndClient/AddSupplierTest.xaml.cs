@@ -1,5 +1,6 @@
 using Syncfusion.XamarinForms.Core.Interfaces;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -59,10 +60,83 @@ namespace MileDor.Views.SupplierAndClient
         private Switch activeDetailsSwitch;
         private Button btnSupplierDetails;
         private StackLayout overLay;
+        private USING_USG_Supplier_Account tempSupplied;
+        private USING_USG_Address tempSuppliedAddress;
+        private USING_USG_Supplier_Account_Detail supplierDetail;
+        private List<USING_USG_Payment_Terms> USGPaymentTerms = new List<USING_USG_Payment_Terms>();
 
         public AddSupplierTest()
         {
             InitializeComponent();
+        }
+
+        public AddSupplierTest(int supplierID) : this()
+        {
+            LoadSupplier(supplierID);
+        }
+
+        private async void LoadSupplier(int supplierID)
+        {
+            try
+            {
+                var supplier = await APICalls.GetSupplier(supplierID);
+                var cities = (await APICalls.GetCities()).Select(c => c.Split(';')).ToList();
+                var terms = (await APICalls.GetTerms()).Select(t => t.Split(';')).ToList();
+                var days = new List<string> { "-" };
+                days.AddRange(await APICalls.GetDays());
+
+                tempSupplied = new USING_USG_Supplier_Account { SupplierAccountID = supplier.supplierID };
+                tempSuppliedAddress = new USING_USG_Address { AddressID = supplier.supplierID };
+                supplierDetail = new USING_USG_Supplier_Account_Detail { SupplierAccountDetailID = supplier.supplierID };
+                USGPaymentTerms = terms.Select(t => new USING_USG_Payment_Terms { PaymentTermsID = supplier.supplierID + ";" + t[0], Terms = t[1] }).ToList();
+
+                editSupplier.Text = supplier.supplierName;
+                editAreaCode.Text = supplier.areaCode;
+                editContactNumber.Text = supplier.contactNumber;
+                editEmail.Text = supplier.emailAddress;
+                editFaxCode.Text = supplier.faxCode;
+                editFaxNumber.Text = supplier.faxNumber;
+                editSupplierReference.Text = supplier.supplierRef;
+                editRegistration.Text = supplier.companyRegNumber;
+                editVAT.Text = supplier.vatNumber;
+                editSExternalID.Text = supplier.sExternalID.ToString();
+                ediSwitch.IsToggled = supplier.edi;
+                gstPicker.ItemsSource = new List<string> { "Yes", "No" };
+                gstPicker.SelectedItem = supplier.gstID != 0 ? "Yes" : "No";
+                dpActiveDate.Date = supplier.activeDate;
+                editVariance.Text = supplier.variance.ToString();
+                editSafetyStock.Text = supplier.safetyStock.ToString();
+                activeSwitch.IsToggled = activeDetailsSwitch.IsToggled = supplier.Active;
+
+                editAddress1.Text = supplier.address1;
+                editAddress2.Text = supplier.address2;
+                editAddress3.Text = supplier.address3;
+                cityPicker.ItemsSource = cities.Select(c => c[1]).ToList();
+                postCityPicker.ItemsSource = cities.Select(c => c[1]).ToList();
+                cityPicker.SelectedItem = cities.Where(c => c[0] == supplier.addressCityID.ToString()).Select(c => c[1]).FirstOrDefault();
+                postCityPicker.SelectedItem = cities.Where(c => c[0] == supplier.postalCityID.ToString()).Select(c => c[1]).FirstOrDefault();
+                editPOBox.Text = supplier.poBox;
+                editPostalAddress.Text = supplier.postalAddress;
+                editPostalCode.Text = supplier.postalCode;
+                termsPicker.ItemsSource = USGPaymentTerms.Select(t => t.Terms).ToList();
+                termsPicker.SelectedItem = terms.Where(t => t[0] == supplier.termsID.ToString()).Select(t => t[1]).FirstOrDefault();
+                editAccountName.Text = supplier.accountName;
+                editAccountNumber.Text = supplier.accountNumber;
+                editBranchCode.Text = supplier.branchCode;
+                orderDayPicker.ItemsSource = days;
+                deliveryDayPicker.ItemsSource = days;
+                orderDayPicker.SelectedItem = supplier.orderDays?.FirstOrDefault() ?? "-";
+                deliveryDayPicker.SelectedItem = supplier.deliveryDays?.FirstOrDefault() ?? "-";
+                editLeadTime.Text = supplier.leadTime.ToString();
+                tpOrderFrom.Time = supplier.orderFrom;
+                tpOrderTo.Time = supplier.orderTo;
+                tpDeliverFrom.Time = supplier.deliveryFrom;
+                tpDeliverTo.Time = supplier.deliveryTo;
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
         }
 
         private void InitializeComponent()

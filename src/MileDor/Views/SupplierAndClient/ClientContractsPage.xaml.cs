@@ -24,6 +24,26 @@ namespace MileDor.Views.SupplierAndClient
             tapImgMenu.Tapped += tapImgMenu_Tapped;
             imgMenu.GestureRecognizers.Add(tapImgMenu);
             clientContracts.ItemSelected += clientContract_Selected;
+            displayClientContracts.Children.Add(clientContracts);
+            App._client.GetClientCompaniesCompleted += GetClientCompaniesCompleted;
+            App._client.GetClientCompaniesAsync();
+        }
+
+        // each row is "ID, Name"; the contract of a row is "<Name>.pdf"
+        private void GetClientCompaniesCompleted(object sender, GetClientCompaniesCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Client Contracts", "Request Cancelled", "OK");
+                else
+                {
+                    searchResults = e.Result.ToList();
+                    clientContracts.ItemsSource = searchResults;
+                }
+            });
         }
 
         private void addmanageemployee_Tapped(object sender, EventArgs e)

@@ -28,6 +28,27 @@ namespace MileDor.Views.SupplierAndClient
 
             tapImgMenu.Tapped += tapImgMenu_Tapped;
             imgMenu.GestureRecognizers.Add(tapImgMenu);
+
+            displaySupplierContracts.Children.Add(supplierContracts);
+            App._client.GetSuppliersCompleted += GetSuppliersCompleted;
+            App._client.GetSuppliersAsync();
+        }
+
+        // each row is "ID, Name"; the contract of a row is "<Name>.pdf"
+        void GetSuppliersCompleted(object sender, GetSuppliersCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Supplier Contracts", "Request Cancelled", "OK");
+                else
+                {
+                    searchResults = e.Result.ToList();
+                    supplierContracts.ItemsSource = searchResults;
+                }
+            });
         }
 
         void addmanageemployee_Tapped(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using MileDor.DAL;
 using MileDor.Models;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -12,6 +14,232 @@ namespace MileDor.Views.SupplierAndClient
     public partial class SuppliersSetup : ContentPage
     {
         public Command SignalCommand { get; set; }
+
+        private static List<Suppliers> suppliers = new List<Suppliers>();
+        private static List<Countries> countries = new List<Countries>();
+        private static List<Locations> locations = new List<Locations>();
+        private static List<Companies> companies = new List<Companies>();
+
+        private ListView suppliersList;
+        private ListView countriesList;
+        private ListView pickedCountriesList;
+        private ListView companiesList;
+        private ListView pickedCompaniesList;
+        private ListView locationsList;
+        private ListView pickedLocationsList;
+        private Button btnEditSupplier;
+        private Button btnSave;
+        private Suppliers selectedSupplier;
+        private CountriesRepo countriesRepo;
+        private CompaniesRepo companiesRepo;
+        private LocationsRepo locationsRepo;
+
+        public SuppliersSetup()
+        {
+            InitializeComponent();
+            InitializeService1Client();
+
+            App._client.GetAllSuppliersCompleted += GetAllSuppliersCompleted;
+            App._client.GetCountriesCompleted += GetCountriesCompleted;
+            App._client.GetListLocationCompleted += GetListLocationCompleted;
+            App._client.GetCompanyByUserCompleted += GetCompanyByUserCompleted;
+            App._client.GetAllSuppliersAsync();
+            App._client.GetCountriesAsync();
+            App._client.GetListLocationAsync();
+            App._client.GetCompanyByUserAsync(App.userID);
+        }
+
+        private void InitializeComponent()
+        {
+            Title = "Suppliers";
+            suppliersList = new ListView { ItemTemplate = CreateItemTemplate("SupplierName"), HeightRequest = 200 };
+            suppliersList.ItemSelected += Supplier_Selected;
+            countriesList = new ListView { ItemTemplate = CountryItemTemplate, HeightRequest = 120 };
+            pickedCountriesList = new ListView { ItemTemplate = CountryItemTemplate, HeightRequest = 120 };
+            companiesList = new ListView { ItemTemplate = CompanyItemTemplate, HeightRequest = 120 };
+            pickedCompaniesList = new ListView { ItemTemplate = CompanyItemTemplate, HeightRequest = 120 };
+            locationsList = new ListView { ItemTemplate = CreateItemTemplate("LocationName"), HeightRequest = 120 };
+            pickedLocationsList = new ListView { ItemTemplate = CreateItemTemplate("LocationName"), HeightRequest = 120 };
+            countriesList.ItemTapped += (s, e) => Pick(countriesRepo.countriesCollection, countriesRepo.emptyCountriesCollection, e.Item as Countries);
+            pickedCountriesList.ItemTapped += (s, e) => Pick(countriesRepo.emptyCountriesCollection, countriesRepo.countriesCollection, e.Item as Countries);
+            companiesList.ItemTapped += (s, e) => Pick(companiesRepo.companiesCollection, companiesRepo.emptyCompaniesCollection, e.Item as Companies);
+            pickedCompaniesList.ItemTapped += (s, e) => Pick(companiesRepo.emptyCompaniesCollection, companiesRepo.companiesCollection, e.Item as Companies);
+            locationsList.ItemTapped += (s, e) => Pick(locationsRepo.locationsCollection, locationsRepo.emptyLocationsCollection, e.Item as Locations);
+            pickedLocationsList.ItemTapped += (s, e) => Pick(locationsRepo.emptyLocationsCollection, locationsRepo.locationsCollection, e.Item as Locations);
+
+            btnEditSupplier = new Button { Text = "Edit Supplier", IsEnabled = false };
+            btnEditSupplier.Clicked += async (s, e) => await Navigation.PushAsync(new AddSupplierTest(selectedSupplier.SupplierID));
+            btnSave = new Button { Text = "Save", IsEnabled = false };
+            btnSave.Clicked += Save_Clicked;
+
+            Content = new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Margin = new Thickness(10),
+                    Children =
+                    {
+                        new Label { Text = "Suppliers", FontAttributes = FontAttributes.Bold }, suppliersList,
+                        new Label { Text = "Countries" }, countriesList, new Label { Text = "Supplier Countries" }, pickedCountriesList,
+                        new Label { Text = "Companies" }, companiesList, new Label { Text = "Supplier Companies" }, pickedCompaniesList,
+                        new Label { Text = "Locations" }, locationsList, new Label { Text = "Supplier Locations" }, pickedLocationsList,
+                        new StackLayout { Orientation = StackOrientation.Horizontal, Children = { btnEditSupplier, btnSave } }
+                    }
+                }
+            };
+        }
+
+        public void InitializeService1Client()
+        {
+            App._client = new Service1Client(WCF.BindingHTTP.CreateBasicHttp(), App.EndPoint);
+        }
+
+        private static void Pick<T>(ObservableCollection<T> from, ObservableCollection<T> to, T item)
+        {
+            if (item != null && from.Remove(item))
+                to.Add(item);
+        }
+
+        private static List<string[]> Rows(string[] result)
+        {
+            return result.Select(r => r.Split(';')).Where(r => r.Length > 1).ToList();
+        }
+
+        private void GetAllSuppliersCompleted(object sender, GetAllSuppliersCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Suppliers", "Request Cancelled", "OK");
+                else
+                {
+                    suppliers = e.Result.Select(x => new Suppliers { SupplierID = x.supplierID, SupplierName = x.supplierName }).OrderBy(x => x.SupplierName).ToList();
+                    suppliersList.ItemsSource = new SuppliersRepo().suppliersCollection;
+                }
+            });
+        }
+
+        private void GetCountriesCompleted(object sender, GetCountriesCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Countries", "Request Cancelled", "OK");
+                else
+                {
+                    countries = Rows(e.Result).Select(r => new Countries { CountryID = int.Parse(r[0]), CountryName = r[1] }).ToList();
+                    ShowCountries(null);
+                }
+            });
+        }
+
+        private void GetListLocationCompleted(object sender, GetListLocationCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Locations", "Request Cancelled", "OK");
+                else
+                {
+                    locations = Rows(e.Result).Select(r => new Locations { LocationID = int.Parse(r[0]), LocationName = r[1] }).ToList();
+                    ShowLocations(null);
+                }
+            });
+        }
+
+        private void GetCompanyByUserCompleted(object sender, GetCompanyByUserCompletedEventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (e.Error != null)
+                    await App.exReport.GenerateReport(this, e.Error);
+                else if (e.Cancelled)
+                    await DisplayAlert("Companies", "Request Cancelled", "OK");
+                else
+                {
+                    companies = e.Result.Select(x => new Companies { CompanyID = x.CompanyDetailsID, CompanyName = x.CompanyName }).ToList();
+                    ShowCompanies(null);
+                }
+            });
+        }
+
+        private void ShowCountries(int[] picked)
+        {
+            countriesRepo = new CountriesRepo();
+            foreach (var item in countriesRepo.countriesCollection.Where(x => picked != null && picked.Contains(x.CountryID)).ToList())
+                Pick(countriesRepo.countriesCollection, countriesRepo.emptyCountriesCollection, item);
+            countriesList.ItemsSource = countriesRepo.countriesCollection;
+            pickedCountriesList.ItemsSource = countriesRepo.emptyCountriesCollection;
+        }
+
+        private void ShowCompanies(int[] picked)
+        {
+            companiesRepo = new CompaniesRepo();
+            foreach (var item in companiesRepo.companiesCollection.Where(x => picked != null && picked.Contains(x.CompanyID)).ToList())
+                Pick(companiesRepo.companiesCollection, companiesRepo.emptyCompaniesCollection, item);
+            companiesList.ItemsSource = companiesRepo.companiesCollection;
+            pickedCompaniesList.ItemsSource = companiesRepo.emptyCompaniesCollection;
+        }
+
+        private void ShowLocations(int[] picked)
+        {
+            locationsRepo = new LocationsRepo();
+            foreach (var item in locationsRepo.locationsCollection.Where(x => picked != null && picked.Contains(x.LocationID)).ToList())
+                Pick(locationsRepo.locationsCollection, locationsRepo.emptyLocationsCollection, item);
+            locationsList.ItemsSource = locationsRepo.locationsCollection;
+            pickedLocationsList.ItemsSource = locationsRepo.emptyLocationsCollection;
+        }
+
+        private async void Supplier_Selected(object sender, SelectedItemChangedEventArgs e)
+        {
+            selectedSupplier = e.SelectedItem as Suppliers;
+            btnEditSupplier.IsEnabled = btnSave.IsEnabled = selectedSupplier != null;
+            if (selectedSupplier == null)
+                return;
+            try
+            {
+                var supplier = await APICalls.GetSupplier(selectedSupplier.SupplierID);
+                ShowCountries(supplier.countries);
+                ShowCompanies(supplier.companies);
+                ShowLocations(supplier.regions);
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        private async void Save_Clicked(object sender, EventArgs e)
+        {
+            try
+            {
+                var supplier = await APICalls.GetSupplier(selectedSupplier.SupplierID);
+                supplier.countries = countriesRepo.emptyCountriesCollection.Select(x => x.CountryID).ToArray();
+                supplier.companies = companiesRepo.emptyCompaniesCollection.Select(x => x.CompanyID).ToArray();
+                supplier.regions = locationsRepo.emptyLocationsCollection.Select(x => x.LocationID).ToArray();
+                if (await APICalls.UpdateSupplier(supplier))
+                    await DisplayAlert("Supplier", selectedSupplier.SupplierName + " has been saved.", "OK");
+                else
+                    await DisplayAlert("Supplier", selectedSupplier.SupplierName + " was not saved.", "OK");
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        public class Companies
+        {
+            public string CompanyName { get; set; }
+
+            public int CompanyID { get; set; }
+        }
 
         private class SuppliersRepo
         {
@@ -54,7 +282,15 @@ namespace MileDor.Views.SupplierAndClient
 
         private partial class CompaniesRepo
         {
-           
+            public CompaniesRepo()
+            {
+                companiesInfo = new ObservableCollection<SuppliersSetup.Companies>();
+                emptyCompaniesInfo = new ObservableCollection<SuppliersSetup.Companies>();
+                foreach (var item in companies)
+                {
+                    companiesInfo.Add(new SuppliersSetup.Companies { CompanyID = item.CompanyID, CompanyName = item.CompanyName });
+                }
+            }
 
 
             public ObservableCollection<SuppliersSetup.Companies> companiesCollection

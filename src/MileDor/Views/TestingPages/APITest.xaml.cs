@@ -51,7 +51,7 @@ namespace MileDor.Views.TestingPages
                         { "psw", "API_PASSWORD" },
                         { "auth_type", "U" }
                     };
-                var baseaddr = new Uri("https://api.example");
+                var baseaddr = new Uri(Environment.GetEnvironmentVariable("MILEDOR_LOGIN_API_URL") ?? "https://api.example");
                 HttpClient client = new HttpClient();
                 client.BaseAddress = baseaddr;
 

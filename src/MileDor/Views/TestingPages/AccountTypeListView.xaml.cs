@@ -90,7 +90,7 @@ namespace MileDor.Views.TestingPages
 
                     if (result)
                     {
-                        Navigation.PopModalAsync();
+                        Navigation.PopAsync();
                     }
                 });
             }

@@ -4,7 +4,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MileDor.Views.Administration;
-using MileDor.Views.Transactions;
 using MileDor.WCF;
 using System.ServiceModel;
 using WcfService2;
@@ -54,7 +53,7 @@ namespace MileDor.Views.TestingPages
 
         private void CancelButton_Clicked(object sender, EventArgs e)
         {
-            Navigation.PopModalAsync();
+            Navigation.PopAsync();
         }
 
         private void sfListviewBusinessUnit_SelectionChanged(object sender, EventArgs e)

@@ -5,7 +5,6 @@
  */
 using MileDor.Classes;
 using MileDor.DAL;
-using MileDor.DAL.ViewModels;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using Xamarin.Forms;

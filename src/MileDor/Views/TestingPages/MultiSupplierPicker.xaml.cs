@@ -166,6 +166,7 @@ namespace MileDor.Views.TestingPages
                     else
                     {
                         userCity = e.Result;
+                        App._client.GetSuppliersDetailsAsync(companyID);
                     }
 
                 }

@@ -1,5 +1,4 @@
 using MileDor.Classes;
-using MileDor.Resources;
 using MileDor.Services;
 using Syncfusion.DataSource.Extensions;
 using Syncfusion.XForms.PopupLayout;
@@ -11,11 +10,9 @@ using Plugin.Media;
 using Newtonsoft.Json;
 using Plugin.FilePicker;
 using Plugin.FilePicker.Abstractions;
-using PaymentVoucher;
 
 namespace MileDor.Views.Administration.ItemsPages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NewItemManagmentPage : ContentPage
     {
         public NewItemManagmentPage()

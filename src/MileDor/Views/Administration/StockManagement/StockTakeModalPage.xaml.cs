@@ -1,7 +1,3 @@
-using MileDor.ActivityPopup;
-using MileDor.Events;
-using MileDor.ServiceReference1;
-using MileDor.Views.Login;
 using System;
 using System.ServiceModel;
 using Xamarin.Forms;

@@ -6,7 +6,6 @@
  */
 using System;
 using System.Collections.ObjectModel;
-using MileDor.Controller;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

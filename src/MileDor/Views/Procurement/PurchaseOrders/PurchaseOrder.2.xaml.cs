@@ -15,7 +15,6 @@ using Syncfusion.SfPicker.XForms;
 using Xamarin.Essentials;
 using MileDor.Classes;
 using System.Resources;
-using MileDor.Resources;
 using Syncfusion.SfDataGrid.XForms.Renderers;
 
 using Plugin.Permissions;
@@ -26,12 +25,8 @@ using Plugin.FilePicker.Abstractions;
 using Syncfusion.SfRangeSlider.XForms;
 using Syncfusion.SfListView.XForms;
 using WcfService2;
-using MileDor.Classes.PurchaseOrderClasses;
-using MileDor.Views.Dashboard;
-using MileDor.Classes.PurchaseOrderClasses.DataGridClasses;
 using WcfService2.Classes;
-using WcfService2.Service1Reference;
-using WcfService2.Classes.WorkFlow;
+using ItemsInfo = WcfService2.Classes.ItemsInfo;
 
 namespace MileDor.Views.Procurement.PurchaseOrders
 {

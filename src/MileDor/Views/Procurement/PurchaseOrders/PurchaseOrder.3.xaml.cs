@@ -10,13 +10,9 @@ using Syncfusion.SfDataGrid.XForms.DataPager;
 using System.Threading.Tasks;
 using Syncfusion.Data;
 using Syncfusion.Data.Extensions;
-using MileDor.Views.Sales.Invoices;
 using MileDor.Views.Procurement.PurchaseOrders;
-using MileDor.Classes.ViewModels.Purchase;
 using FAMWCF;
 using Syncfusion.XlsIO;
-using MileDor.Views.EDocs;
-using MileDor.Views.Multimedia;
 
 namespace MileDor.Views.Procurement.PurchaseOrders
 {

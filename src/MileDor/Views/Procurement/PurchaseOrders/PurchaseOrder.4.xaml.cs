@@ -1,11 +1,6 @@
-using Finance;
-using MileDor.Class;
 using MileDor.Classes;
 using MileDor.Services;
-using MileDor.SQLite;
 using MileDor.Views.DataGrids.DataGridClasses;
-using MileDor.Views.DataGrids.DataGridModels;
-using MileDor.Views.Dialogs;
 using PCLStorage;
 using Plugin.Permissions.Abstractions;
 using Syncfusion.Data;
@@ -35,7 +30,6 @@ namespace MileDor.Views.Procurement.PurchaseOrders
     //Create new Purchase Order 
     public partial class PurchaseOrder : ContentPage
     {
-        decimal subTotal;
 
         void pdf_HeaderAndFooterExporting(object sender, PdfHeaderFooterEventArgs e)
         {

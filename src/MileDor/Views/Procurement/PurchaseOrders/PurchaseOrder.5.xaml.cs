@@ -15,10 +15,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DataGridClasses = MileDor.Views.DataGrids.DataGridClasses;
-using MileDor.Views.Procurement.Suppliers;
 using MileDor.Classes;
-using MileDor.Views.Stocks.Stocks;
-using MileDor.ServiceReference1;
 
 namespace MileDor.Views.Procurement.PurchaseOrders
 {

@@ -1,5 +1,4 @@
 #region USING DIRECTIVES
-using MileDor.CustomModels.Procurement;
 using MileDor.Views.CustomControls;
 using Plugin.FilePicker;
 using Plugin.FilePicker.Abstractions;
@@ -19,9 +18,29 @@ namespace MileDor.Views.Procurement.PurchaseOrders
     /// Partial Class for Puchase Order
     /// </summary>
     /// 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PurchaseOrder : ContentPage
     {
+        // Controls that InitializeComponent creates
+        private ImageButton BtnMenuHeader;
+        private AbsoluteLayout MainLayout;
+        private StackLayout mainStack, MainStack, newPO, NewPOStack, stacktog, stkViewAttachment, testStack, aiLayout;
+        private Frame NewPurchaseOrderLabel, AllPO, ExistingPurchaseOrderLabel, runningFrame;
+        private Label txtorder, txtItem, dbusinessUnits, SupplierFrame, lblTerms, dateFrameLabel, lblDiscount, currenyLbl, sublabel, taxlabel, totalabel;
+        private BorderlessPicker sfBusinessUnits, SupplierPicker, Currencies;
+        private DatePicker DeliveryDatePicker;
+        private BorderlessEntry edtDiscount;
+        private Grid grdAttachments;
+        private AttachmentButton btnAttachment, btnViewAttachment;
+        private NextButton nextBtn;
+        private ContentView datagridS;
+        private SearchBar filterText;
+        private SfDataGrid dataGrid;
+        private SfRangeSlider DataGridRangeSlider;
+        private Button SaveData, RefreshDatagrid, btnAddCommentbtn, btnRecallAttachment, btnBack;
+        private SfPdfViewer ReviewQuotepdfViewerControl;
+        private Image ScreenImage;
+        private ActivityIndicator activity;
+
         private void InitializeComponent()
         {
             var borderGray = Color.FromHex("#D3D3D3");

@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MileDor.Views.Procurement.PurchaseOrders
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PurchaseOrder : ContentPage
     {
         public static bool cPO = false;

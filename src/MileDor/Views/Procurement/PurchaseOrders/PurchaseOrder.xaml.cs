@@ -1,8 +1,6 @@
 using MileDor.Classes;
 using MileDor.Services;
-using MileDor.Views.Document_Management_System;
 using MileDor.Views.DataGrids.DataGridClasses;
-using MileDor.Views.ErrorPages;
 using FAMWCF;
 using System;
 using System.Collections.Generic;
@@ -16,7 +14,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Syncfusion.Pdf;
 using Syncfusion.SfPopupLayout.XForms;
-using static MileDor.Views.HomeView;
 using Xamarin.Essentials;
 using Syncfusion.XlsIO;
 using Plugin.Media.Abstractions;
@@ -195,7 +192,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
                 currentDate = await ServiceTasks.GetDateNowAsync();
                 FAImage = await ServiceTasks.GetFAImagesAsync(App.companyID.ToString());
-                List<FAN_Currency> currencies = await ServiceTasks.Getallcurrencies();
+                List<FAMWCF.FAN_Currency> currencies = await ServiceTasks.Getallcurrencies();
                 Currencies.ItemsSource = currencies.Select(x => x.CurrencySymbol).ToList();
                 Currencies.SelectedItem = CurrencySymbol;
                 EnableQuotesFeatures();

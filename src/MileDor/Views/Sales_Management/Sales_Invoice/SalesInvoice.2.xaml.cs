@@ -347,7 +347,7 @@ namespace MileDor.Views.Sales_Management.Sales_Invoice
             dataGrid = new CollectionView
             {
                 IsGrouped = false,
-                SelectionMode = SelectionMode.None
+                SelectionMode = Xamarin.Forms.SelectionMode.None
             };
 
             var columnHeaderGrid = new Grid

@@ -20,6 +20,8 @@ namespace MileDor.Views.Sales_Management.Sales_Invoice
         public SalesInvoice()
         {
             InitializeComponent();
+            dataGrid.ItemTemplate = new DataTemplate(new abv { root = this }.LoadDataTemplate);
+            LoadSalesInvoices();
         }
 
 

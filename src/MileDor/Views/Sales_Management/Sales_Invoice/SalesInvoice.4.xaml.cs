@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MileDor.Views.Sales_Management.Sales_Invoice
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SalesInvoice : ContentPage
     {
         private sealed partial class abv

@@ -1,0 +1,9 @@
+namespace MileDor.Classes
+{
+    // One unit of measure row ("UOM;Active") from GetListUOM.
+    public class scUOM
+    {
+        public string UOM { get; set; }
+        public string Active { get; set; }
+    }
+}

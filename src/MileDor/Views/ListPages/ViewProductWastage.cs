@@ -1,0 +1,61 @@
+using System;
+using System.Threading.Tasks;
+using MileDor.Services;
+using MileDor.Views.Administration;
+using Xamarin.Forms;
+
+namespace MileDor.Views.ListPages
+{
+    /// <summary>
+    /// Lists the product wastage documents of the company; "New" opens the product wastage page and a row shows the
+    /// document's photo.
+    /// </summary>
+    public class ViewProductWastage : ContentPage
+    {
+        ListView documentsList;
+
+        public ViewProductWastage()
+        {
+            Title = "Product Wastage";
+            ToolbarItems.Add(new ToolbarItem("New", null, async () => await Navigation.PushAsync(new NewProductWastage())));
+            documentsList = new ListView { ItemTemplate = new DataTemplate(typeof(TextCell)) };
+            documentsList.ItemTemplate.SetBinding(TextCell.TextProperty, "DocumentNumber");
+            documentsList.ItemTemplate.SetBinding(TextCell.DetailProperty, "DocumentDate");
+            documentsList.ItemTapped += DocumentsList_ItemTapped;
+            Content = documentsList;
+        }
+
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            try
+            {
+                var ch = (WCF.IService1)App._client;
+                documentsList.ItemsSource = await Task.Factory.FromAsync(ch.BeginProductWastageListview, ch.EndProductWastageListview, App.companyID, null);
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            try
+            {
+                WcfService2.Service1DocumentProductWastage document = (WcfService2.Service1DocumentProductWastage)e.Item;
+                byte[] image = await ServiceTasks.GetImageProductWastageAsync(document.DocumentID);
+                if (image == null || image.Length == 0)
+                {
+                    await DisplayAlert("No Document", "There is no photo for " + document.DocumentNumber, "OK");
+                    return;
+                }
+                await Navigation.PushAsync(new ImageViewer(image));
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+    }
+}

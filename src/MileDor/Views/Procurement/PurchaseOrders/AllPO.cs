@@ -1,0 +1,128 @@
+using System;
+using WcfService2;
+using Xamarin.Forms;
+
+namespace MileDor.Views.Procurement.PurchaseOrders
+{
+    /// <summary>
+    /// The company's purchase orders (GetAllPurchaseOrder). "New" opens a new purchase order,
+    /// a tapped order opens its PDF.
+    /// </summary>
+    public class AllPO : ContentPage
+    {
+        private ListView lstPurchaseOrders;
+        private StackLayout aiLayout;
+        private ActivityIndicator activity;
+
+        public AllPO()
+        {
+            Title = "Purchase Orders";
+            ToolbarItems.Add(new ToolbarItem { Text = "New", Command = new Command(NewPO_Clicked) });
+
+            lstPurchaseOrders = new ListView
+            {
+                ItemTemplate = new DataTemplate(() =>
+                {
+                    var cell = new TextCell();
+                    cell.SetBinding(TextCell.TextProperty, "PoNumber");
+                    cell.SetBinding(TextCell.DetailProperty, "SupplierName");
+                    return cell;
+                })
+            };
+            lstPurchaseOrders.ItemTapped += lstPurchaseOrders_ItemTapped;
+            AbsoluteLayout.SetLayoutBounds(lstPurchaseOrders, new Rectangle(0, 0, 1, 1));
+            AbsoluteLayout.SetLayoutFlags(lstPurchaseOrders, AbsoluteLayoutFlags.All);
+
+            activity = new ActivityIndicator { Color = Color.Blue, VerticalOptions = LayoutOptions.CenterAndExpand, HorizontalOptions = LayoutOptions.CenterAndExpand };
+            aiLayout = new StackLayout { IsVisible = false, BackgroundColor = Color.Gray, Opacity = 0.5 };
+            aiLayout.Children.Add(activity);
+            AbsoluteLayout.SetLayoutBounds(aiLayout, new Rectangle(0, 0, 1, 1));
+            AbsoluteLayout.SetLayoutFlags(aiLayout, AbsoluteLayoutFlags.All);
+
+            var mainLayout = new AbsoluteLayout { BackgroundColor = Color.White };
+            mainLayout.Children.Add(lstPurchaseOrders);
+            mainLayout.Children.Add(aiLayout);
+            Content = mainLayout;
+
+            OverlayVisableTrue();
+            App._client.GetAllPurchaseOrderCompleted += _client_GetAllPurchaseOrderCompleted;
+            App._client.GetAllPurchaseOrderAsync(App.companyID);
+        }
+
+        public void OverlayVisableTrue()
+        {
+            activity.IsRunning = true;
+            aiLayout.IsVisible = true;
+        }
+
+        public void OverlayVisableFalse()
+        {
+            aiLayout.IsVisible = false;
+            activity.IsRunning = false;
+        }
+
+        private void _client_GetAllPurchaseOrderCompleted(object sender, GetAllPurchaseOrderCompletedEventArgs e)
+        {
+            App._client.GetAllPurchaseOrderCompleted -= _client_GetAllPurchaseOrderCompleted;
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                try
+                {
+                    if (e.Error != null)
+                        await App.exReport.GenerateReport(this, e.Error);
+                    else if (!e.Cancelled)
+                        lstPurchaseOrders.ItemsSource = e.Result;
+                }
+                catch (Exception ex)
+                {
+                    await App.exReport.GenerateReport(this, ex);
+                }
+                finally
+                {
+                    OverlayVisableFalse();
+                }
+            });
+        }
+
+        private async void NewPO_Clicked()
+        {
+            LandingView.IsNew = true;
+            await Navigation.PushModalAsync(new NavigationPage(new PurchaseOrder(null, false)));
+        }
+
+        private void lstPurchaseOrders_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            if (!(e.Item is Service1POAndSupplierDetails po))
+                return;
+
+            OverlayVisableTrue();
+            App._client.GetPDFDocumentCompleted += _client_GetPDFDocumentCompleted;
+            App._client.GetPDFDocumentAsync(po.PoNumber, po.PoNumber);
+        }
+
+        private void _client_GetPDFDocumentCompleted(object sender, GetPDFDocumentCompletedEventArgs e)
+        {
+            App._client.GetPDFDocumentCompleted -= _client_GetPDFDocumentCompleted;
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                try
+                {
+                    if (e.Error != null)
+                        await App.exReport.GenerateReport(this, e.Error);
+                    else if (e.Result == null)
+                        await DisplayAlert("Purchase Order", "There is no PDF for this purchase order", "OK");
+                    else if (!e.Cancelled)
+                        await Navigation.PushAsync(new PDFViewer(e.Result, 0, "Purchase Order", false, false, (string)e.UserState));
+                }
+                catch (Exception ex)
+                {
+                    await App.exReport.GenerateReport(this, ex);
+                }
+                finally
+                {
+                    OverlayVisableFalse();
+                }
+            });
+        }
+    }
+}

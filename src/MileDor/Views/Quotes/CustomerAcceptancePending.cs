@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Plugin.FilePicker;
+using Plugin.FilePicker.Abstractions;
+using WcfService2;
+using Xamarin.Forms;
+
+namespace MileDor.Views.Quotes
+{
+    /// <summary>
+    /// Lists the quotes waiting for the customer's acceptance (GetAllCustPendingQuotes); tapping one records
+    /// the customer's purchase order (its number and PDF) against the quote (SaveClientPO).
+    /// </summary>
+    public class CustomerAcceptancePending : ContentPage
+    {
+        ListView quotesList;
+
+        public CustomerAcceptancePending()
+        {
+            Title = "New Customer Acceptance";
+            quotesList = new ListView
+            {
+                ItemTemplate = new DataTemplate(() =>
+                {
+                    var cell = new TextCell();
+                    cell.SetBinding(TextCell.TextProperty, "QuoteNumber");
+                    cell.SetBinding(TextCell.DetailProperty, "Client");
+                    return cell;
+                })
+            };
+            quotesList.ItemTapped += QuotesList_ItemTapped;
+            Content = quotesList;
+        }
+
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            await LoadPending();
+        }
+
+        async Task LoadPending()
+        {
+            try
+            {
+                var ch = (WCF.IService1)App._client;
+                quotesList.ItemsSource = await Task.Factory.FromAsync(ch.BeginGetAllCustPendingQuotes, ch.EndGetAllCustPendingQuotes, null);
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        private async void QuotesList_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            try
+            {
+                var quote = (Service1CustAcceptPendingClass)e.Item;
+                string poNumber = await DisplayPromptAsync("Customer Acceptance", "Customer PO number for " + quote.QuoteNumber);
+                if (string.IsNullOrWhiteSpace(poNumber))
+                    return;
+                FileData document = await CrossFilePicker.Current.PickFile();
+                if (document == null)
+                    return;
+                if (!document.FileName.Contains(".pdf"))
+                {
+                    await DisplayAlert("Attention", "Please select a pdf", "OK");
+                    return;
+                }
+                using (var ms = new MemoryStream())
+                {
+                    document.GetStream().CopyTo(ms);
+                    quote.PODocument = ms.ToArray();
+                }
+                quote.PONumber = poNumber;
+
+                var ch = (WCF.IService1)App._client;
+                bool saved = await Task.Factory.FromAsync(ch.BeginSaveClientPO, ch.EndSaveClientPO, new[] { quote }, null);
+                await DisplayAlert("Customer Acceptance", saved ? quote.QuoteNumber + " accepted with PO " + poNumber : "The customer PO was not saved", "OK");
+                await LoadPending();
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using FormsHost;
+using MileDor.Service1Server;
+using Xamarin.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MileDor.Tests
+{
+    /// <summary>
+    /// The backend stand-in on a free loopback port with the tests' seed, the registry setting pointed at it, a home
+    /// folder of the tests' own, and the host stand-in that starts the app.
+    /// </summary>
+    public sealed class AppFixture : IDisposable
+    {
+        public Server Server { get; }
+        public Host Host => Host.Instance;
+        readonly string _home = Path.Combine(Path.GetTempPath(), "miledor-tests-" + Guid.NewGuid().ToString("N"));
+
+        public AppFixture()
+        {
+            Server = Server.Start(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            Directory.CreateDirectory(_home);
+            Environment.SetEnvironmentVariable("HOME", _home);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_home, ".local", "share"));
+            Environment.SetEnvironmentVariable("MILEDOR_COMPANY_REGISTRY", Server.RegistryAddress);
+            Host.Output = null;
+        }
+
+        /// <summary>Starts the app afresh, as a person opening it; a cached company key signs in again by itself.</summary>
+        public void StartApp()
+        {
+            Host.Log.Clear();
+            Host.Start(() => new App());
+        }
+
+        public T Page<T>() where T : Page => WaitFor(() => Host.CurrentPage as T);
+
+        public T WaitFor<T>(Func<T> value) where T : class
+        {
+            T found = null;
+            Assert.True(Host.WaitFor(() => (found = value()) != null), "waited in vain; shown: " + string.Join(" / ", Host.Log));
+            return found;
+        }
+
+        public void WaitForLog(string text) => WaitFor(() => Host.Log.LastOrDefault(l => l.Contains(text)));
+
+        public void SetText(Page page, string name, string text) => Host.Invoke(() => page.FindByName<InputView>(name).Text = text);
+
+        public void Click(Page page, string name) => Host.Invoke(() => page.FindByName<Button>(name).SendClicked());
+
+        public void ForgetCompany()
+        {
+            foreach (var file in Directory.GetFiles(_home, "*", SearchOption.AllDirectories))
+                File.Delete(file);
+        }
+
+        public void Dispose() => Server.Dispose();
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppFixture> { }
+}
