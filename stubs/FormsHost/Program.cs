@@ -25,7 +25,7 @@ namespace FormsHost
                 try
                 {
                     host.Invoke(() => Run(host, parts));
-                    host.WaitFor(() => true);
+                    Settle(host);
                 }
                 catch (Exception e)
                 {
@@ -33,6 +33,20 @@ namespace FormsHost
                 }
             }
             return 0;
+        }
+
+        // lets the page finish what the command started (server calls, alerts, navigation) before the next one
+        static void Settle(Host host)
+        {
+            var seen = -1;
+            for (var quiet = 0; quiet < 10; quiet++)
+            {
+                System.Threading.Thread.Sleep(200);
+                var count = host.Invoke(() => host.Log.Count);
+                if (count != seen)
+                    quiet = 0;
+                seen = count;
+            }
         }
 
         static void Run(Host host, string[] parts)

@@ -23,11 +23,11 @@ namespace MileDor.Tests
         public AppFixture()
         {
             Server = Server.Start(Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            Directory.CreateDirectory(_home);
+            Directory.CreateDirectory(Path.Combine(_home, "Documents"));
             Environment.SetEnvironmentVariable("HOME", _home);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_home, ".local", "share"));
             Environment.SetEnvironmentVariable("MILEDOR_COMPANY_REGISTRY", Server.RegistryAddress);
-            Host.Output = null;
+            Host.Output = Environment.GetEnvironmentVariable("MILEDOR_TEST_VERBOSE") == null ? null : Console.WriteLine;
         }
 
         /// <summary>Starts the app afresh, as a person opening it; a cached company key signs in again by itself.</summary>
@@ -51,6 +51,34 @@ namespace MileDor.Tests
         public void SetText(Page page, string name, string text) => Host.Invoke(() => page.FindByName<InputView>(name).Text = text);
 
         public void Click(Page page, string name) => Host.Invoke(() => page.FindByName<Button>(name).SendClicked());
+
+        /// <summary>Starts the app registered to the seeded company and signs in; returns the dashboard.</summary>
+        public MileDor.Views.LandingView SignIn(string user = "admin", string password = "admin123")
+        {
+            MileDor.Views.LoginPage.logoutBool = false;
+            StartApp();
+            var login = Host.CurrentPage as MileDor.Views.CompanyRegistration != null
+                ? Register()
+                : Page<MileDor.Views.LoginPage>();
+            SetText(login, "name", user);
+            SetText(login, "password", password);
+            Click(login, "SignInbtn");
+            var landing = Page<MileDor.Views.LandingView>();
+            // the dashboard has loaded when its overlay is gone
+            WaitFor(() => Host.Invoke(() => landing.FindByName<View>("aiLayout").IsVisible) ? null : landing);
+            return landing;
+        }
+
+        MileDor.Views.LoginPage Register()
+        {
+            // a registered company (its key cached in Login.txt) signs in again by itself
+            if (Directory.GetFiles(_home, "Login.txt", SearchOption.AllDirectories).Any())
+                return Page<MileDor.Views.LoginPage>();
+            var page = Page<MileDor.Views.CompanyRegistration>();
+            SetText(page, "entCompanyID", "DEMO01");
+            Click(page, "btnSubmit");
+            return Page<MileDor.Views.LoginPage>();
+        }
 
         public void ForgetCompany()
         {
