@@ -55,6 +55,8 @@ namespace MileDor.Tests
         /// <summary>Starts the app registered to the seeded company and signs in; returns the dashboard.</summary>
         public MileDor.Views.LandingView SignIn(string user = "admin", string password = "admin123")
         {
+            Host.AlertAnswer = null;
+            Host.ActionSheetAnswer = null;
             MileDor.Views.LoginPage.logoutBool = false;
             StartApp();
             var login = Host.CurrentPage as MileDor.Views.CompanyRegistration != null
@@ -79,6 +81,29 @@ namespace MileDor.Tests
             Click(page, "btnSubmit");
             return Page<MileDor.Views.LoginPage>();
         }
+
+        /// <summary>A control of a page built in code (a field of the page, or of a base class).</summary>
+        public T Field<T>(object owner, string name) where T : class
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                if (field != null)
+                    return Host.Invoke(() => field.GetValue(owner) as T);
+            }
+            throw new ArgumentException(owner.GetType().Name + " has no field " + name);
+        }
+
+        /// <summary>Taps a view as a person does: each tap recognizer on it fires.</summary>
+        public void Tap(View view) => Host.Invoke(() =>
+        {
+            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
+                tap.SendTapped(view);
+        });
+
+        /// <summary>Activates the page's toolbar item with that text.</summary>
+        public void Toolbar(Page page, string text) => Host.Invoke(() =>
+            ((IMenuItemController)page.ToolbarItems.First(t => t.Text == text)).Activate());
 
         public void ForgetCompany()
         {
