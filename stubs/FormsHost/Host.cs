@@ -116,7 +116,12 @@ namespace FormsHost
                 app.PropertyChanged += (s, e) =>
                 {
                     if (e.PropertyName == nameof(Application.MainPage))
+                    {
+                        // a platform shows a new main page as the new root: the modal pages above the old one go
+                        for (var i = app.MainPage.Navigation.ModalStack.Count; i > 0; i--)
+                            app.MainPage.Navigation.PopModalAsync(false);
                         Shown();
+                    }
                 };
                 app.ModalPushed += (s, e) => Shown();
                 app.ModalPopped += (s, e) => Shown();
@@ -126,6 +131,7 @@ namespace FormsHost
         }
 
         string _lastShown;
+        Page _appeared;
 
         void Shown()
         {
@@ -137,6 +143,13 @@ namespace FormsHost
                 if (e is Page p)
                     p.IsPlatformEnabled = true;
             page.Layout(new Rectangle(0, 0, ScreenWidth, ScreenHeight));
+            // a platform tells a page when it comes into view and when another one covers it
+            if (page != _appeared)
+            {
+                _appeared?.SendDisappearing();
+                _appeared = page;
+                page.SendAppearing();
+            }
             var name = page.GetType().FullName;
             if (name != _lastShown)
                 Show("page " + name);

@@ -1,7 +1,7 @@
 // Stand-in for the MileDor WCF backend (IService1), which is not available here: the operations LandingView
 // calls for its dashboard (KPI counters, charts, recent activity), counted from the purchase orders, invoices
 // and stock transfers the data holds for the user's company. Counters cover the current month, the range the
-// dashboard's From/To pickers start with.
+// dashboard's From/To pickers start with; the top suppliers cover the range the pickers show.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +15,7 @@ namespace MileDor.Service1Server
         const int RecentActivityCount = 10;
         const int ChartMonths = 4;
         const int StockTransferWeeks = 6;
+        const int TopSupplierCount = 5;
 
         // The latest documents of the user's company, newest first.
         public Service1RecentActivityClass[] GetRecentActivities(int UserID)
@@ -128,6 +129,27 @@ namespace MileDor.Service1Server
             return BarChart(
                 m => invoices.Where(i => InMonth(i, m) && !string.IsNullOrEmpty(i.PONumber)).Sum(i => i.Amount),
                 m => invoices.Where(i => InMonth(i, m) && string.IsNullOrEmpty(i.PONumber)).Sum(i => i.Amount));
+        }
+
+        // LandingView.getDashBoardPO: the suppliers with the highest value ordered (not rejected) from the From day to
+        // the To day, highest first; categoryTotal is the value of all the orders in that range.
+        public Service1GetPurchaseorders GetTopFivePO(DateTime fromDate, DateTime to, int companyID)
+        {
+            var orders = data.PurchaseOrders
+                .Where(p => p.CompanyId == companyID && p.Status != "Rejected" && p.Date >= fromDate.Date && p.Date < to.Date.AddDays(1))
+                .ToList();
+            var top = orders
+                .GroupBy(p => p.SupplierId)
+                .Select(g => new Service1PurchaseorderItemDashboard
+                {
+                    Supplier = g.Key,
+                    SupplierName = data.Suppliers.FirstOrDefault(s => s.Id == g.Key)?.Name ?? "",
+                    PurchaseOrderTotal = g.Sum(p => p.Amount)
+                })
+                .OrderByDescending(i => i.PurchaseOrderTotal)
+                .Take(TopSupplierCount)
+                .ToArray();
+            return new Service1GetPurchaseorders { topSeven = top, categoryTotal = orders.Sum(p => p.Amount) };
         }
 
         // LandingView passes App.userID to the PO chart, so an id that names no company is taken as a user id.

@@ -194,6 +194,19 @@ namespace MileDor.Service1Server
             return data.Suppliers.OrderBy(s => s.Id).Select(s => s.Id + ", " + s.Name).ToArray();
         }
 
+        // The login API of the API test page (MILEDOR_LOGIN_API_URL): POST /api/v1/login with the form fields
+        // username, psw and auth_type; answers whether a user has those details. null for any other route.
+        public string SuppliersWebApi(string method, string path, string body)
+        {
+            if (method != "POST" || !path.Equals("/api/v1/login", StringComparison.OrdinalIgnoreCase))
+                return null;
+            var form = System.Web.HttpUtility.ParseQueryString(body ?? "");
+            var user = data.Users.FirstOrDefault(u => u.Username == form["username"] && u.Password == form["psw"]);
+            return user == null
+                ? Newtonsoft.Json.JsonConvert.SerializeObject(new { status = "failed", message = "Incorrect username or password" })
+                : Newtonsoft.Json.JsonConvert.SerializeObject(new { status = "success", user_id = user.Id, username = user.Username, auth_type = form["auth_type"] });
+        }
+
         Service1Suppliers SupplierRecord(Supplier supplier)
         {
             var d = data.DetailsOfSupplier(supplier.Id);

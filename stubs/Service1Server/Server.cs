@@ -98,7 +98,7 @@ namespace MileDor.Service1Server
                 else if (request.HttpMethod == "POST" && path.Equals("/Service1.svc", StringComparison.OrdinalIgnoreCase))
                     Soap(request, response);
                 else
-                    Write(response, 404, "text/plain", "Not found");
+                    WebApi(request, response, path);
             }
             catch (Exception ex)
             {
@@ -141,6 +141,23 @@ namespace MileDor.Service1Server
                 Write(response, 404, "application/json", JsonConvert.SerializeObject(new { Message = "Unknown company key" }));
             else
                 Write(response, 200, "application/json", JsonConvert.SerializeObject(new { Address = SoapAddress }));
+        }
+
+        // Other routes: the web API that pages of another application call (MILEDOR_WEBAPI_URL), answered by
+        // Operations.WebApi (null = unknown route).
+        void WebApi(HttpListenerRequest request, HttpListenerResponse response, string path)
+        {
+            string body;
+            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                body = reader.ReadToEnd();
+            string answer;
+            lock (Data)
+                answer = operations.WebApi(request.HttpMethod, path, request.QueryString, body) ?? operations.SuppliersWebApi(request.HttpMethod, path, body)
+                    ?? operations.MasterDataWebApi(request.HttpMethod, path, body);
+            if (answer == null)
+                Write(response, 404, "text/plain", "Not found");
+            else
+                Write(response, 200, "application/json", answer);
         }
 
         void Soap(HttpListenerRequest request, HttpListenerResponse response)

@@ -39,8 +39,8 @@ namespace MileDor.Tests
         public async Task AnOperationTheServerLacksIsActionNotSupported()
         {
             var done = new TaskCompletionSource<Exception>();
-            _client.GetDateNowCompleted += (s, e) => done.SetResult(e.Error);
-            _client.GetDateNowAsync();
+            _client.GetProvincesCompleted += (s, e) => done.SetResult(e.Error);
+            _client.GetProvincesAsync();
 
             Assert.IsType<ActionNotSupportedException>(await done.Task);
         }

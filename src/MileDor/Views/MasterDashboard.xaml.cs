@@ -47,6 +47,9 @@ namespace MileDor.Views
             // attach a second recognizer to each frame, and one tap would then navigate twice.
             RegisterButtonEvents();
 
+            // Every menu entry shows: SetPage checks the user's access when an entry is tapped.
+            foreach (View entry in mainStack.Children) entry.IsVisible = entry != randomText;
+
             // Keeps the menu pane closed when the page first appears.
             IsPresented = false;
         }

@@ -222,15 +222,22 @@ namespace MileDor.Views
             {
                 OverlayVisableTrue();
                 IService1 ch = App._client;
-                foreach (StockTakeGrid item in stockTakeInfoLastGrid)
+                int stockTakeID = await Task.Factory.FromAsync(ch.BeginUploadOfflineStockTake, ch.EndUploadOfflineStockTake, JsonConvert.SerializeObject(NewDraft()), null);
+                if (stockTakeID == 0)
                 {
-                    await Task.Factory.FromAsync(ch.BeginsaveStockTake, ch.EndsaveStockTake, item.ItemCode, item.CountTotalQTY.ToString(CultureInfo.InvariantCulture), null);
+                    OverlayVisableFalse();
+                    await DisplayAlert("Stock Take", "There are no counts to submit.", "OK");
+                    return;
                 }
+                string stockTakeNumber = await Task.Factory.FromAsync(ch.BeginGetStockTakeNumberFromId, ch.EndGetStockTakeNumberFromId, stockTakeID, null);
                 OverlayVisableFalse();
-                await DisplayAlert("Stock Take", "The stock take has been submitted.", "OK");
+                await DisplayAlert("Stock Take", "The stock take " + stockTakeNumber + " has been submitted.", "OK");
                 viewModelDetails.Clear();
                 IsNew = false;
-                await Navigation.PopModalAsync();
+                if (Navigation.NavigationStack.Count > 1)
+                    await Navigation.PopAsync();
+                else
+                    await Navigation.PopModalAsync();
             }
             catch (Exception ex)
             {
@@ -239,22 +246,28 @@ namespace MileDor.Views
             }
         }
 
+        // The stock take as counted: company, category, business unit, user, date, the rows and the totals.
+        private OfflineStockTake NewDraft()
+        {
+            return new OfflineStockTake
+            {
+                CompanyID = App.companyID,
+                CategoryID = currentRedCatID,
+                RestaurantName = sBusinessUnits.Split(';')[0],
+                UserID = App.userID,
+                Date = DateTime.Now,
+                ItemList = stockTakeInfoLastGrid.Select(s => new Items { ItemCode = s.ItemCode, OnHandQuantity = (int)s.CountTotalQTY, RedCatID = currentRedCatID }).ToList(),
+                gridList = stockTakeInfoLastGrid,
+                Variance = totalVarianceLbl.Text,
+                TotalStock = totalStockLbl.Text
+            };
+        }
+
         private async void BtnSaveClicked(object sender, EventArgs e)
         {
             try
             {
-                OfflineStockTake draft = new OfflineStockTake
-                {
-                    CompanyID = App.companyID,
-                    CategoryID = currentRedCatID,
-                    RestaurantName = sBusinessUnits.Split(';')[0],
-                    UserID = App.userID,
-                    Date = DateTime.Now,
-                    ItemList = stockTakeInfoLastGrid.Select(s => new Items { ItemCode = s.ItemCode, OnHandQuantity = (int)s.CountTotalQTY, RedCatID = currentRedCatID }).ToList(),
-                    gridList = stockTakeInfoLastGrid,
-                    Variance = totalVarianceLbl.Text,
-                    TotalStock = totalStockLbl.Text
-                };
+                OfflineStockTake draft = NewDraft();
                 Application.Current.Properties["OfflineStockTake"] = JsonConvert.SerializeObject(draft);
                 await Application.Current.SavePropertiesAsync();
                 await DisplayAlert("Stock Take", "The draft has been saved.", "OK");

@@ -75,7 +75,7 @@ namespace MileDor.Views
                 products = (await Task.Factory.FromAsync(ch.BegingetListProductsListview, ch.EndgetListProductsListview, null)).ToList();
                 sfListview.ItemsSource = products;
                 sfBOMPicker.ItemsSource = (await Task.Factory.FromAsync(ch.BeginGetListProductTax, ch.EndGetListProductTax, null)).ToList();
-                pickerBOMList = (await Task.Factory.FromAsync(ch.BeginGetListProductsCategory, ch.EndGetListProductsCategory, null)).Select(x => new BOMoreItemListInfo { Name = x }).ToList();
+                pickerBOMList = (await Task.Factory.FromAsync(ch.BeginGetListProductsCategory, ch.EndGetListProductsCategory, null)).Select(x => new BOMoreItemListInfo { Name = x.Split(';')[0] }).ToList();
                 sfBOMCatPicker.ItemsSource = new ProductManagementRepository(this).ProductInfo.Select(x => x.Name).ToList();
 
                 itemsList = new List<ProductGridItems>();

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using MileDor.Models;
 using Syncfusion.SfPicker.XForms;
 using Xamarin.Forms;
 
@@ -19,6 +22,32 @@ namespace MileDor.Views.Administration
         public LocationSettings()
         {
             InitializeComponent();
+            // the menus and the city caption open their parts of the form; the lists the form reads come from the web API
+            JoinTap(newTabButton, () => { MainMenuStack.IsVisible = false; AddLocStack.IsVisible = SaveAddNewLocationButton.IsVisible = true; SaveUpdatedLocationButton.IsVisible = false; });
+            JoinTap(CityIDLabelTouch, () => sfCityIDPicker.IsVisible = true);
+            LoadLists();
+        }
+
+        static void JoinTap(View view, System.Action tapped)
+        {
+            TapGestureRecognizer tap = new TapGestureRecognizer();
+            tap.Tapped += (s, e) => tapped();
+            view.GestureRecognizers.Add(tap);
+        }
+
+        async void LoadLists()
+        {
+            try
+            {
+                string url = Web_Service.Login.CalculateURL();
+                Admin.AllCityNumberList = await Web_Service.ClassCRUD.ReadAll<List<City>>(url, new Web_Service.Brush(), "City");
+                Admin.AllNetworkLocationList = await Web_Service.ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, new Web_Service.Brush(), null);
+                sfCityIDPicker.ItemsSource = Admin.AllCityNumberList.Select(x => x.CityNumber).ToList();
+            }
+            catch (System.Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
         }
     }
 }

@@ -312,7 +312,10 @@ namespace MileDor.Views.Administration
                 OverlayVisableFalse();
                 await DisplayAlert("Product Wastage", "Product wastage " + documentNumber + " has been saved.", "OK");
                 viewModelDetails.Clear();
-                await Navigation.PopModalAsync();
+                if (Navigation.NavigationStack.Count > 1)
+                    await Navigation.PopAsync();
+                else
+                    await Navigation.PopModalAsync();
             }
             catch (Exception ex)
             {

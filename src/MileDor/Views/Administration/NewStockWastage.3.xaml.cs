@@ -49,11 +49,27 @@ namespace MileDor.Views.Administration
                 return;
             }
             if (United_in_piece == 0) United_in_piece = 1;
+            foreach (Button count in new[] { MinusButtonPack, PlusBtnPack, MinusButtonLoose, PlusBtnLoose })
+            {
+                count.Clicked -= CountButton_Clicked;
+                count.Clicked += CountButton_Clicked;
+            }
             ItemCodeEntry.Text = item.Code;
             ItemIDEntry.Text = item.Item_No;
             lblDescription.Text = item.Description;
             AddItemDetails(item.IsPack, United_in_piece, item.Sell);
             FilterItems1();
+        }
+
+        /// <summary>
+        /// The quantity the pack/loose buttons count for the item in detail is its wastage.
+        /// </summary>
+        void CountButton_Clicked(object sender, EventArgs e)
+        {
+            float quantity;
+            ConsumptionViewModel item = dataGrid.SelectedItems.Cast<ConsumptionViewModel>().FirstOrDefault(x => x.Code == ItemCodeEntry.Text);
+            if (item != null && float.TryParse(QtySoldEntry.Text, out quantity))
+                item.Sell = quantity;
         }
 
         /// <summary>

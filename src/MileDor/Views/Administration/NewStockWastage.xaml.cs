@@ -391,11 +391,11 @@ namespace MileDor.Views.Administration
 			if (!string.IsNullOrWhiteSpace(filterText1.Text))
 			{
 				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
 			}
 			else
 			{
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList);
 			}
 
 			double Slidervalue = 0;
@@ -441,11 +441,11 @@ namespace MileDor.Views.Administration
 			if (!string.IsNullOrWhiteSpace(filterText1.Text))
 			{
 				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
 			}
 			else
 			{
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList);
 			}
 
 			double Slidervalue = RangeSliderValue;

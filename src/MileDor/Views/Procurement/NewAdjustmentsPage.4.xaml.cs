@@ -20,8 +20,10 @@ namespace MileDor.Views.Procurement
         protected override async void OnAppearing()
         {
             base.OnAppearing();
-            if (tabview.IsVisible)
+            if (selectedGRN != null)
                 return;
+            MainGrid.IsVisible = true;
+            tabview.IsVisible = false;
             try
             {
                 OverlayVisableTrue();

@@ -326,6 +326,7 @@ namespace MileDor.Views.Procurement
                     categoryDescription = x.Category,
                     UOM = x.UOM,
                     qtyOrdered = x.OrderQty,
+                    unitPrice = x.Price,
                     lineSubtotal = x.Total,
                     lineTaxTotal = x.Total * taxPercent,
                     lineTotal = x.Total * (1 + taxPercent)

@@ -57,6 +57,9 @@ namespace MileDor.Views.Procurement
 
             InvoiceDatePicker.Date = DateTime.Now.Date;
             CurrencySymbol = App.currencySymbol;
+            // the PDF is exported from this page's grid, not from one of an earlier invoice
+            didBackUp = true;
+            isFinalGenerate = false;
             OverlayVisableTrue();
             Device.BeginInvokeOnMainThread(async () =>
             {
@@ -110,6 +113,7 @@ namespace MileDor.Views.Procurement
 
         private void SaveData_Clicked(object sender, EventArgs e)
         {
+            resultGRN = false;
             btnSend_Clicked(sender, e);
         }
 

@@ -10,11 +10,13 @@ namespace MileDor.Views.Quotes
 {
     /// <summary>
     /// Lists the quotes waiting for the customer's acceptance (GetAllCustPendingQuotes); tapping one records
-    /// the customer's purchase order (its number and PDF) against the quote (SaveClientPO).
+    /// the customer's purchase order (the number typed above the list and a picked PDF) against the quote
+    /// (SaveClientPO).
     /// </summary>
     public class CustomerAcceptancePending : ContentPage
     {
         ListView quotesList;
+        Entry poNumberEntry;
 
         public CustomerAcceptancePending()
         {
@@ -30,7 +32,8 @@ namespace MileDor.Views.Quotes
                 })
             };
             quotesList.ItemTapped += QuotesList_ItemTapped;
-            Content = quotesList;
+            poNumberEntry = new Entry { Placeholder = "Customer PO number" };
+            Content = new StackLayout { Padding = 10, Children = { poNumberEntry, quotesList } };
         }
 
         protected override async void OnAppearing()
@@ -57,9 +60,12 @@ namespace MileDor.Views.Quotes
             try
             {
                 var quote = (Service1CustAcceptPendingClass)e.Item;
-                string poNumber = await DisplayPromptAsync("Customer Acceptance", "Customer PO number for " + quote.QuoteNumber);
+                string poNumber = poNumberEntry.Text;
                 if (string.IsNullOrWhiteSpace(poNumber))
+                {
+                    await DisplayAlert("Customer Acceptance", "Please enter the customer PO number for " + quote.QuoteNumber, "OK");
                     return;
+                }
                 FileData document = await CrossFilePicker.Current.PickFile();
                 if (document == null)
                     return;

@@ -156,7 +156,7 @@ namespace MileDor.Views.Quotes
         {
             companyName = sfCompanyPicker.SelectedItem?.ToString();
             int companyID = QuoteInfoDTO.MasterCompanyLst.FirstOrDefault(x => x.MasterCompanyName == companyName)?.MasterCompanyID ?? 0;
-            sfShipFromPicker.ItemsSource = QuoteInfoDTO.ShipToList.Where(x => x.CompanyID == companyID).Select(x => x.address).ToList();
+            sfShipFromPicker.ItemsSource = QuoteInfoDTO.ShipToList.Where(x => x.CompanyID == companyID && x.CompanyName == companyName).Select(x => x.address).ToList();
             if (recalledQuote != null)
                 sfShipFromPicker.SelectedItem = recalledQuote.Shippedfrom;
         }
@@ -175,7 +175,7 @@ namespace MileDor.Views.Quotes
             if (customer == null)
                 return;
             ContactPicker.ItemsSource = QuoteInfoDTO.Clients.Where(x => x.Company == customer.ClientCompanyID).Select(x => x.FirstName).ToList();
-            Shiptopicker.ItemsSource = QuoteInfoDTO.ShipToList.Where(x => x.CompanyID == customer.ClientCompanyID).Select(x => x.address).ToList();
+            Shiptopicker.ItemsSource = QuoteInfoDTO.ShipToList.Where(x => x.CompanyID == customer.ClientCompanyID && x.CompanyName == customer.CompanyName).Select(x => x.address).ToList();
             TermsPicker.SelectedItem = QuoteInfoDTO.TermsList.FirstOrDefault(x => x.TermsID == customer.TermsClientID)?.TermsTitle;
         }
 

@@ -14,7 +14,7 @@ namespace MileDor.Views.Quotes
         public POApprovals()
         {
             InitializeComponent();
-            Navigation.PushAsync(new NewApprovals("Purchase Order", false));
+            Device.BeginInvokeOnMainThread(() => Navigation.PushAsync(new NewApprovals("Purchase Order", false)));
         }
     }
 }

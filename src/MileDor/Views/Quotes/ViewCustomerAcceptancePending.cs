@@ -8,7 +8,7 @@ namespace MileDor.Views.Quotes
 {
     /// <summary>
     /// Lists the quotes pending customer acceptance (GetAllCustPendingQuotes); a tapped quote opens the
-    /// customer PO recorded against it (GetAllPreviousCAP).
+    /// customer PO recorded against it (GetAllPreviousCAP); "New" records a customer's acceptance.
     /// </summary>
     public class ViewCustomerAcceptancePending : ContentPage
     {
@@ -17,6 +17,7 @@ namespace MileDor.Views.Quotes
         public ViewCustomerAcceptancePending()
         {
             Title = "Customer Acceptance Pending";
+            ToolbarItems.Add(new ToolbarItem("New", null, async () => await Navigation.PushAsync(new CustomerAcceptancePending())));
             quotesList = new ListView
             {
                 ItemTemplate = new DataTemplate(() =>

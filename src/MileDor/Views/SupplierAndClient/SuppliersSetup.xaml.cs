@@ -52,14 +52,14 @@ namespace MileDor.Views.SupplierAndClient
         private void InitializeComponent()
         {
             Title = "Suppliers";
-            suppliersList = new ListView { ItemTemplate = CreateItemTemplate("SupplierName"), HeightRequest = 200 };
+            suppliersList = new ListView { ItemTemplate = RowCell(CreateItemTemplate("SupplierName")), HeightRequest = 200 };
             suppliersList.ItemSelected += Supplier_Selected;
-            countriesList = new ListView { ItemTemplate = CountryItemTemplate, HeightRequest = 120 };
-            pickedCountriesList = new ListView { ItemTemplate = CountryItemTemplate, HeightRequest = 120 };
-            companiesList = new ListView { ItemTemplate = CompanyItemTemplate, HeightRequest = 120 };
-            pickedCompaniesList = new ListView { ItemTemplate = CompanyItemTemplate, HeightRequest = 120 };
-            locationsList = new ListView { ItemTemplate = CreateItemTemplate("LocationName"), HeightRequest = 120 };
-            pickedLocationsList = new ListView { ItemTemplate = CreateItemTemplate("LocationName"), HeightRequest = 120 };
+            countriesList = new ListView { ItemTemplate = RowCell(CountryItemTemplate), HeightRequest = 120 };
+            pickedCountriesList = new ListView { ItemTemplate = RowCell(CountryItemTemplate), HeightRequest = 120 };
+            companiesList = new ListView { ItemTemplate = RowCell(CompanyItemTemplate), HeightRequest = 120 };
+            pickedCompaniesList = new ListView { ItemTemplate = RowCell(CompanyItemTemplate), HeightRequest = 120 };
+            locationsList = new ListView { ItemTemplate = RowCell(CreateItemTemplate("LocationName")), HeightRequest = 120 };
+            pickedLocationsList = new ListView { ItemTemplate = RowCell(CreateItemTemplate("LocationName")), HeightRequest = 120 };
             countriesList.ItemTapped += (s, e) => Pick(countriesRepo.countriesCollection, countriesRepo.emptyCountriesCollection, e.Item as Countries);
             pickedCountriesList.ItemTapped += (s, e) => Pick(countriesRepo.emptyCountriesCollection, countriesRepo.countriesCollection, e.Item as Countries);
             companiesList.ItemTapped += (s, e) => Pick(companiesRepo.companiesCollection, companiesRepo.emptyCompaniesCollection, e.Item as Companies);
@@ -87,6 +87,12 @@ namespace MileDor.Views.SupplierAndClient
                     }
                 }
             };
+        }
+
+        // a ListView row is a cell: the row template's view in a ViewCell
+        private static DataTemplate RowCell(DataTemplate row)
+        {
+            return new DataTemplate(() => new ViewCell { View = (View)row.CreateContent() });
         }
 
         public void InitializeService1Client()

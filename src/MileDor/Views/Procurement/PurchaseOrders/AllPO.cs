@@ -5,8 +5,8 @@ using Xamarin.Forms;
 namespace MileDor.Views.Procurement.PurchaseOrders
 {
     /// <summary>
-    /// The company's purchase orders (GetAllPurchaseOrder). "New" opens a new purchase order,
-    /// a tapped order opens its PDF.
+    /// The company's purchase orders (GetAllPurchaseOrder). "New" opens the purchase order page (a new
+    /// order, or at once the new order's form when the dashboard asked for one), a tapped order opens its PDF.
     /// </summary>
     public class AllPO : ContentPage
     {
@@ -86,7 +86,6 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
         private async void NewPO_Clicked()
         {
-            LandingView.IsNew = true;
             await Navigation.PushModalAsync(new NavigationPage(new PurchaseOrder(null, false)));
         }
 

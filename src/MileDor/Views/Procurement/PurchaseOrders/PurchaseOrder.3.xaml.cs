@@ -98,10 +98,10 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
             Device.BeginInvokeOnMainThread (async () =>
             {
-                await DisplayAlert("Order Creation Successful", "The order has been created successfully with the document number : " + poReturn, "OK");
+                await DisplayAlert("Order Creation Successful", "The order has been created successfully with the document number : " + newPONumber, "OK");
 
                 if (App.Configuration.GetEnabledFeatures("POApprovalEnabled"))
-                    App._client.sendEmailToApproverAsync(poReturn, "PO");
+                    App._client.sendEmailToApproverAsync(newPONumber, "PO");
 
                 _ = Navigation.PopModalAsync();
             });

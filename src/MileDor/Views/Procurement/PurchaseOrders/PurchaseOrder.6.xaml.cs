@@ -24,7 +24,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
         private ImageButton BtnMenuHeader;
         private AbsoluteLayout MainLayout;
         private StackLayout mainStack, MainStack, newPO, NewPOStack, stacktog, stkViewAttachment, testStack, aiLayout;
-        private Frame NewPurchaseOrderLabel, AllPO, ExistingPurchaseOrderLabel, runningFrame;
+        private Frame NewPurchaseOrderLabel, ConsolidatedOrderLabel, AllPO, ExistingPurchaseOrderLabel, runningFrame;
         private Label txtorder, txtItem, dbusinessUnits, SupplierFrame, lblTerms, dateFrameLabel, lblDiscount, currenyLbl, sublabel, taxlabel, totalabel;
         private BorderlessPicker sfBusinessUnits, SupplierPicker, Currencies;
         private DatePicker DeliveryDatePicker;
@@ -138,6 +138,9 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
             NewPurchaseOrderLabel = CreateMenuFrame("Purchaseorders.png", "New Purchase Order");
             MainStack.Children.Add(NewPurchaseOrderLabel);
+
+            ConsolidatedOrderLabel = CreateMenuFrame("Purchaseorders.png", "Consolidated Purchase Order");
+            MainStack.Children.Add(ConsolidatedOrderLabel);
 
             this.AllPO = CreateMenuFrame("Purchaseorders.png", "All Purchase Orders");
             MainStack.Children.Add(this.AllPO);

@@ -54,6 +54,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
         private async void TapConsolidatedOrderLabel_Tapped(object sender, EventArgs e)
         {
+            NewPurchaseOrderButton_Clicked(sender, e);
             cPO = true;
             await Navigation.PushAsync(new MultiSupplierPicker(this, true));
         }

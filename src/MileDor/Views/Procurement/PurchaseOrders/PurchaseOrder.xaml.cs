@@ -143,6 +143,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
             var TapConsolidatedOrderLabelss = new TapGestureRecognizer();
             TapConsolidatedOrderLabelss.Tapped += TapConsolidatedOrderLabel_Tapped;
+            ConsolidatedOrderLabel.GestureRecognizers.Add(TapConsolidatedOrderLabelss);
 
             var TapDateLabelss = new TapGestureRecognizer();
             TapDateLabelss.Tapped += TapDateLabel_Tapped;

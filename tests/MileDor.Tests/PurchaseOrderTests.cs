@@ -1,0 +1,240 @@
+using System;
+using System.Collections;
+using System.Linq;
+using MileDor.Service1Server;
+using MileDor.Views;
+using MileDor.Views.Procurement;
+using MileDor.Views.TestingPages;
+using WcfService2;
+using Xamarin.Forms;
+using Xunit;
+using PurchaseOrderPage = MileDor.Views.Procurement.PurchaseOrders.PurchaseOrder;
+
+namespace MileDor.Tests
+{
+    [Collection("app")]
+    public class PurchaseOrderTests
+    {
+        readonly AppFixture _app;
+        public PurchaseOrderTests(AppFixture app) { _app = app; }
+
+        Data Data => _app.Server.Data;
+
+        // Dashboard menu "Purchase Orders" → the list of purchase orders, loaded.
+        ViewPurchaseOrder OpenList(LandingView landing)
+        {
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuPurchaseOrder")));
+            var list = _app.Page<ViewPurchaseOrder>();
+            _app.WaitFor(() => _app.Field<ListView>(list, "lstPurchaseOrders").ItemsSource);
+            return list;
+        }
+
+        // "New" on the list → the purchase order page, its start-up reads done; then one of its menu frames.
+        PurchaseOrderPage OpenOrder(ViewPurchaseOrder list, string menuFrame)
+        {
+            LandingView.IsNew = false; // no dashboard "new document" request left over from an earlier test
+            _app.Toolbar(list, "New");
+            var po = _app.Page<PurchaseOrderPage>();
+            _app.WaitFor(() => _app.Field<Picker>(po, "Currencies").ItemsSource);
+            _app.Tap(_app.Field<View>(po, menuFrame));
+            return po;
+        }
+
+        void ChooseUnit(PurchaseOrderPage po, string unit)
+        {
+            var suppliers = _app.Field<Picker>(po, "SupplierPicker");
+            _app.Host.Invoke(() => _app.Field<Picker>(po, "sfBusinessUnits").SelectedItem = unit);
+            _app.WaitFor(() => _app.Host.Invoke(() => suppliers.IsEnabled && suppliers.ItemsSource != null) ? suppliers : null);
+        }
+
+        void ChooseSupplier(PurchaseOrderPage po, string supplier)
+        {
+            _app.Host.Invoke(() => _app.Field<Picker>(po, "SupplierPicker").SelectedItem = supplier);
+            _app.WaitFor(() => _app.Host.Invoke(() => po.Refnumber));
+        }
+
+        // Types a quantity in the item's grid row and leaves the cell.
+        void SetQuantity(string item, decimal quantity) => _app.Host.Invoke(() =>
+        {
+            var row = PurchaseOrderPage.viewModel.POInfoCollection.First(r => r.Name == item);
+            row.BeginEdit();
+            row.Quantity = quantity;
+            row.EndEdit();
+        });
+
+        void ClickField(Page page, string name)
+        {
+            var button = _app.Field<Button>(page, name);
+            _app.Host.Invoke(() => button.SendClicked());
+        }
+
+        string Label(PurchaseOrderPage po, string name) => _app.Host.Invoke(() => _app.Field<Label>(po, name).Text);
+
+        string Money(PurchaseOrderPage po, decimal amount) => " " + po.CurrencySymbol + " " + amount.ToString("C", App.Configuration.DefaultNumberFormatInfo);
+
+        // Reads the server's data as its operations change it (under the server's lock).
+        T Locked<T>(Func<T> read) { lock (Data) return read(); }
+
+        string[] Numbers() => Locked(() => Data.PurchaseOrders.Select(p => p.Number).ToArray());
+
+        [Fact]
+        public void CreatesAPurchaseOrderForOneSupplier()
+        {
+            var before = Numbers();
+            var po = OpenOrder(OpenList(_app.SignIn()), "NewPurchaseOrderLabel");
+            ChooseUnit(po, "Main Kitchen");
+            ChooseSupplier(po, "Dairy Direct");
+            var delivery = _app.Host.Invoke(() =>
+            {
+                var date = _app.Field<DatePicker>(po, "DeliveryDatePicker");
+                return date.Date = date.MinimumDate.AddDays(3);
+            });
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            SetQuantity("Full cream milk", 20);
+
+            ClickField(po, "SaveData"); // Process Items
+            Assert.Equal(Money(po, 19.00m), Label(po, "sublabel"));
+            Assert.Equal(Money(po, 2.85m), Label(po, "taxlabel"));
+            Assert.Equal(Money(po, 21.85m), Label(po, "totalabel"));
+            ClickField(po, "SaveData"); // Process Order, confirmed
+            _app.WaitForLog("alert Order Creation Successful");
+
+            var order = Data.PurchaseOrders.Single(p => !before.Contains(p.Number));
+            Assert.Equal("Pending", order.Status);
+            Assert.Contains(order.Number, Locked(() => new Operations(Data).GetApprovalDocuments(1, "Purchase Order", false))); // the approvals inbox
+            Assert.Equal(2, order.SupplierId);
+            Assert.Equal(2, order.BusinessUnitId);
+            Assert.Equal(21.85m, order.Amount);
+            Assert.Equal(20, Data.ContentOfPurchaseOrder(order.Number).Lines.Single(l => l.ItemId == 3).Quantity);
+            Assert.Equal(delivery, Data.ContentOfPurchaseOrder(order.Number).DeliveryDate.Date);
+            Assert.Contains(Data.PdfDocuments, d => d.DocID == order.Number && d.DocType == "PO" && d.Content.Length > 0);
+            _app.WaitFor(() => Locked(() => Data.SentEmails.FirstOrDefault(m => m.DocNumber == order.Number && m.DocumentType == "PO")));
+            _app.Page<ViewPurchaseOrder>(); // the order page has closed
+        }
+
+        [Fact]
+        public void RefusesAnOrderWithoutSupplierOrItems()
+        {
+            var before = Numbers();
+            var po = OpenOrder(OpenList(_app.SignIn()), "NewPurchaseOrderLabel");
+            ChooseUnit(po, "Main Kitchen");
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            _app.WaitForLog("alert Alert: Please select a supplier");
+            Assert.False(_app.Host.Invoke(() => _app.Field<View>(po, "datagridS").IsVisible));
+
+            ChooseSupplier(po, "Fresh Produce Co");
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            _app.Host.ActionSheetAnswer = (title, buttons) => "Reload Grid";
+            try
+            {
+                ClickField(po, "SaveData");
+                _app.WaitForLog("action sheet No items selected to order");
+            }
+            finally
+            {
+                _app.Host.ActionSheetAnswer = null;
+            }
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<View>(po, "aiLayout").IsVisible) ? null : po); // grid reloaded
+            Assert.Equal("Process Order", _app.Host.Invoke(() => _app.Field<Button>(po, "SaveData").Text));
+            Assert.Same(po, _app.Host.Invoke(() => _app.Host.CurrentPage));
+            Assert.Equal(before, Numbers());
+        }
+
+        [Fact]
+        public void AConsolidatedOrderMakesOnePurchaseOrderPerSupplier()
+        {
+            // The supplier picker offers the suppliers in the company's city: Dairy Direct moves there for this test.
+            var dairy = Data.DetailsOfSupplier(2);
+            var city = dairy.AddressCityId;
+            dairy.AddressCityId = 1;
+            try
+            {
+                var before = Numbers();
+                var po = OpenOrder(OpenList(_app.SignIn()), "ConsolidatedOrderLabel");
+                var picker = _app.Page<MultiSupplierPicker>();
+                var listView = _app.Host.Invoke(() => picker.FindByName<Syncfusion.ListView.XForms.SfListView>("sfListviewSuppliers"));
+                var offered = _app.WaitFor(() => _app.Host.Invoke(() => listView.ItemsSource is IEnumerable items && items.Cast<object>().Count() == 2 ? items.Cast<object>().ToList() : null));
+                _app.Host.Invoke(() => offered.ForEach(s => listView.SelectedItems.Add(s)));
+                _app.Click(picker, "btnContinue");
+                Assert.Same(po, _app.Page<PurchaseOrderPage>());
+                _app.WaitFor(() => _app.Host.Invoke(() => PurchaseOrderPage.viewModel?.POInfoCollection.Count == 4 ? po : null));
+
+                ChooseUnit(po, "Main Kitchen");
+                _app.Tap(_app.Field<View>(po, "nextBtn"));
+                SetQuantity("Tomatoes", 10);
+                SetQuantity("Full cream milk", 20);
+                ClickField(po, "SaveData");
+                ClickField(po, "SaveData");
+
+                _app.WaitFor(() => Locked(() => Data.PdfDocuments.Count(d => d.DocType == "PO" && !before.Contains(d.DocID))) == 2 ? po : null);
+                var orders = Data.PurchaseOrders.Where(p => !before.Contains(p.Number)).ToList();
+                foreach (var order in orders)
+                    _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + order.Number);
+                _app.Page<ViewPurchaseOrder>(); // the order page has closed
+                Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.SupplierId).OrderBy(s => s));
+                Assert.All(orders, o => Assert.Equal("Pending", o.Status));
+                Assert.Equal(24.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 1).Number).SubTotal);
+                Assert.Equal(19.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 2).Number).SubTotal);
+            }
+            finally
+            {
+                dairy.AddressCityId = city;
+            }
+        }
+
+        [Fact]
+        public void ListsTheCompanysPurchaseOrdersAndOffersNew()
+        {
+            var list = OpenList(_app.SignIn());
+
+            var shown = _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "lstPurchaseOrders").ItemsSource).Cast<Service1POAndSupplierDetails>().ToList());
+            Assert.Equal(Data.PurchaseOrders.Where(p => p.CompanyId == 1).Select(p => p.Number).OrderBy(n => n), shown.Select(p => p.PoNumber).OrderBy(n => n));
+            Assert.Contains(shown, p => p.PoNumber == "PO-0002" && p.SupplierName == "Dairy Direct");
+
+            var po = OpenOrder(list, "NewPurchaseOrderLabel");
+            Assert.True(_app.Host.Invoke(() => _app.Field<View>(po, "newPO").IsVisible));
+        }
+
+        [Fact]
+        public void RecallsAPurchaseOrderAndReissuesIt()
+        {
+            var number = Locked(() => new Operations(Data).CreateConsolidatedOrder(new Service1PurchaseOrderDTO
+            {
+                companyID = 2,
+                createdBy = 1,
+                deliveryDate = DateTime.Today.AddDays(5),
+                poApproval = true,
+                poDetails = new[]
+                {
+                    new Service1scNewConsolidatedOrder { itemID = 2, qtyOrdered = 4, unitPrice = 1.10m, lineSubtotal = 4.40m, lineTaxTotal = 0.66m, lineTotal = 5.06m }
+                }
+            }).Single());
+            var count = Data.PurchaseOrders.Count;
+
+            var landing = _app.SignIn();
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuPORecall")));
+            var recall = _app.Page<PORecall>();
+            var list = _app.Field<ListView>(recall, "lstRecallPOs");
+            var index = _app.WaitFor(() => _app.Host.Invoke(() => (list.ItemsSource as IEnumerable)?.Cast<Service1PurchaseOrderDTO>().ToList().FindIndex(p => p.PoNumber == number) is int i && i >= 0 ? (object)i : null));
+            _app.Host.Invoke(() => list.NotifyRowTapped((int)index));
+
+            var po = _app.Page<PurchaseOrderPage>();
+            _app.WaitFor(() => _app.Host.Invoke(() => Label(po, "totalabel") == "5.06" && !_app.Field<View>(po, "aiLayout").IsVisible) ? po : null);
+            Assert.Equal("Fresh Produce Co", _app.Host.Invoke(() => _app.Field<Picker>(po, "SupplierPicker").SelectedItem));
+            Assert.Equal("Main Kitchen", _app.Host.Invoke(() => _app.Field<Picker>(po, "sfBusinessUnits").SelectedItem));
+
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            SetQuantity("Onions", 6);
+            ClickField(po, "SaveData");
+            ClickField(po, "SaveData");
+            _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + number);
+            _app.Page<PORecall>(); // the order page has closed
+
+            Assert.Equal(count, Data.PurchaseOrders.Count);
+            var order = Data.PurchaseOrderByNumber(number);
+            Assert.Equal("Pending", order.Status);
+            Assert.Equal(7.59m, order.Amount);
+            Assert.Equal(6, Data.ContentOfPurchaseOrder(number).Lines.Single().Quantity);
+        }
+    }
+}
