@@ -197,7 +197,7 @@ namespace MileDor.Tests
         }
 
         [Fact]
-        public void EmployeeIsAddedAsANewUser()
+        public void EmployeeIsAddedAsANewUserAndThenUpdated()
         {
             OpenMenu("employeemanagement");
             var page = _app.Page<EmployeeManagement>();
@@ -230,6 +230,22 @@ namespace MileDor.Tests
             Assert.Equal(number, employee.EmployeeNumber);
             Assert.Equal(2, employee.BusinessUnitId);
             Assert.Equal("", _app.Host.Invoke(() => _app.Field<Entry>(page, "EmployeeIDEntry").Text));
+
+            // updating: the employee ID finds the user, whose details fill the form
+            _app.Tap(_app.Field<View>(page, "UpdateUsers"));
+            _app.WaitForLog("alert Update User: Enter the employee ID");
+            _app.Host.Invoke(() => _app.Field<Entry>(page, "EmployeeIDEntry").Text = number);
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Entry>(page, "FirstNameEntry").Text == "Nia" ? page : null));
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "LastNameEntry").Text = "Baker";
+                _app.Field<Entry>(page, "PasswordLabel").Text = "secret3";
+                _app.Field<Entry>(page, "ConfirmPasswordEntry").Text = "secret3";
+                _app.Field<Button>(page, "btnUsers").SendClicked();
+            });
+            _app.WaitFor(() => employee.LastName == "Baker" ? employee : null);
+            Assert.Equal("secret3", user.Password);
+            Assert.Equal(login, user.Username);
         }
 
         [Fact]
