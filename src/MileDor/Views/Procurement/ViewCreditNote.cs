@@ -1,60 +1,21 @@
-using System;
-using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
 namespace MileDor.Views.Procurement
 {
     /// <summary>
-    /// Lists the credit notes (one ';'-separated line each, the document number first); "New" opens the
-    /// credit note page and a row opens the document's PDF.
+    /// Lists the credit notes; "New" opens the credit note page.
     /// </summary>
-    public class ViewCreditNote : ContentPage
+    public class ViewCreditNote : DocumentListPage
     {
-        ListView documentsList;
-
-        public ViewCreditNote()
+        public ViewCreditNote() : base("Credit Notes", "CN")
         {
-            Title = "Credit Notes";
             ToolbarItems.Add(new ToolbarItem("New", null, async () => await Navigation.PushAsync(new NewCreditNote())));
-            documentsList = new ListView();
-            documentsList.ItemTapped += DocumentsList_ItemTapped;
-            Content = documentsList;
         }
 
-        protected override async void OnAppearing()
+        protected override Task<string[]> LoadDocuments(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                var ch = (WCF.IService1)App._client;
-                string[] documents = await Task.Factory.FromAsync(ch.BeginGetCreditNotes, ch.EndGetCreditNotes, App.companyID, null);
-                documentsList.ItemsSource = documents.Select(x => x.Replace(";", "  ")).ToList();
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
-        }
-
-        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
-        {
-            try
-            {
-                string docNumber = ((string)e.Item).Split(new[] { "  " }, StringSplitOptions.None)[0];
-                var ch = (WCF.IService1)App._client;
-                byte[] pdf = await Task.Factory.FromAsync(ch.BeginGetPDFDocument, ch.EndGetPDFDocument, docNumber, null);
-                if (pdf == null || pdf.Length == 0)
-                {
-                    await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new PDFViewer(pdf, 0, "CN", false, false, docNumber));
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return Task.Factory.FromAsync(ch.BeginGetCreditNotes, ch.EndGetCreditNotes, App.companyID, null);
         }
     }
 }

@@ -80,7 +80,7 @@ namespace MileDor.Views.SetupCompany
                 if (companyPicker.SelectedIndex < 0)
                 {
                     int id = await Task.Factory.FromAsync(ch.BeginInsertCompany(v[0], cityID, v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9], null, null), ch.EndInsertCompany);
-                    await DisplayAlert("Company Setup", "Company " + id + " added", "OK");
+                    await DisplayAlert("Company Setup", id > 0 ? "Company " + id + " added" : "Company could not be added", "OK");
                 }
                 else
                 {

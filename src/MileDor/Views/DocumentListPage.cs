@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace MileDor.Views
+{
+    /// <summary>
+    /// Lists documents (one ';'-separated line each, the document number first) each time the page appears; a row
+    /// opens the document's PDF.
+    /// </summary>
+    public abstract class DocumentListPage : ContentPage
+    {
+        readonly ListView documentsList;
+        readonly string section;
+
+        protected DocumentListPage(string title, string section)
+        {
+            Title = title;
+            this.section = section;
+            documentsList = new ListView();
+            documentsList.ItemTapped += DocumentsList_ItemTapped;
+            Content = documentsList;
+        }
+
+        protected abstract Task<string[]> LoadDocuments(WCF.IService1 ch);
+
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            try
+            {
+                string[] documents = await LoadDocuments(App._client);
+                documentsList.ItemsSource = documents.Select(x => x.Replace(";", "  ")).ToList();
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+
+        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            try
+            {
+                string docNumber = ((string)e.Item).Split(new[] { "  " }, StringSplitOptions.None)[0];
+                var ch = (WCF.IService1)App._client;
+                byte[] pdf = await Task.Factory.FromAsync(ch.BeginGetPDFDocument, ch.EndGetPDFDocument, docNumber, null);
+                if (pdf == null || pdf.Length == 0)
+                {
+                    await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
+                    return;
+                }
+                await Navigation.PushAsync(new PDFViewer(pdf, 0, section, false, false, docNumber));
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
+        }
+    }
+}
