@@ -141,14 +141,14 @@ namespace MileDor.Tests
         {
             var number = AddQuote(acceptance: true);
             var landing = _app.SignIn();
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(new NavigationPage(new QuoteApprovals())));
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuChooseQuoteApprovals")));
             var menu = _app.Page<QuoteApprovals>();
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("ClientApprovals")));
             var page = _app.Page<NewApprovals>();
             // client approvals: the quote waits for its client PO's approval
             Assert.Contains(number, Rows(page, "sfListviewPending", number).Select(r => r.DocumentNumber));
 
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(new NavigationPage(new POApprovals())));
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuPOApprovals")));
             _app.WaitFor(() => _app.Host.CurrentPage is NewApprovals orders && orders != page ? orders : null);
             Assert.Equal("Purchase Order", NewApprovals.DocType);
         }

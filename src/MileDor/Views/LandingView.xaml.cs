@@ -306,6 +306,16 @@ namespace MileDor.Views
             OverlayVisableFalse();
         }
 
+        private async void AllMenuChooseQuoteApprovals_Tapped(object sender, EventArgs e)
+        {
+            await Navigation.PushModalAsync(new NavigationPage(new QuoteApprovals()));
+        }
+
+        private async void AllMenuPOApprovals_Tapped(object sender, EventArgs e)
+        {
+            await Navigation.PushModalAsync(new NavigationPage(new POApprovals()));
+        }
+
         private async void AllMenuCustomerAcceptance_Tapped(object sender, EventArgs e)
         {
             OverlayVisableTrue();
