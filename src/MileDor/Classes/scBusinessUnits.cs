@@ -10,5 +10,12 @@ namespace MileDor.Classes
         public string primaryEmail { get; set; }
         public string companyAddress { get; set; }
         public string city { get; set; }
+
+        // A unit from a GetUserBusinessUnits row (its name and id).
+        public static scBusinessUnits FromRow(string row)
+        {
+            string[] details = row.Split(';');
+            return new scBusinessUnits { companyName = details[0], companyID = details[1] };
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -9,7 +10,7 @@ namespace MileDor.Views
     /// Lists documents (one ';'-separated line each, the document number first) each time the page appears; a row
     /// opens the document's PDF.
     /// </summary>
-    public abstract class DocumentListPage : ContentPage
+    public abstract class DocumentListPage : TappedListPage
     {
         readonly ListView documentsList;
         readonly string section;
@@ -19,44 +20,28 @@ namespace MileDor.Views
             Title = title;
             this.section = section;
             documentsList = new ListView();
-            documentsList.ItemTapped += DocumentsList_ItemTapped;
-            Content = documentsList;
+            ShowList(documentsList);
         }
 
         protected abstract Task<string[]> LoadDocuments(WCF.IService1 ch);
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                string[] documents = await LoadDocuments(App._client);
-                documentsList.ItemsSource = documents.Select(x => x.Replace(";", "  ")).ToList();
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            string[] documents = await LoadDocuments(ch);
+            return documents.Select(x => x.Replace(";", "  ")).ToList();
         }
 
-        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
+            string docNumber = ((string)item).Split(new[] { "  " }, StringSplitOptions.None)[0];
+            var ch = (WCF.IService1)App._client;
+            byte[] pdf = await Task.Factory.FromAsync(ch.BeginGetPDFDocument, ch.EndGetPDFDocument, docNumber, null);
+            if (pdf == null || pdf.Length == 0)
             {
-                string docNumber = ((string)e.Item).Split(new[] { "  " }, StringSplitOptions.None)[0];
-                var ch = (WCF.IService1)App._client;
-                byte[] pdf = await Task.Factory.FromAsync(ch.BeginGetPDFDocument, ch.EndGetPDFDocument, docNumber, null);
-                if (pdf == null || pdf.Length == 0)
-                {
-                    await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new PDFViewer(pdf, 0, section, false, false, docNumber));
+                await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
+                return;
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            await Navigation.PushAsync(new PDFViewer(pdf, 0, section, false, false, docNumber));
         }
     }
 }

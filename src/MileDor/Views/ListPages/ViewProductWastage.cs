@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.Threading.Tasks;
 using MileDor.Services;
 using MileDor.Views.Administration;
@@ -10,7 +10,7 @@ namespace MileDor.Views.ListPages
     /// Lists the product wastage documents of the company; "New" opens the product wastage page and a row shows the
     /// document's photo.
     /// </summary>
-    public class ViewProductWastage : ContentPage
+    public class ViewProductWastage : TappedListPage
     {
         ListView documentsList;
 
@@ -21,41 +21,24 @@ namespace MileDor.Views.ListPages
             documentsList = new ListView { ItemTemplate = new DataTemplate(typeof(TextCell)) };
             documentsList.ItemTemplate.SetBinding(TextCell.TextProperty, "DocumentNumber");
             documentsList.ItemTemplate.SetBinding(TextCell.DetailProperty, "DocumentDate");
-            documentsList.ItemTapped += DocumentsList_ItemTapped;
-            Content = documentsList;
+            ShowList(documentsList);
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                var ch = (WCF.IService1)App._client;
-                documentsList.ItemsSource = await Task.Factory.FromAsync(ch.BeginProductWastageListview, ch.EndProductWastageListview, App.companyID, null);
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return await Task.Factory.FromAsync(ch.BeginProductWastageListview, ch.EndProductWastageListview, App.companyID, null);
         }
 
-        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
+            WcfService2.Service1DocumentProductWastage document = (WcfService2.Service1DocumentProductWastage)item;
+            byte[] image = await ServiceTasks.GetImageProductWastageAsync(document.DocumentID);
+            if (image == null || image.Length == 0)
             {
-                WcfService2.Service1DocumentProductWastage document = (WcfService2.Service1DocumentProductWastage)e.Item;
-                byte[] image = await ServiceTasks.GetImageProductWastageAsync(document.DocumentID);
-                if (image == null || image.Length == 0)
-                {
-                    await DisplayAlert("No Document", "There is no photo for " + document.DocumentNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new ImageViewer(image));
+                await DisplayAlert("No Document", "There is no photo for " + document.DocumentNumber, "OK");
+                return;
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            await Navigation.PushAsync(new ImageViewer(image));
         }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.Threading.Tasks;
 using MileDor.Views.Administration;
 using Xamarin.Forms;
@@ -9,7 +9,7 @@ namespace MileDor.Views.ListPages
     /// Lists the stock wastage documents of the company; "New" opens the stock wastage page and a row shows the
     /// document's photo.
     /// </summary>
-    public class ViewStockWastage : ContentPage
+    public class ViewStockWastage : TappedListPage
     {
         ListView documentsList;
 
@@ -20,55 +20,38 @@ namespace MileDor.Views.ListPages
             documentsList = new ListView { ItemTemplate = new DataTemplate(typeof(TextCell)) };
             documentsList.ItemTemplate.SetBinding(TextCell.TextProperty, "DocumentNumber");
             documentsList.ItemTemplate.SetBinding(TextCell.DetailProperty, "DocumentDate");
-            documentsList.ItemTapped += DocumentsList_ItemTapped;
-            Content = documentsList;
+            ShowList(documentsList);
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
+            WcfService2.Service1DocumentProductWastage[] documents = await Task.Factory.FromAsync(ch.BeginStockWastageListview, ch.EndStockWastageListview, App.companyID, null);
+            NewStockWastage.viewModelSW.Clear();
+            foreach (WcfService2.Service1DocumentProductWastage document in documents)
             {
-                var ch = (WCF.IService1)App._client;
-                WcfService2.Service1DocumentProductWastage[] documents = await Task.Factory.FromAsync(ch.BeginStockWastageListview, ch.EndStockWastageListview, App.companyID, null);
-                NewStockWastage.viewModelSW.Clear();
-                foreach (WcfService2.Service1DocumentProductWastage document in documents)
+                NewStockWastage.viewModelSW.Add(new NewStockWastage.SWDocumentInfo
                 {
-                    NewStockWastage.viewModelSW.Add(new NewStockWastage.SWDocumentInfo
-                    {
-                        DocumentNumber = document.DocumentNumber,
-                        DocumentDate = document.DocumentDate.ToString("yyyy/MM/dd"),
-                        DocumentCreatedBy = document.DocumentCreatedBy,
-                        name = document.name,
-                        stockNum = document.DocumentID
-                    });
-                }
-                documentsList.ItemsSource = new NewStockWastage.SWListInfoRepository().SWInfoCollection;
+                    DocumentNumber = document.DocumentNumber,
+                    DocumentDate = document.DocumentDate.ToString("yyyy/MM/dd"),
+                    DocumentCreatedBy = document.DocumentCreatedBy,
+                    name = document.name,
+                    stockNum = document.DocumentID
+                });
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return new NewStockWastage.SWListInfoRepository().SWInfoCollection;
         }
 
-        private async void DocumentsList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
+            NewStockWastage.SWDocumentInfo document = (NewStockWastage.SWDocumentInfo)item;
+            var ch = (WCF.IService1)App._client;
+            byte[] image = await Task.Factory.FromAsync(ch.BeginGetImageWastage, ch.EndGetImageWastage, document.stockNum, null);
+            if (image == null || image.Length == 0)
             {
-                NewStockWastage.SWDocumentInfo document = (NewStockWastage.SWDocumentInfo)e.Item;
-                var ch = (WCF.IService1)App._client;
-                byte[] image = await Task.Factory.FromAsync(ch.BeginGetImageWastage, ch.EndGetImageWastage, document.stockNum, null);
-                if (image == null || image.Length == 0)
-                {
-                    await DisplayAlert("No Document", "There is no photo for " + document.DocumentNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new ImageViewer(image));
+                await DisplayAlert("No Document", "There is no photo for " + document.DocumentNumber, "OK");
+                return;
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            await Navigation.PushAsync(new ImageViewer(image));
         }
     }
 }

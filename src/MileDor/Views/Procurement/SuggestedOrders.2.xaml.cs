@@ -70,11 +70,7 @@ namespace MileDor.Views.Procurement
             try
             {
                 OverlayVisableTrue();
-                foreach (string unit in await ServiceTasks.GetUserBusinessUnitsAsync(App.userID))
-                {
-                    string[] details = unit.Split(';');
-                    businessUnits.Add(new scBusinessUnits { companyName = details[0], companyID = details[1] });
-                }
+                businessUnits.AddRange((await ServiceTasks.GetUserBusinessUnitsAsync(App.userID)).Select(scBusinessUnits.FromRow));
                 sfBusinessUnits.ItemsSource = businessUnits.Select(x => x.companyName).ToList();
                 taxPercent = await ServiceTasks.GetTaxForRegionAsync(App.companyID) / 100;
                 OverlayVisableFalse();

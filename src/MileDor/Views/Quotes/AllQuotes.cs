@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
 using WcfService2;
@@ -9,60 +9,30 @@ namespace MileDor.Views.Quotes
     /// <summary>
     /// Lists the quotes (WCFGetAllQuotes); "New" opens a new quote and a tapped quote opens its PDF.
     /// </summary>
-    public class AllQuotes : ContentPage
+    public class AllQuotes : QuoteListPage
     {
-        ListView quotesList;
-
-        public AllQuotes()
+        public AllQuotes() : base("Quotes")
         {
-            Title = "Quotes";
             ToolbarItems.Add(new ToolbarItem("New", null, async () => await Navigation.PushModalAsync(new NavigationPage(new NewQuote()))));
-            quotesList = new ListView
-            {
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    var cell = new TextCell();
-                    cell.SetBinding(TextCell.TextProperty, "QuoteNumber");
-                    cell.SetBinding(TextCell.DetailProperty, "Client");
-                    return cell;
-                })
-            };
-            quotesList.ItemTapped += QuotesList_ItemTapped;
-            Content = quotesList;
+            ShowList(quotesList);
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                var ch = (WCF.IService1)App._client;
-                quotesList.ItemsSource = await Task.Factory.FromAsync(ch.BeginWCFGetAllQuotes, ch.EndWCFGetAllQuotes, null);
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return await Task.Factory.FromAsync(ch.BeginWCFGetAllQuotes, ch.EndWCFGetAllQuotes, null);
         }
 
-        private async void QuotesList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
+            string docNumber = ((Service1AllQuotes)item).QuoteNumber;
+            var ch = (WCF.IService1)App._client;
+            byte[] pdf = (await Task.Factory.FromAsync(ch.BeginGetQuotePdfDocument, ch.EndGetQuotePdfDocument, docNumber, null))?.FirstOrDefault();
+            if (pdf == null || pdf.Length == 0)
             {
-                string docNumber = ((Service1AllQuotes)e.Item).QuoteNumber;
-                var ch = (WCF.IService1)App._client;
-                byte[] pdf = (await Task.Factory.FromAsync(ch.BeginGetQuotePdfDocument, ch.EndGetQuotePdfDocument, docNumber, null))?.FirstOrDefault();
-                if (pdf == null || pdf.Length == 0)
-                {
-                    await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new PDFViewer(pdf, 0, "Quote", false, false, docNumber));
+                await DisplayAlert("No Document", "There is no PDF for " + docNumber, "OK");
+                return;
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            await Navigation.PushAsync(new PDFViewer(pdf, 0, "Quote", false, false, docNumber));
         }
     }
 }

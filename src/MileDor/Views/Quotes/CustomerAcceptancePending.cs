@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.IO;
 using System.Threading.Tasks;
 using Plugin.FilePicker;
@@ -13,83 +13,49 @@ namespace MileDor.Views.Quotes
     /// the customer's purchase order (the number typed above the list and a picked PDF) against the quote
     /// (SaveClientPO).
     /// </summary>
-    public class CustomerAcceptancePending : ContentPage
+    public class CustomerAcceptancePending : QuoteListPage
     {
-        ListView quotesList;
         Entry poNumberEntry;
 
-        public CustomerAcceptancePending()
+        public CustomerAcceptancePending() : base("New Customer Acceptance")
         {
-            Title = "New Customer Acceptance";
-            quotesList = new ListView
-            {
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    var cell = new TextCell();
-                    cell.SetBinding(TextCell.TextProperty, "QuoteNumber");
-                    cell.SetBinding(TextCell.DetailProperty, "Client");
-                    return cell;
-                })
-            };
-            quotesList.ItemTapped += QuotesList_ItemTapped;
             poNumberEntry = new Entry { Placeholder = "Customer PO number" };
-            Content = new StackLayout { Padding = 10, Children = { poNumberEntry, quotesList } };
+            ShowList(quotesList, new StackLayout { Padding = 10, Children = { poNumberEntry, quotesList } });
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            await LoadPending();
+            return await Task.Factory.FromAsync(ch.BeginGetAllCustPendingQuotes, ch.EndGetAllCustPendingQuotes, null);
         }
 
-        async Task LoadPending()
+        protected override async Task OpenItem(object item)
         {
-            try
+            var quote = (Service1CustAcceptPendingClass)item;
+            string poNumber = poNumberEntry.Text;
+            if (string.IsNullOrWhiteSpace(poNumber))
             {
-                var ch = (WCF.IService1)App._client;
-                quotesList.ItemsSource = await Task.Factory.FromAsync(ch.BeginGetAllCustPendingQuotes, ch.EndGetAllCustPendingQuotes, null);
+                await DisplayAlert("Customer Acceptance", "Please enter the customer PO number for " + quote.QuoteNumber, "OK");
+                return;
             }
-            catch (Exception ex)
+            FileData document = await CrossFilePicker.Current.PickFile();
+            if (document == null)
+                return;
+            if (!document.FileName.Contains(".pdf"))
             {
-                await App.exReport.GenerateReport(this, ex);
+                await DisplayAlert("Attention", "Please select a pdf", "OK");
+                return;
             }
-        }
+            using (var ms = new MemoryStream())
+            {
+                document.GetStream().CopyTo(ms);
+                quote.PODocument = ms.ToArray();
+            }
+            quote.PONumber = poNumber;
 
-        private async void QuotesList_ItemTapped(object sender, ItemTappedEventArgs e)
-        {
-            try
-            {
-                var quote = (Service1CustAcceptPendingClass)e.Item;
-                string poNumber = poNumberEntry.Text;
-                if (string.IsNullOrWhiteSpace(poNumber))
-                {
-                    await DisplayAlert("Customer Acceptance", "Please enter the customer PO number for " + quote.QuoteNumber, "OK");
-                    return;
-                }
-                FileData document = await CrossFilePicker.Current.PickFile();
-                if (document == null)
-                    return;
-                if (!document.FileName.Contains(".pdf"))
-                {
-                    await DisplayAlert("Attention", "Please select a pdf", "OK");
-                    return;
-                }
-                using (var ms = new MemoryStream())
-                {
-                    document.GetStream().CopyTo(ms);
-                    quote.PODocument = ms.ToArray();
-                }
-                quote.PONumber = poNumber;
-
-                var ch = (WCF.IService1)App._client;
-                bool saved = await Task.Factory.FromAsync(ch.BeginSaveClientPO, ch.EndSaveClientPO, new[] { quote }, null);
-                await DisplayAlert("Customer Acceptance", saved ? quote.QuoteNumber + " accepted with PO " + poNumber : "The customer PO was not saved", "OK");
-                await LoadPending();
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            var ch = (WCF.IService1)App._client;
+            bool saved = await Task.Factory.FromAsync(ch.BeginSaveClientPO, ch.EndSaveClientPO, new[] { quote }, null);
+            await DisplayAlert("Customer Acceptance", saved ? quote.QuoteNumber + " accepted with PO " + poNumber : "The customer PO was not saved", "OK");
+            await LoadList();
         }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.Threading.Tasks;
 using WcfService2;
 using Xamarin.Forms;
@@ -9,54 +9,24 @@ namespace MileDor.Views.Quotes
     /// Lists the quotes that can be recalled (WCFGetRecallQuotes); a tapped quote is recalled
     /// (RecallSelectedQuote) and opened in the quote page.
     /// </summary>
-    public class QuoteRecall : ContentPage
+    public class QuoteRecall : QuoteListPage
     {
-        ListView quotesList;
-
-        public QuoteRecall()
+        public QuoteRecall() : base("Recall Quotes")
         {
-            Title = "Recall Quotes";
-            quotesList = new ListView
-            {
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    var cell = new TextCell();
-                    cell.SetBinding(TextCell.TextProperty, "QuoteNumber");
-                    cell.SetBinding(TextCell.DetailProperty, "Client");
-                    return cell;
-                })
-            };
-            quotesList.ItemTapped += QuotesList_ItemTapped;
-            Content = quotesList;
+            ShowList(quotesList);
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
             // Back from a recalled quote: the flag is only for the PDF viewer that recalls from an approval.
             NewQuote.recalled = false;
-            try
-            {
-                var ch = (WCF.IService1)App._client;
-                quotesList.ItemsSource = await Task.Factory.FromAsync(ch.BeginWCFGetRecallQuotes, ch.EndWCFGetRecallQuotes, null);
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return await Task.Factory.FromAsync(ch.BeginWCFGetRecallQuotes, ch.EndWCFGetRecallQuotes, null);
         }
 
-        private async void QuotesList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
-            {
-                Service1QuotesOBJClient quote = await ServiceTasks.RecallSelectedQuoteAsync(((Service1AllQuotes)e.Item).QuoteNumber);
-                await Navigation.PushModalAsync(new NavigationPage(new NewQuote(quote, true)));
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            Service1QuotesOBJClient quote = await ServiceTasks.RecallSelectedQuoteAsync(((Service1AllQuotes)item).QuoteNumber);
+            await Navigation.PushModalAsync(new NavigationPage(new NewQuote(quote, true)));
         }
     }
 }

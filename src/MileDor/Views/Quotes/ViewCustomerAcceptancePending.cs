@@ -1,4 +1,4 @@
-using System;
+using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
 using WcfService2;
@@ -10,59 +10,29 @@ namespace MileDor.Views.Quotes
     /// Lists the quotes pending customer acceptance (GetAllCustPendingQuotes); a tapped quote opens the
     /// customer PO recorded against it (GetAllPreviousCAP); "New" records a customer's acceptance.
     /// </summary>
-    public class ViewCustomerAcceptancePending : ContentPage
+    public class ViewCustomerAcceptancePending : QuoteListPage
     {
-        ListView quotesList;
-
-        public ViewCustomerAcceptancePending()
+        public ViewCustomerAcceptancePending() : base("Customer Acceptance Pending")
         {
-            Title = "Customer Acceptance Pending";
             ToolbarItems.Add(new ToolbarItem("New", null, async () => await Navigation.PushAsync(new CustomerAcceptancePending())));
-            quotesList = new ListView
-            {
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    var cell = new TextCell();
-                    cell.SetBinding(TextCell.TextProperty, "QuoteNumber");
-                    cell.SetBinding(TextCell.DetailProperty, "Client");
-                    return cell;
-                })
-            };
-            quotesList.ItemTapped += QuotesList_ItemTapped;
-            Content = quotesList;
+            ShowList(quotesList);
         }
 
-        protected override async void OnAppearing()
+        protected override async Task<IEnumerable> LoadItems(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                var ch = (WCF.IService1)App._client;
-                quotesList.ItemsSource = await Task.Factory.FromAsync(ch.BeginGetAllCustPendingQuotes, ch.EndGetAllCustPendingQuotes, null);
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return await Task.Factory.FromAsync(ch.BeginGetAllCustPendingQuotes, ch.EndGetAllCustPendingQuotes, null);
         }
 
-        private async void QuotesList_ItemTapped(object sender, ItemTappedEventArgs e)
+        protected override async Task OpenItem(object item)
         {
-            try
+            var quote = (Service1CustAcceptPendingClass)item;
+            var cap = (await ServiceTasks.GetAllPreviousCAP(quote.QuoteNumber)).LastOrDefault(x => x.PODocument != null && x.PODocument.Length > 0);
+            if (cap == null)
             {
-                var quote = (Service1CustAcceptPendingClass)e.Item;
-                var cap = (await ServiceTasks.GetAllPreviousCAP(quote.QuoteNumber)).LastOrDefault(x => x.PODocument != null && x.PODocument.Length > 0);
-                if (cap == null)
-                {
-                    await DisplayAlert("No Document", "No customer PO has been recorded for " + quote.QuoteNumber, "OK");
-                    return;
-                }
-                await Navigation.PushAsync(new PDFViewer(cap.PODocument, cap.DocumentID, "ClientPO", false, false, quote.QuoteNumber));
+                await DisplayAlert("No Document", "No customer PO has been recorded for " + quote.QuoteNumber, "OK");
+                return;
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            await Navigation.PushAsync(new PDFViewer(cap.PODocument, cap.DocumentID, "ClientPO", false, false, quote.QuoteNumber));
         }
     }
 }

@@ -39,11 +39,7 @@ namespace MileDor.Views.Administration.PrepList
             try
             {
                 OverlayVisableTrue();
-                foreach (string unit in await ServiceTasks.GetUserBusinessUnitsAsync(App.userID))
-                {
-                    string[] details = unit.Split(';');
-                    businessUnits.Add(new scBusinessUnits { companyName = details[0], companyID = details[1] });
-                }
+                businessUnits.AddRange((await ServiceTasks.GetUserBusinessUnitsAsync(App.userID)).Select(scBusinessUnits.FromRow));
                 pckBusinessUnits.ItemsSource = businessUnits.Select(x => x.companyName).ToList();
                 OverlayVisableFalse();
             }

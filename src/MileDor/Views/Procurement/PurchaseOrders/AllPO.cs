@@ -8,11 +8,9 @@ namespace MileDor.Views.Procurement.PurchaseOrders
     /// The company's purchase orders (GetAllPurchaseOrder). "New" opens the purchase order page (a new
     /// order, or at once the new order's form when the dashboard asked for one), a tapped order opens its PDF.
     /// </summary>
-    public class AllPO : ContentPage
+    public class AllPO : OverlayListPage
     {
         private ListView lstPurchaseOrders;
-        private StackLayout aiLayout;
-        private ActivityIndicator activity;
 
         public AllPO()
         {
@@ -30,58 +28,17 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                 })
             };
             lstPurchaseOrders.ItemTapped += lstPurchaseOrders_ItemTapped;
-            AbsoluteLayout.SetLayoutBounds(lstPurchaseOrders, new Rectangle(0, 0, 1, 1));
-            AbsoluteLayout.SetLayoutFlags(lstPurchaseOrders, AbsoluteLayoutFlags.All);
-
-            activity = new ActivityIndicator { Color = Color.Blue, VerticalOptions = LayoutOptions.CenterAndExpand, HorizontalOptions = LayoutOptions.CenterAndExpand };
-            aiLayout = new StackLayout { IsVisible = false, BackgroundColor = Color.Gray, Opacity = 0.5 };
-            aiLayout.Children.Add(activity);
-            AbsoluteLayout.SetLayoutBounds(aiLayout, new Rectangle(0, 0, 1, 1));
-            AbsoluteLayout.SetLayoutFlags(aiLayout, AbsoluteLayoutFlags.All);
-
-            var mainLayout = new AbsoluteLayout { BackgroundColor = Color.White };
-            mainLayout.Children.Add(lstPurchaseOrders);
-            mainLayout.Children.Add(aiLayout);
-            Content = mainLayout;
+            ShowList(lstPurchaseOrders);
 
             OverlayVisableTrue();
             App._client.GetAllPurchaseOrderCompleted += _client_GetAllPurchaseOrderCompleted;
             App._client.GetAllPurchaseOrderAsync(App.companyID);
         }
 
-        public void OverlayVisableTrue()
-        {
-            activity.IsRunning = true;
-            aiLayout.IsVisible = true;
-        }
-
-        public void OverlayVisableFalse()
-        {
-            aiLayout.IsVisible = false;
-            activity.IsRunning = false;
-        }
-
         private void _client_GetAllPurchaseOrderCompleted(object sender, GetAllPurchaseOrderCompletedEventArgs e)
         {
             App._client.GetAllPurchaseOrderCompleted -= _client_GetAllPurchaseOrderCompleted;
-            Device.BeginInvokeOnMainThread(async () =>
-            {
-                try
-                {
-                    if (e.Error != null)
-                        await App.exReport.GenerateReport(this, e.Error);
-                    else if (!e.Cancelled)
-                        lstPurchaseOrders.ItemsSource = e.Result;
-                }
-                catch (Exception ex)
-                {
-                    await App.exReport.GenerateReport(this, ex);
-                }
-                finally
-                {
-                    OverlayVisableFalse();
-                }
-            });
+            ShowLoaded(e, () => lstPurchaseOrders.ItemsSource = e.Result);
         }
 
         private async void NewPO_Clicked()

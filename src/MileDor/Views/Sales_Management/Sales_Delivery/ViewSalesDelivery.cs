@@ -1,6 +1,5 @@
 using MileDor.Views.CustomControls;
 using System;
-using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using WcfService2;
 using Xamarin.Forms;
@@ -8,10 +7,9 @@ using Xamarin.Forms;
 namespace MileDor.Views.Sales_Management.Sales_Delivery
 {
     // Lists the user's sales deliveries; "New" opens SalesDelivery.
-    public class ViewSalesDelivery : ContentPage
+    public class ViewSalesDelivery : SalesListPage
     {
         private readonly CustomListView collectionListSalesDelivery;
-        private readonly Label EmptyLabel;
 
         public ViewSalesDelivery()
         {
@@ -20,25 +18,13 @@ namespace MileDor.Views.Sales_Management.Sales_Delivery
             newItem.Clicked += New_Clicked;
             ToolbarItems.Add(newItem);
 
-            EmptyLabel = new Label { Text = "There is nothing here yet!", IsVisible = false, HorizontalOptions = LayoutOptions.Center };
-            collectionListSalesDelivery = new CustomListView { SearchBarVisible = true };
+            collectionListSalesDelivery = NewSalesList();
             Content = new StackLayout { Children = { EmptyLabel, collectionListSalesDelivery } };
         }
 
-        protected override async void OnAppearing()
+        protected override Task<Service1ViewSalesmanagement[]> LoadSales(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                WCF.IService1 ch = App._client;
-                Service1ViewSalesmanagement[] deliveries = await Task.Factory.FromAsync(ch.BeginViewSalesDelivery, ch.EndViewSalesDelivery, App.userID, null);
-                collectionListSalesDelivery.ItemsSource = new ObservableCollection<Service1ViewSalesmanagement>(deliveries ?? new Service1ViewSalesmanagement[0]);
-                EmptyLabel.IsVisible = collectionListSalesDelivery.ItemsSource.Count == 0;
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return Task.Factory.FromAsync(ch.BeginViewSalesDelivery, ch.EndViewSalesDelivery, App.userID, null);
         }
 
         private async void New_Clicked(object sender, EventArgs e)

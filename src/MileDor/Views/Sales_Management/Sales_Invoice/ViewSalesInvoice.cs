@@ -1,6 +1,5 @@
 using MileDor.Views.CustomControls;
 using System;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using WcfService2;
@@ -9,10 +8,9 @@ using Xamarin.Forms;
 namespace MileDor.Views.Sales_Management.Sales_Invoice
 {
     // Lists the user's sales invoices; "New" opens SalesInvoice, a row opens the invoice's PDF.
-    public class ViewSalesInvoice : ContentPage
+    public class ViewSalesInvoice : SalesListPage
     {
         private readonly CustomListView collectionListSalesInvoice;
-        private readonly Label EmptyLabel;
 
         public ViewSalesInvoice()
         {
@@ -21,26 +19,14 @@ namespace MileDor.Views.Sales_Management.Sales_Invoice
             newItem.Clicked += New_Clicked;
             ToolbarItems.Add(newItem);
 
-            EmptyLabel = new Label { Text = "There is nothing here yet!", IsVisible = false, HorizontalOptions = LayoutOptions.Center };
-            collectionListSalesInvoice = new CustomListView { SearchBarVisible = true };
+            collectionListSalesInvoice = NewSalesList();
             collectionListSalesInvoice.Tapped += sfListview_SelectionChanged;
             Content = new StackLayout { Children = { EmptyLabel, collectionListSalesInvoice } };
         }
 
-        protected override async void OnAppearing()
+        protected override Task<Service1ViewSalesmanagement[]> LoadSales(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                WCF.IService1 ch = App._client;
-                Service1ViewSalesmanagement[] invoices = await Task.Factory.FromAsync(ch.BeginViewSalesInvoice, ch.EndViewSalesInvoice, App.userID, null);
-                collectionListSalesInvoice.ItemsSource = new ObservableCollection<Service1ViewSalesmanagement>(invoices ?? new Service1ViewSalesmanagement[0]);
-                EmptyLabel.IsVisible = collectionListSalesInvoice.ItemsSource.Count == 0;
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return Task.Factory.FromAsync(ch.BeginViewSalesInvoice, ch.EndViewSalesInvoice, App.userID, null);
         }
 
         private async void New_Clicked(object sender, EventArgs e)

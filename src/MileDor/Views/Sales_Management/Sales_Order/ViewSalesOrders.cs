@@ -1,6 +1,5 @@
 using MileDor.Views.CustomControls;
 using System;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using WcfService2;
@@ -9,10 +8,9 @@ using Xamarin.Forms;
 namespace MileDor.Views.Sales_Management.Sales_Order
 {
     // Lists the user's sales orders; a row shows that order's items.
-    public class ViewSalesOrders : ContentPage
+    public class ViewSalesOrders : SalesListPage
     {
         private readonly CustomListView collectionListSalesOrders;
-        private readonly Label EmptyLabel;
         private readonly Label OrderLabel;
         private readonly ListView OrderItems;
         private readonly Button BackToList;
@@ -20,8 +18,7 @@ namespace MileDor.Views.Sales_Management.Sales_Order
         public ViewSalesOrders()
         {
             Title = "Sales Orders";
-            EmptyLabel = new Label { Text = "There is nothing here yet!", IsVisible = false, HorizontalOptions = LayoutOptions.Center };
-            collectionListSalesOrders = new CustomListView { SearchBarVisible = true };
+            collectionListSalesOrders = NewSalesList();
             collectionListSalesOrders.Tapped += sfListview_SelectionChanged;
 
             OrderLabel = new Label { IsVisible = false, FontAttributes = FontAttributes.Bold };
@@ -35,20 +32,9 @@ namespace MileDor.Views.Sales_Management.Sales_Order
             Content = new StackLayout { Children = { EmptyLabel, collectionListSalesOrders, OrderLabel, OrderItems, BackToList } };
         }
 
-        protected override async void OnAppearing()
+        protected override Task<Service1ViewSalesmanagement[]> LoadSales(WCF.IService1 ch)
         {
-            base.OnAppearing();
-            try
-            {
-                WCF.IService1 ch = App._client;
-                Service1ViewSalesmanagement[] orders = await Task.Factory.FromAsync(ch.BeginViewSalesOrders, ch.EndViewSalesOrders, App.userID, null);
-                collectionListSalesOrders.ItemsSource = new ObservableCollection<Service1ViewSalesmanagement>(orders ?? new Service1ViewSalesmanagement[0]);
-                EmptyLabel.IsVisible = collectionListSalesOrders.ItemsSource.Count == 0;
-            }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            return Task.Factory.FromAsync(ch.BeginViewSalesOrders, ch.EndViewSalesOrders, App.userID, null);
         }
 
         private async void sfListview_SelectionChanged(object sender, SelectionChangedEventArgs e)
