@@ -143,7 +143,9 @@ namespace MileDor.Tests
         public void TheCustomersPurchaseOrderIsRecordedAgainstAnApprovedQuote()
         {
             var quote = AddQuote("Approved");
-            var view = OpenFromMenu<ViewCustomerAcceptancePending>("AllMenuCustomerAcceptance");
+            var menu = OpenFromMenu<MenuCustomerAcceptancePending>("AllMenuCustomerAcceptanceMenu");
+            _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("ViewCustomerAcceptancePending")));
+            var view = _app.Page<ViewCustomerAcceptancePending>();
             _app.WaitFor(() => Rows<Service1CustAcceptPendingClass>(view).FirstOrDefault(q => q.QuoteNumber == quote.Number));
             _app.Toolbar(view, "New");
             var page = _app.Page<CustomerAcceptancePending>();

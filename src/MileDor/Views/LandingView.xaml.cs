@@ -311,6 +311,11 @@ namespace MileDor.Views
             await Navigation.PushModalAsync(new NavigationPage(new QuoteApprovals()));
         }
 
+        private async void AllMenuCustomerAcceptanceMenu_Tapped(object sender, EventArgs e)
+        {
+            await Navigation.PushModalAsync(new NavigationPage(new MenuCustomerAcceptancePending()));
+        }
+
         private async void AllMenuPOApprovals_Tapped(object sender, EventArgs e)
         {
             await Navigation.PushModalAsync(new NavigationPage(new POApprovals()));
