@@ -125,6 +125,9 @@ namespace FormsHost
                 };
                 app.ModalPushed += (s, e) => Shown();
                 app.ModalPopped += (s, e) => Shown();
+                // a page pushed or popped inside a navigation page, or a new detail page, is shown once the change is done
+                app.DescendantAdded += (s, e) => { if (e.Element is Page) Post(Shown); };
+                app.DescendantRemoved += (s, e) => { if (e.Element is Page) Post(Shown); };
                 Shown();
                 return app;
             });
