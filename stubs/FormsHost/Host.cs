@@ -37,6 +37,15 @@ namespace FormsHost
         /// <summary>Answers an action sheet (title, buttons); null: the first button.</summary>
         public Func<string, string[], string> ActionSheetAnswer;
 
+        /// <summary>Prompts and action sheets stay open until Answer (a person choosing); otherwise a prompt takes its
+        /// initial value and an action sheet ActionSheetAnswer.</summary>
+        public bool AnswerByHand;
+
+        Action<string> _pendingAnswer;
+
+        /// <summary>The prompt or action sheet that waits for Answer, if one does.</summary>
+        public string Pending { get; private set; }
+
         public Action<string> Output = Console.WriteLine;
 
         Host()
@@ -90,14 +99,42 @@ namespace FormsHost
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet", (page, args) =>
             {
                 var buttons = (args.Buttons ?? Enumerable.Empty<string>()).ToArray();
-                Show("action sheet " + args.Title + ": " + string.Join(" | ", buttons));
-                args.SetResult(ActionSheetAnswer?.Invoke(args.Title, buttons) ?? buttons.FirstOrDefault() ?? args.Cancel);
+                var choices = buttons.Concat(new[] { args.Cancel, args.Destruction }.Where(b => b != null)).ToArray();
+                Show("action sheet " + args.Title + ": " + string.Join(" | ", choices));
+                if (AnswerByHand)
+                    Hold(answer =>
+                    {
+                        if (answer != null && !choices.Contains(answer))
+                            throw new ArgumentException("answer one of: " + string.Join(" | ", choices));
+                        args.SetResult(answer ?? args.Cancel);
+                    });
+                else
+                    args.SetResult(ActionSheetAnswer?.Invoke(args.Title, buttons) ?? buttons.FirstOrDefault() ?? args.Cancel);
             });
             MessagingCenter.Subscribe<Page, PromptArguments>(this, "Xamarin.SendPrompt", (page, args) =>
             {
-                Show("prompt " + args.Title + ": " + args.Message);
-                args.SetResult(args.InitialValue);
+                Show("prompt " + args.Title + ": " + args.Message + (args.InitialValue == null ? "" : " [" + args.InitialValue + "]"));
+                if (AnswerByHand)
+                    Hold(args.SetResult);
+                else
+                    args.SetResult(args.InitialValue);
             });
+            DependencyService.RegisterSingleton<MileDor.Classes.IPrintService>(new PrintService(this));
+        }
+
+        void Hold(Action<string> answer)
+        {
+            _pendingAnswer = answer;
+            lock (Log) Pending = Log.Last();
+        }
+
+        /// <summary>Answers the prompt or action sheet shown (null: its cancel button).</summary>
+        public void Answer(string text)
+        {
+            var answer = _pendingAnswer ?? throw new InvalidOperationException("no prompt or action sheet is shown");
+            answer(text);
+            _pendingAnswer = null;
+            Pending = null;
         }
 
         internal void Show(string line)
@@ -136,7 +173,7 @@ namespace FormsHost
         string _lastShown;
         Page _appeared;
 
-        void Shown()
+        internal void Shown()
         {
             var page = CurrentPage;
             if (page == null)
@@ -146,41 +183,42 @@ namespace FormsHost
                 if (e is Page p)
                     p.IsPlatformEnabled = true;
             page.Layout(new Rectangle(0, 0, ScreenWidth, ScreenHeight));
-            // a platform tells a page when it comes into view and when another one covers it
-            if (page != _appeared)
+            // a platform tells a page when it comes into view and when another one covers it; an open menu covers none
+            var content = PageInView(false);
+            if (content != _appeared)
             {
                 _appeared?.SendDisappearing();
-                _appeared = page;
-                page.SendAppearing();
+                _appeared = content;
+                content.SendAppearing();
             }
-            var name = page.GetType().FullName;
+            var name = page.GetType().FullName + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"");
             if (name != _lastShown)
                 Show("page " + name);
             _lastShown = name;
         }
 
-        /// <summary>The page a person sees: the top modal page, else the main page, through navigation and master/detail.</summary>
-        public Page CurrentPage
+        /// <summary>The page a person sees: the top modal page, else the main page, through navigation and
+        /// master/detail (its menu while that is open).</summary>
+        public Page CurrentPage => PageInView(true);
+
+        Page PageInView(bool menu)
         {
-            get
+            var app = Application.Current;
+            if (app?.MainPage == null)
+                return null;
+            var page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
+            while (true)
             {
-                var app = Application.Current;
-                if (app?.MainPage == null)
-                    return null;
-                var page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
-                while (true)
-                {
-                    if (page is NavigationPage nav && nav.CurrentPage != null)
-                        page = nav.CurrentPage;
-                    else if (page is FlyoutPage flyout && flyout.Detail != null)
-                        page = flyout.Detail;
-                    else if (page is MasterDetailPage md && md.Detail != null)
-                        page = md.Detail;
-                    else if (page is TabbedPage tabs && tabs.CurrentPage != null)
-                        page = tabs.CurrentPage;
-                    else
-                        return page;
-                }
+                if (page is NavigationPage nav && nav.CurrentPage != null)
+                    page = nav.CurrentPage;
+                else if (page is FlyoutPage flyout && flyout.Detail != null)
+                    page = menu && flyout.IsPresented ? flyout.Flyout : flyout.Detail;
+                else if (page is MasterDetailPage md && md.Detail != null)
+                    page = menu && md.IsPresented ? md.Master : md.Detail;
+                else if (page is TabbedPage tabs && tabs.CurrentPage != null)
+                    page = tabs.CurrentPage;
+                else
+                    return page;
             }
         }
 
@@ -284,6 +322,25 @@ namespace FormsHost
         sealed class SystemResources : ISystemResourcesProvider
         {
             public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        /// <summary>The platform's printing: the document goes to a file in ~/Printed, and the host says where.</summary>
+        sealed class PrintService : MileDor.Classes.IPrintService
+        {
+            readonly Host _host;
+            public PrintService(Host host) { _host = host; }
+
+            public void Print(Stream inputStream, string fileName)
+            {
+                var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Printed");
+                Directory.CreateDirectory(folder);
+                var file = Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".pdf");
+                if (inputStream.CanSeek)
+                    inputStream.Position = 0;
+                using (var output = File.Create(file))
+                    inputStream.CopyTo(output);
+                _host.Show("print " + fileName + ": " + file);
+            }
         }
 
         /// <summary>Application.Properties kept in memory for the life of the process.</summary>

@@ -1,8 +1,13 @@
 // Stand-in for Syncfusion (outside code, not available here): only the members MileDor uses.
 using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using Syncfusion.Data;
 using Xamarin.Forms;
+
+// the host stand-in draws the cells, as a platform renderer does
+[assembly: InternalsVisibleTo("FormsHost")]
 
 namespace Syncfusion.SfDataGrid.XForms
 {
@@ -145,9 +150,29 @@ namespace Syncfusion.SfDataGrid.XForms
                 QueryRowHeight(this, new QueryRowHeightEventArgs(rowIndex, RowHeight));
         }
 
-        /// <summary>Commits the cell in edit. Cells are only edited on screen, so none is in edit here.</summary>
+        object _recordInEdit;
+
+        /// <summary>Puts a cell in edit (rowIndex 1 is the first record), as a tap on an editable cell does.</summary>
+        public bool BeginEdit(int rowIndex, int columnIndex)
+        {
+            EndEdit();
+            if (!AllowEditing || rowIndex < 1 || rowIndex > View.Records.Count || columnIndex < 0 || columnIndex >= Columns.Count || !Columns[columnIndex].AllowEditing)
+                return false;
+            _recordInEdit = View.Records[rowIndex - 1].Data;
+            CurrentCellBeginEdit?.Invoke(this, new GridCurrentCellBeginEditEventArgs());
+            (_recordInEdit as IEditableObject)?.BeginEdit();
+            return true;
+        }
+
+        /// <summary>Commits the cell in edit, if one is.</summary>
         public void EndEdit()
         {
+            if (_recordInEdit == null)
+                return;
+            var record = _recordInEdit;
+            _recordInEdit = null;
+            (record as IEditableObject)?.EndEdit();
+            CurrentCellEndEdit?.Invoke(this, new GridCurrentCellEndEditEventArgs());
         }
 
         /// <summary>Brings a row into view. Nothing is scrolled off screen here, so every row is in view.</summary>

@@ -131,7 +131,7 @@ namespace MileDor.Tests
 
             // a clerk (security level 1) may not manage employees (level 3)
             menu = OpenAdminMenu(SignIn("clerk", "clerk123"));
-            var blank = _app.Host.Invoke(() => _app.Host.CurrentPage);
+            var blank = _app.Host.Invoke(() => menu.Detail);
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("employeemanagement")));
             _app.WaitForLog("alert Access Denied");
             Assert.Same(blank, _app.Host.Invoke(() => _app.Host.CurrentPage));
