@@ -170,7 +170,6 @@ namespace MileDor.Service1Server
                 Total_Receipt_Qty = stock.OnHand,
                 Sell_Price = item.Price,
                 Pos = item.Price,
-                Amount = item.Price,
                 IsPack = stock.UnitsPerPack > 1
             };
         }

@@ -53,6 +53,15 @@ namespace MileDor.Tests
 
         string TextOf(object page, string name) => _app.Host.Invoke(() => _app.Field<Label>(page, name).Text);
 
+        // Clicks the page's button, once it and every layout around it are on screen.
+        void ClickShown(object page, string name) => _app.Host.Invoke(() =>
+        {
+            var button = _app.Field<Button>(page, name);
+            for (Element e = button; e is VisualElement v; e = e.Parent)
+                Assert.True(v.IsVisible, name + " is hidden");
+            button.SendClicked();
+        });
+
         [Fact]
         public void VarianceCountsPacksAndLooseUnitsAgainstOnHand()
         {
@@ -247,11 +256,20 @@ namespace MileDor.Tests
             Pick(LoadedPicker(page, "pckCategory"), "Dry Goods");
             var grid = _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<View>(page, "aiLayout").IsVisible || !(_app.Field<SfDataGrid>(page, "dataGrid").View?.Records.Count > 0) ? null : _app.Field<SfDataGrid>(page, "dataGrid")));
 
-            // two packs of flour were wasted
-            TapRow(grid, r => ((MileDor.Service.ConsumptionViewModel)r).Code == "FLR001");
-            ClickField(page, "PlusBtnPack");
-            ClickField(page, "PlusBtnPack");
-            ClickField(page, "NextGridBtn");
+            // flour chosen but nothing counted: refused
+            Func<object, bool> flour = r => ((MileDor.Service.ConsumptionViewModel)r).Code == "FLR001";
+            TapRow(grid, flour);
+            ClickShown(page, "BackToItemsBtn");
+            ClickShown(page, "NextGridBtn");
+            _app.WaitForLog("alert Alert: Kindly Select Valid Items First");
+
+            // chosen again (a tap takes it off, the next puts it back): two of it were wasted
+            TapRow(grid, flour);
+            TapRow(grid, flour);
+            ClickShown(page, "PlusBtnPack");
+            ClickShown(page, "PlusBtnPack");
+            ClickShown(page, "BackToItemsBtn");
+            ClickShown(page, "NextGridBtn");
 
             _app.WaitForLog("alert Stock Wastage: Stock wastage SW-");
             StockWastage saved;
@@ -263,6 +281,7 @@ namespace MileDor.Tests
             Assert.Equal(2, saved.BusinessUnitId);
             Assert.Equal(3, saved.CategoryId);
             Assert.Equal(2, saved.Lines.Single(l => l.ItemId == 5).Quantity);
+            Assert.Equal(2 * 0.80m, saved.Total);
             _app.Host.Invoke(() => page.Navigation.PopAsync());
             var list = _app.Page<ViewStockWastage>();
             _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?

@@ -2,8 +2,10 @@
 // business units, categories and consumption items of the ERP, and sending the wastage. Written from that page's calls;
 // it talks JSON over HTTP to the address in the MILEDOR_WEBAPI_URL setting (the backend stand-in serves it on loopback).
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -24,7 +26,8 @@ namespace MileDor.Service
     }
 
     /// <summary>
-    /// An item of a category with its stock (Total_Receipt_Qty), price and the wastage entered (Sell, Amount).
+    /// An item of a category with its stock (Total_Receipt_Qty), price (Pos) and the wastage entered (Sell: the quantity,
+    /// Amount: its value).
     /// </summary>
     public class ConsumptionViewModel
     {
@@ -113,14 +116,12 @@ namespace MileDor.Service
 
     public static class MagicString
     {
-        /// <summary>True the first time a page asks (the flag is kept in the application's properties).</summary>
-        public static bool IsFirstTime(string pageKey)
+        static readonly ConditionalWeakTable<Page, HashSet<string>> asked = new ConditionalWeakTable<Page, HashSet<string>>();
+
+        /// <summary>True the first time this page (the instance) asks under that key.</summary>
+        public static bool IsFirstTime(Page page, string pageKey)
         {
-            string key = "FirstTime_" + pageKey;
-            if (Application.Current.Properties.ContainsKey(key))
-                return false;
-            Application.Current.Properties[key] = true;
-            return true;
+            return asked.GetOrCreateValue(page).Add(pageKey);
         }
 
         public static void LoadProperMessage(string title, string message)

@@ -62,14 +62,19 @@ namespace MileDor.Views.Administration
         }
 
         /// <summary>
-        /// The quantity the pack/loose buttons count for the item in detail is its wastage.
+        /// The quantity the pack/loose buttons count for the item in detail is its wastage; its value (quantity × price)
+        /// goes into the total.
         /// </summary>
         void CountButton_Clicked(object sender, EventArgs e)
         {
             float quantity;
             ConsumptionViewModel item = dataGrid.SelectedItems.Cast<ConsumptionViewModel>().FirstOrDefault(x => x.Code == ItemCodeEntry.Text);
             if (item != null && float.TryParse(QtySoldEntry.Text, out quantity))
+            {
                 item.Sell = quantity;
+                item.Amount = quantity * item.Pos;
+                FilterItems1();
+            }
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace MileDor.Views.Administration
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			if (!MagicString.IsFirstTime("ZC_StockWastage-Main.xaml"))
+			if (!MagicString.IsFirstTime(this, "ZC_StockWastage-Main.xaml"))
 			{
 				MagicString.LoadProperMessage("Stock Wastage", "Adding New Item or Editing One");
 				Shared.OnIdle(async () => await LoadAPIDDL());
@@ -275,8 +275,8 @@ namespace MileDor.Views.Administration
 		async void AddItemDetails(bool ispack, int uom, float amt)
 		{
 			timer.Start();
-			MainbtnGrid.IsVisible = InfoStack.IsVisible = false;
-			newItemStack.IsVisible = WastageFrame.IsVisible = true;
+			MainbtnGrid.IsVisible = false;
+			InfoStack.IsVisible = newItemStack.IsVisible = WastageFrame.IsVisible = true;
 			var UOMpiece = new List<ConsumptionViewModel>();
 			for (var ik = 0; ik <= dataGrid.SelectedItems.Count - 1; ik++)
 			{
@@ -667,7 +667,8 @@ namespace MileDor.Views.Administration
 		{
 			if (aiLayout.IsVisible == true) return;
 			settermsbtns();
-			MainStack.IsVisible = newItemStack.IsVisible = false;
+			MainStack.IsVisible = newItemStack.IsVisible = InfoStack.IsVisible = false;
+			MainbtnGrid.IsVisible = true;
 			QtySoldEntry.IsEnabled = TermsEntry.IsEnabled = CategoryNameEntry.IsEnabled = ItemNameEntry.IsEnabled = true;
 			ItemCodeEntry.IsEnabled = DescriptionEntry.IsEnabled = false;
 			WastageLooseFrame.IsVisible = MinQty.IsVisible = MaxQty.IsVisible = indetailsgrid.IsVisible = false;
