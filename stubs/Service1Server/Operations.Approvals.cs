@@ -84,8 +84,9 @@ namespace MileDor.Service1Server
                 item.Status = "Rejected";
                 return new[] { "true" };
             }
-            item.Passed = Math.Max(item.Passed + 1, Math.Min(user.ApprovalLevel, item.Levels));
-            if (item.Passed < item.Levels)
+            var passed = Math.Max(item.Passed + 1, Math.Min(user.ApprovalLevel, item.Levels));
+            item.Passed = passed;
+            if (passed < item.Levels)
                 return new[] { "true" };
             item.Status = "Approved";
             switch (item.DocType)
@@ -222,7 +223,8 @@ namespace MileDor.Service1Server
                 set { if (Acceptance != null) Acceptance.Status = value; else Document.Status = value; }
             }
 
-            // Levels passed so far (a single-level document passes its level when approved).
+            // Levels passed so far: kept by a quote and a client PO; a single-level document's follows from its status
+            // (none while pending, its level once approved).
             public int Passed
             {
                 get { return Acceptance?.ApprovedLevels ?? (Document as Quote)?.ApprovedLevels ?? (Document.Status == "Pending" ? 0 : Levels); }

@@ -153,10 +153,28 @@ namespace MileDor.Tests
             Assert.Equal("Purchase Order", NewApprovals.DocType);
         }
 
-        // Signs in and taps the dashboard menu entry with that text.
-        NewApprovals Open(string menu)
+        [Fact]
+        public void AnOrderAndATransferApprovedByEachLevelAreApproved()
         {
-            var landing = _app.SignIn();
+            // the order by an approver of the first level
+            var number = AddPurchaseOrder("Pending");
+            _app.Click(OpenRow(Open("Purchase Order Approvals", "clerk", "clerk123"), "sfListviewPending", number), "approveSend");
+            _app.WaitForLog("alert Order Creation Successful: The order has been created successfully");
+            Assert.Contains(number, Rows(_app.Page<NewApprovals>(), "CollectionApproved", number).Select(r => r.DocumentNumber));
+            Assert.Equal("Approved", Order(number).Status);
+
+            // the seed's pending transfer by an approver of the top level
+            _app.Click(OpenRow(Open("Stock Transfer Approvals"), "sfListviewPending", "ST-0002"), "approveSend");
+            _app.WaitForLog("alert Approval Successful: The document has successfully been approved");
+            Assert.Contains("ST-0002", Rows(_app.Page<NewApprovals>(), "CollectionApproved", "ST-0002").Select(r => r.DocumentNumber));
+            lock (Data)
+                Assert.Equal("Approved", Data.StockTransfers.Single(t => t.Number == "ST-0002").Status);
+        }
+
+        // Signs in and taps the dashboard menu entry with that text.
+        NewApprovals Open(string menu, string user = "admin", string password = "admin123")
+        {
+            var landing = _app.SignIn(user, password);
             // as in a freshly started app, no recall is under way (the viewer closes itself while one is)
             MileDor.Views.Procurement.PurchaseOrders.PurchaseOrder.recalledfornewPO = NewQuote.recalled = false;
             _app.Tap(_app.Host.Invoke(() => Find(landing, menu)));

@@ -1,14 +1,17 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using MileDor.Service1Server;
 using MileDor.Views;
+using MileDor.Views.ListPages;
 using MileDor.Views.Procurement;
 using MileDor.Views.TestingPages;
 using WcfService2;
 using Xamarin.Forms;
 using Xunit;
 using PurchaseOrderPage = MileDor.Views.Procurement.PurchaseOrders.PurchaseOrder;
+using ApprovalRow = MileDor.Views.ListPages.ListClasses.eApprovals;
 
 namespace MileDor.Tests
 {
@@ -193,6 +196,63 @@ namespace MileDor.Tests
 
             var po = OpenOrder(list, "NewPurchaseOrderLabel");
             Assert.True(_app.Host.Invoke(() => _app.Field<View>(po, "newPO").IsVisible));
+        }
+
+        // Opens the order from that list of the purchase order approvals (the pending list is grouped by supplier).
+        // A re-issue earlier in the run leaves a recall flagged, and the first viewer then closes itself at once: a
+        // person opens the order again.
+        PDFViewer OpenApproval(NewApprovals page, string list, string number)
+        {
+            var closes = PurchaseOrderPage.recalledfornewPO;
+            var view = _app.Field<CollectionView>(page, list);
+            var row = _app.WaitFor(() => _app.Host.Invoke(() => (view.ItemsSource as IEnumerable)?.Cast<object>()
+                .SelectMany(o => o as IEnumerable<ApprovalRow> ?? new[] { (ApprovalRow)o }).FirstOrDefault(r => r.DocumentNumber == number)));
+            _app.Host.Invoke(() => view.SelectedItem = row);
+            if (closes)
+                return OpenApproval(_app.WaitFor(() => !PurchaseOrderPage.recalledfornewPO && _app.Host.CurrentPage == page ? page : null), list, number);
+            return _app.Page<PDFViewer>();
+        }
+
+        [Fact]
+        public void AnApprovedOrderIsRecalledAndReissued()
+        {
+            var number = Locked(() => new Operations(Data).CreateConsolidatedOrder(new Service1PurchaseOrderDTO
+            {
+                companyID = 2,
+                createdBy = 2,
+                deliveryDate = DateTime.Today.AddDays(5),
+                poApproval = true,
+                poDetails = new[] { new Service1scNewConsolidatedOrder { itemID = 2, qtyOrdered = 4, unitPrice = 1.10m, lineSubtotal = 4.40m, lineTaxTotal = 0.66m, lineTotal = 5.06m } }
+            }).Single());
+            lock (Data)
+                Data.PdfDocuments.Add(new PdfDocument { DocType = "PO", DocID = number, Content = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 " + number) });
+
+            // approved in the approvals inbox, then recalled from its Approved list
+            var landing = _app.SignIn();
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuPOApprovals")));
+            _app.Click(OpenApproval(_app.Page<NewApprovals>(), "sfListviewPending", number), "approveSend");
+            _app.WaitForLog("alert Order Creation Successful: The order has been created successfully");
+            Assert.Equal("Approved", Locked(() => Data.PurchaseOrderByNumber(number).Status));
+            _app.Click(OpenApproval(_app.Page<NewApprovals>(), "CollectionApproved", number), "BtnRecall");
+            var comment = _app.WaitFor(() => _app.Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
+            _app.Host.Invoke(() =>
+            {
+                var grid = (Grid)comment.Content;
+                grid.Children.OfType<Editor>().Single().Text = "Fewer onions";
+                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
+            });
+
+            // re-issued with another quantity: the same order, awaiting approval again
+            var po = _app.Page<PurchaseOrderPage>();
+            _app.WaitFor(() => _app.Host.Invoke(() => Label(po, "totalabel") == "5.06" && !_app.Field<View>(po, "aiLayout").IsVisible) ? po : null);
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            SetQuantity("Onions", 2);
+            ClickField(po, "SaveData");
+            ClickField(po, "SaveData");
+            _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + number);
+            var order = Locked(() => Data.PurchaseOrderByNumber(number));
+            Assert.Equal("Pending", order.Status);
+            Assert.Equal(2.53m, order.Amount);
         }
 
         [Fact]
