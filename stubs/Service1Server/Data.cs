@@ -52,6 +52,7 @@ namespace MileDor.Service1Server
         public string City;
         public string TaxRegion;
         public decimal TaxPercent;
+        public string ReportUrl;
     }
 
     public class User

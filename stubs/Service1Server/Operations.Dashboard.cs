@@ -1,7 +1,8 @@
 // Stand-in for the MileDor WCF backend (IService1), which is not available here: the operations LandingView
 // calls for its dashboard (KPI counters, charts, recent activity), counted from the purchase orders, invoices
-// and stock transfers the data holds for the user's company. Counters cover the current month, the range the
-// dashboard's From/To pickers start with; the top suppliers cover the range the pickers show.
+// and stock transfers the data holds for the user's company, and the address of the company's dashboard report.
+// Counters cover the current month, the range the dashboard's From/To pickers start with; the top suppliers
+// cover the range the pickers show.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -36,6 +37,12 @@ namespace MileDor.Service1Server
                     CreatedDate = d.Date.Value
                 })
                 .ToArray();
+        }
+
+        // The address of the dashboard report of the user's company (WebPage).
+        public string GetReportURL(int UserID)
+        {
+            return CompanyOfUser(UserID)?.ReportUrl ?? "";
         }
 
         // Orders made this month (not rejected); outstanding = not yet received (Pending or Approved); received.

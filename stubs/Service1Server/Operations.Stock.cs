@@ -303,8 +303,10 @@ namespace MileDor.Service1Server
             var products = data.Products.Where(p => p.BusinessUnitId == companyID && p.Active).ToList();
             var sales = data.ProductSales.Where(s => s.BusinessUnitId == companyID && s.Date.DayOfWeek.ToString() == dayName).ToList();
             int dayCount = Math.Max(1, sales.Select(s => s.Date).Distinct().Count());
-            var recipes = products.SelectMany(p => p.Parts).Where(p => p.RecipeId.HasValue)
-                .Select(p => data.RecipeById(p.RecipeId.Value)).Where(r => r != null).Distinct().ToList();
+            // a recipe row per product that uses it (ProductManagementID), its lines found by its BOMInfoID
+            var productRecipes = products.SelectMany(p => p.Parts.Where(part => part.RecipeId.HasValue)
+                .Select(part => new { Product = p, Recipe = data.RecipeById(part.RecipeId.Value) })).Where(x => x.Recipe != null).ToList();
+            var recipes = productRecipes.Select(x => x.Recipe).Distinct().ToList();
             return new Service1ProductsUsageAndPredictionsInfo
             {
                 Products = products.Select(p => new FAN_ProductManagement
@@ -322,10 +324,11 @@ namespace MileDor.Service1Server
                     Instructions = part.Instructions,
                     Active = true
                 })).ToArray(),
-                Recipes = recipes.Select(r => new FAN_BOM { BOMManagementID = r.Id, BOMName = r.Name }).ToArray(),
+                Recipes = productRecipes.Select(x => new FAN_BOM { BOMManagementID = x.Recipe.Id, BOMInfoID = x.Recipe.Id, ProductManagementID = x.Product.Id, BOMName = x.Recipe.Name }).ToArray(),
                 RecipeDetails = recipes.SelectMany(r => r.Lines.Select(l => new FAN_BOM_Details
                 {
                     BOMID = r.Id,
+                    BOMInfoID = r.Id,
                     ItemID = l.ItemId,
                     ItemCode = data.ItemById(l.ItemId)?.Code,
                     ItemDescription = data.ItemById(l.ItemId)?.Description,

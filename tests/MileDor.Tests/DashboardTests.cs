@@ -137,6 +137,35 @@ namespace MileDor.Tests
             Assert.Same(blank, _app.Host.Invoke(() => _app.Host.CurrentPage));
         }
 
+        [Fact]
+        public void LogoutCompanyLeavesTheAppOnTheRegistrationPage()
+        {
+            var menu = OpenAdminMenu(SignIn());
+            try
+            {
+                _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("companyset")));
+                var page = _app.Page<CompanyRegistration>();
+                // the registration page has looked for a registered company once its overlay is gone
+                _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<View>("aiLayout").IsVisible) ? null : page);
+                Assert.Same(page, _app.Host.Invoke(() => _app.Host.CurrentPage));
+            }
+            finally
+            {
+                // the next start signs in to the registered company by itself again
+                LoginPage.logoutBool = false;
+            }
+        }
+
+        [Fact]
+        public void DashboardReportShowsTheCompanysReport()
+        {
+            var menu = OpenAdminMenu(SignIn());
+            _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("dashboardreport")));
+            var page = _app.Page<MileDor.Views.Administration.WebPage>();
+            var url = _app.WaitFor(() => _app.Host.Invoke(() => ((page.Content as WebView)?.Source as UrlWebViewSource)?.Url));
+            Assert.Equal(_app.Server.Data.CompanyById(1).ReportUrl, url);
+        }
+
         MasterDashboard OpenAdminMenu(LandingView landing)
         {
             _app.Toolbar(landing, "Configuration");

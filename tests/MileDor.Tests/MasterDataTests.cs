@@ -138,8 +138,7 @@ namespace MileDor.Tests
         [Fact]
         public void LocationIsAddedThroughTheWebApi()
         {
-            var md = OpenMenu("dayPartFrame");
-            _app.Host.Invoke(() => md.SetPage<LocationSettings>(md, "LocationSettings"));
+            OpenMenu("locationsettings");
             var page = _app.Page<LocationSettings>();
             var picker = _app.Field<SfPicker>(page, "sfCityIDPicker");
             _app.WaitFor(() => _app.Host.Invoke(() => picker.ItemsSource));
@@ -160,6 +159,33 @@ namespace MileDor.Tests
             var location = _app.Server.Data.Locations.Single(l => l.Name == name);
             Assert.Equal(2, location.CityId);
             Assert.Equal("9 Depot Lane", location.PostalAddress1);
+        }
+
+        [Fact]
+        public void LocationIsChosenAndUpdatedThroughTheWebApi()
+        {
+            OpenMenu("locationsettings");
+            var page = _app.Page<LocationSettings>();
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<SfPicker>(page, "sfCityIDPicker").ItemsSource));
+            _app.Host.ActionSheetAnswer = (title, buttons) => "Shelbyville North";
+            _app.Tap(_app.Field<View>(page, "ExistingTabButton"));
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Label>(page, "LocationIDLabel").Text));
+            Assert.Equal("2", _app.Host.Invoke(() => _app.Field<Label>(page, "CityIDLabel").Text));
+            Assert.Equal("Shelbyville North", _app.Host.Invoke(() => _app.Field<Entry>(page, "LocationNameEntry").Text));
+
+            var street = Unique("Street");
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "Address2Entry").Text = street;
+                _app.Field<Entry>(page, "PostalAddress1Entry").Text = "PO Box 12";
+                _app.Field<Button>(page, "SaveUpdatedLocationButton").SendClicked();
+            });
+            _app.WaitForLog("alert Update Network Location");
+
+            var location = _app.WaitFor(() => _app.Server.Data.Locations.SingleOrDefault(l => l.Address2 == street));
+            Assert.Equal(2, location.Id);
+            Assert.Equal("PO Box 12", location.PostalAddress1);
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Host.CurrentPage is LocationSettings shown && shown != page ? shown : null));
         }
 
         [Fact]

@@ -23,8 +23,7 @@ namespace MileDor.Tests
             var landing = _app.SignIn();
             _app.Toolbar(landing, "Configuration");
             var md = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
-            if (entry != null)
-                _app.Tap(_app.Host.Invoke(() => md.FindByName<View>(entry)));
+            _app.Tap(_app.Host.Invoke(() => md.FindByName<View>(entry)));
             return md;
         }
 
@@ -175,9 +174,7 @@ namespace MileDor.Tests
         [Fact]
         public void CityIsAddedWithTheNextIdAndThenSwitchedOff()
         {
-            // No menu entry opens the city page (CityButton_Clicked is never wired): it is opened as that handler does.
-            var md = OpenMenu(null);
-            _app.Host.Invoke(() => typeof(MasterDashboard).GetMethod("CityButton_Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(md, null));
+            OpenMenu("citymanagement");
             var page = _app.Page<CitySetup>();
             var name = Unique("Town ");
             var latest = _app.Server.Data.Cities.Max(c => c.Id);

@@ -293,10 +293,10 @@ namespace MileDor.Tests
         public void OlderPrepListForecastsTheDayAndStoresItsDocument()
         {
             var landing = _app.SignIn();
-            // no menu opens the older prep list (the preparation sheet superseded it): it is shown the way its own
-            // cancel button expects, as a modal page
-            var page = _app.Host.Invoke(() => new Preplist());
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(page));
+            _app.Toolbar(landing, "Configuration");
+            var menu = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
+            _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("preplist")));
+            var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").SelectedItem = "Main Kitchen");
             _app.Click(page, "businessUnitbtnOK");
@@ -312,6 +312,9 @@ namespace MileDor.Tests
             Assert.Equal(pizzas, forecast.Single(p => p.Name == "Margherita pizza").Quantity);
 
             _app.Click(page, "processDataGridOneBtn");
+            // a product's parts are broken down into the items of its recipe
+            var breakdown = _app.Host.Invoke(() => ((IEnumerable)page.FindByName<SfDataGrid>("breakDownDataGrid").ItemsSource).Cast<ProductBreakdown>().ToList());
+            Assert.Contains(breakdown, b => b.ProductName == "Margherita pizza-Product" && b.RecipeName == "Pizza base-Recipe" && b.ItemName == "Cake flour");
             _app.Click(page, "pdfBtn");
             _app.Click(page, "btnSend");
             _app.WaitForLog("alert Prep List: Prep list PREP-Main Kitchen-Monday-");

@@ -77,7 +77,7 @@ namespace MileDor.Tests
         public void ADeliveryAreaIsSavedAsALocationOfItsCity()
         {
             var dashboard = OpenConfiguration();
-            _app.Host.Invoke(() => dashboard.Detail.Navigation.PushAsync(new SupplierDeliveryAreas()));
+            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("supplierdeliveryareas")));
             var page = _app.Page<SupplierDeliveryAreas>();
             var cities = page.FindByName<Picker>("cityPicker");
             _app.WaitFor(() => _app.Host.Invoke(() => cities.ItemsSource));
@@ -102,7 +102,7 @@ namespace MileDor.Tests
         [Fact]
         public void ClientContractsAreListedSearchedAndOpened()
         {
-            var page = OpenContracts(() => new ClientContractsPage(), "clientContracts");
+            var page = OpenContracts<ClientContractsPage>("clientcontracts", "clientContracts");
             var list = _app.Field<ListView>(page, "clientContracts");
             Assert.Equal(_app.Server.Data.ClientCompanies.Select(c => c.Id + ", " + c.Name), Rows(list).Cast<string>());
 
@@ -117,7 +117,7 @@ namespace MileDor.Tests
         [Fact]
         public void SupplierContractsAreListedSearchedAndOpened()
         {
-            var page = OpenContracts(() => new SupplierContractsPage(), "supplierContracts");
+            var page = OpenContracts<SupplierContractsPage>("suppliercontracts", "supplierContracts");
             var list = _app.Field<ListView>(page, "supplierContracts");
             Assert.Equal(_app.Server.Data.Suppliers.OrderBy(s => s.Id).Select(s => s.Id + ", " + s.Name), Rows(list).Cast<string>());
 
@@ -134,7 +134,7 @@ namespace MileDor.Tests
         public void CompanyInfoIsLoadedAndSaved()
         {
             var dashboard = OpenConfiguration();
-            _app.Host.Invoke(() => App.SetCompPage(dashboard));
+            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("companyinfo")));
             var page = _app.Page<CompanyInfoPage>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Entry>("entcompanyid").Text == "1" ? page : null));
             Assert.Equal("Demo Foods Ltd", _app.Host.Invoke(() => page.FindByName<Entry>("entcompname").Text));
@@ -156,8 +156,8 @@ namespace MileDor.Tests
         public void TheApiTestPagePostsItsLoginToTheLoginApi()
         {
             Environment.SetEnvironmentVariable("MILEDOR_LOGIN_API_URL", _app.Server.RegistryAddress);
-            var landing = _app.SignIn();
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(new NavigationPage(new MileDor.Views.TestingPages.APITest())));
+            var dashboard = OpenConfiguration();
+            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("apitest")));
             var page = _app.Page<MileDor.Views.TestingPages.APITest>();
 
             _app.Click(page, "AuthBTN");
@@ -173,11 +173,11 @@ namespace MileDor.Tests
             return _app.WaitFor(() => _app.Host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as MasterDashboard));
         }
 
-        // The contract pages are shown modally in a navigation page; waits for the list.
-        T OpenContracts<T>(Func<T> create, string list) where T : Page
+        // Opens a contract page from its admin menu entry; waits for the list.
+        T OpenContracts<T>(string entry, string list) where T : Page
         {
-            var landing = _app.SignIn();
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(new NavigationPage(create())));
+            var dashboard = OpenConfiguration();
+            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>(entry)));
             var page = _app.Page<T>();
             var view = _app.Field<ListView>(page, list);
             _app.WaitFor(() => _app.Host.Invoke(() => view.ItemsSource));

@@ -23,7 +23,7 @@ namespace MileDor.Views
             App.loggedBackAuth = false;
 
             OverlayVisableTrue();
-            if (!MasterDashboard.logoutBool)
+            if (!LoginPage.logoutBool)
             {
                 OverlayVisableFalse();
             }

@@ -4,8 +4,8 @@
  * RegisterButtonEvents attaches one tap recognizer per frame. Most handlers call SetPage with a
  * security name. SetPage checks App.AccessControl, then either pushes the page onto the current
  * Detail navigation stack or replaces Detail with a new NavigationPage. Other handlers hand the
- * menu to App helpers or replace Detail directly. The static logoutBool is shared by every
- * instance and is set just before the company logout flow starts.
+ * menu to App helpers or replace Detail directly. Logout Company sets LoginPage.logoutBool just
+ * before the company logout flow starts, so the registration page does not sign in again by itself.
  */
 using System;
 using MileDor.Views.Administration.PrepList;
@@ -18,13 +18,6 @@ namespace MileDor.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MasterDashboard : MasterDetailPage
     {
-        /// <summary>
-        /// Static, so the flag belongs to the type and not to one menu instance. The shown code
-        /// only ever sets it to true, in the logout handler just before App.SetCompanyRegistration
-        /// runs.
-        /// </summary>
-        public static bool logoutBool;
-
         public string arrdisplay;
 
         public MasterDashboard()
@@ -103,6 +96,35 @@ namespace MileDor.Views
 
             TapGestureRecognizer LocSetFrame = new TapGestureRecognizer();
             LocSetFrame.Tapped += LocationButton_Clicked;
+            locationsettings.GestureRecognizers.Add(LocSetFrame);
+
+            TapGestureRecognizer webPage = new TapGestureRecognizer();
+            webPage.Tapped += WebPage_Tapped;
+            dashboardreport.GestureRecognizers.Add(webPage);
+
+            TapGestureRecognizer compInfo = new TapGestureRecognizer();
+            compInfo.Tapped += CompanyInfo_Tapped;
+            companyinfo.GestureRecognizers.Add(compInfo);
+
+            TapGestureRecognizer deliveryAreas = new TapGestureRecognizer();
+            deliveryAreas.Tapped += SupplierDeliveryAreas_Tapped;
+            supplierdeliveryareas.GestureRecognizers.Add(deliveryAreas);
+
+            TapGestureRecognizer suppContracts = new TapGestureRecognizer();
+            suppContracts.Tapped += SupplierContracts_Tapped;
+            suppliercontracts.GestureRecognizers.Add(suppContracts);
+
+            TapGestureRecognizer clientContr = new TapGestureRecognizer();
+            clientContr.Tapped += ClientContracts_Tapped;
+            clientcontracts.GestureRecognizers.Add(clientContr);
+
+            TapGestureRecognizer prepList = new TapGestureRecognizer();
+            prepList.Tapped += Preplist_Tapped;
+            preplist.GestureRecognizers.Add(prepList);
+
+            TapGestureRecognizer api = new TapGestureRecognizer();
+            api.Tapped += APITest_Tapped;
+            apitest.GestureRecognizers.Add(api);
 
 
             TapGestureRecognizer bomcatman = new TapGestureRecognizer();
@@ -140,6 +162,11 @@ namespace MileDor.Views
 			newUommanagement.GestureRecognizers.Add(new TapGestureRecognizer
 			{
 				Command = new Command(SetUOMPage)
+			});
+
+			citymanagement.GestureRecognizers.Add(new TapGestureRecognizer
+			{
+				Command = new Command(CityButton_Clicked)
 			});
 		}
 
@@ -225,6 +252,12 @@ namespace MileDor.Views
             IsPresented = false;
         }
 
+        void APITest_Tapped(System.Object sender, System.EventArgs e)
+        {
+            SetPage<TestingPages.APITest>(this, "APITest");
+            IsPresented = false;
+        }
+
         void AccountTypeButton_Clicked(System.Object sender, System.EventArgs e)
         {
             SetPage<Administration.AccountTypeSetup>(this, "AccountTypeManagement");
@@ -269,6 +302,19 @@ namespace MileDor.Views
             IsPresented = false;
         }
 
+        void ClientContracts_Tapped(System.Object sender, System.EventArgs e)
+        {
+            SetPage<ClientContractsPage>(this, "ClientContracts");
+            IsPresented = false;
+        }
+
+        void CompanyInfo_Tapped(System.Object sender, System.EventArgs e)
+        {
+            // App.SetCompPage opens the page through SetPage with the "CompanySetup" security name.
+            App.SetCompPage(this);
+            IsPresented = false;
+        }
+
         void Compsetup_Clicked(System.Object sender, System.EventArgs e)
         {
             SetPage<SetupCompany.CompanySetup>(this, "CompanySetup");
@@ -299,6 +345,12 @@ namespace MileDor.Views
             IsPresented = false;
         }
 
+        void Preplist_Tapped(System.Object sender, System.EventArgs e)
+        {
+            SetPage<Administration.Preplist>(this, "PrepList");
+            IsPresented = false;
+        }
+
         private void SetDayPartPage()
         {
             SetPage<Administration.DayPart>(this, "DayPart");
@@ -311,6 +363,18 @@ namespace MileDor.Views
             IsPresented = false;
         }
 
+        void SupplierContracts_Tapped(System.Object sender, System.EventArgs e)
+        {
+            SetPage<SupplierContractsPage>(this, "SupplierContracts");
+            IsPresented = false;
+        }
+
+        void SupplierDeliveryAreas_Tapped(System.Object sender, System.EventArgs e)
+        {
+            SetPage<SupplierDeliveryAreas>(this, "SupplierDeliveryAreas");
+            IsPresented = false;
+        }
+
         private void tapcompanies_Tapped()
 		{
             DisplayAlert("Alert", "This feature is coming soon...", "OK");
@@ -318,9 +382,9 @@ namespace MileDor.Views
 
         void tapcompanyset_Clicked(System.Object sender, System.EventArgs e)
         {
-            // Set before the registration flow starts, so code that reads the static flag
-            // afterwards sees it already true. This handler does not close the menu.
-            logoutBool = true;
+            // Set before the registration flow starts, so CompanyRegistration, which reads the
+            // static flag, sees it already true. This handler does not close the menu.
+            LoginPage.logoutBool = true;
 
             App.SetCompanyRegistration();
         }

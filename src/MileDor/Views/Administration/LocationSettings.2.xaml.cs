@@ -6,7 +6,7 @@ using Xamarin.Forms;
 
 namespace MileDor.Views.Administration
 {
-    // The constructor and the elements that LocationSettings' InitializeComponent assigns.
+    // The constructor, the elements that LocationSettings' InitializeComponent assigns, and the choice of the location to edit.
     public partial class LocationSettings
     {
         Frame newTabButton, ExistingTabButton, loactionIDFrame, locationnameframe, cityidframe, address1frame, address2frame, address3frame,
@@ -22,8 +22,10 @@ namespace MileDor.Views.Administration
         public LocationSettings()
         {
             InitializeComponent();
-            // the menus and the city caption open their parts of the form; the lists the form reads come from the web API
+            // the menus and the city caption open their parts of the form (editing starts with the location to edit); the
+            // lists the form reads come from the web API
             JoinTap(newTabButton, () => { MainMenuStack.IsVisible = false; AddLocStack.IsVisible = SaveAddNewLocationButton.IsVisible = true; SaveUpdatedLocationButton.IsVisible = false; });
+            JoinTap(ExistingTabButton, ChooseLocation);
             JoinTap(CityIDLabelTouch, () => sfCityIDPicker.IsVisible = true);
             LoadLists();
         }
@@ -33,6 +35,27 @@ namespace MileDor.Views.Administration
             TapGestureRecognizer tap = new TapGestureRecognizer();
             tap.Tapped += (s, e) => tapped();
             view.GestureRecognizers.Add(tap);
+        }
+
+        // The location chosen from the list fills the form, and the form saves it as an update.
+        async void ChooseLocation()
+        {
+            string name = await DisplayActionSheet("Edit Current Location", "Cancel", null, Admin.AllNetworkLocationList.Select(x => x.NetworkLocationName).ToArray());
+            NetworkLocation location = Admin.AllNetworkLocationList.FirstOrDefault(x => x.NetworkLocationName == name);
+            if (location == null)
+                return;
+            LocationIDLabel.Text = location.LocationID;
+            LocationNameEntry.Text = location.NetworkLocationName;
+            CityIDLabel.Text = location.CityID;
+            Address1Entry.Text = location.Address1;
+            Address2Entry.Text = location.Address2;
+            Address3Entry.Text = location.Address3;
+            PostalAddress1Entry.Text = location.PAddress1;
+            PostalAddress2Entry.Text = location.PAddress2;
+            PostalAddress3Entry.Text = location.PAddress3;
+            ActiveSwitch.IsToggled = location.Active;
+            MainMenuStack.IsVisible = SaveAddNewLocationButton.IsVisible = false;
+            AddLocStack.IsVisible = SaveUpdatedLocationButton.IsVisible = true;
         }
 
         async void LoadLists()
