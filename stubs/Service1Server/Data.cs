@@ -143,5 +143,8 @@ namespace MileDor.Service1Server
     {
         public int FromBusinessUnitId;
         public int ToBusinessUnitId;
+        public int SupplierId;
+        public string Notes;
+        public List<ProcurementLine> Lines = new List<ProcurementLine>();
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the MileDor WCF backend (IService1) and for the stock wastage web API of another application, which
 // are not available here: stock take (categories, items to count, the uploaded count, the stock takes per category),
-// stock and product wastage (the web API's routes and the lists), stock transfers list, the forecasts and suggested
+// stock and product wastage (the web API's routes and the lists), stock transfers (list and new), the forecasts and suggested
 // orders computed from the products' sales history and recipes, and the prep list's products and sales.
 using System;
 using System.Collections.Generic;
@@ -105,6 +105,48 @@ namespace MileDor.Service1Server
                     data.BusinessUnitById(t.FromBusinessUnitId)?.Name ?? "", data.BusinessUnitById(t.ToBusinessUnitId)?.Name ?? "",
                     t.Amount.ToString("0.00", CultureInfo.InvariantCulture), t.Status))
                 .ToArray();
+        }
+
+        // Stores a transfer of the lines with a quantity from one business unit of a company to another; it awaits
+        // approval (Pending). Answers its number; empty when a unit or the supplier is unknown, the units are the same
+        // or of different companies, or nothing is transferred.
+        public string CreateStockTransfer1(int supplierDetailsID, int companyFromID, int CompanyToID, DateTime createdDate, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, bool exported, int[] itemID, string[] itemCode, string[] itemName, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, decimal[] Qty, string pdfDocument)
+        {
+            var from = data.BusinessUnitById(companyFromID);
+            var to = data.BusinessUnitById(CompanyToID);
+            if (from == null || to == null || from == to || from.CompanyId != to.CompanyId || data.SupplierById(supplierDetailsID) == null)
+                return "";
+            var lines = new List<ProcurementLine>();
+            for (int i = 0; i < (itemID?.Length ?? 0); i++)
+            {
+                if (Qty[i] <= 0 || data.ItemById(itemID[i]) == null)
+                    continue;
+                lines.Add(new ProcurementLine
+                {
+                    ItemId = itemID[i], Name = itemName[i], Quantity = Qty[i], Price = unitPrice[i],
+                    SubTotal = lineSubTotal[i], TaxTotal = lineVatTotal[i], Total = lineTotal[i]
+                });
+            }
+            if (lines.Count == 0)
+                return "";
+            var id = data.StockTransfers.Select(t => t.Id).DefaultIfEmpty(0).Max() + 1;
+            var transfer = new StockTransfer
+            {
+                Id = id,
+                Number = "ST-" + id.ToString("0000"),
+                CompanyId = from.CompanyId,
+                FromBusinessUnitId = from.Id,
+                ToBusinessUnitId = to.Id,
+                SupplierId = supplierDetailsID,
+                Status = "Pending",
+                Date = DateTime.Today,
+                Amount = lines.Sum(l => l.Total),
+                CreatedBy = createdBy,
+                Notes = notes,
+                Lines = lines
+            };
+            data.StockTransfers.Add(transfer);
+            return transfer.Number;
         }
 
         // ---- Stock wastage ----

@@ -113,6 +113,34 @@ namespace MileDor.Tests
         }
 
         [Fact]
+        public void NewStockTransferIsSavedListedAndAwaitsApproval()
+        {
+            var landing = _app.SignIn();
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuStockTransfer")));
+            var list = _app.Page<ViewStockTransfer>();
+            _app.Toolbar(list, "New");
+            var page = _app.Page<MileDor.Views.Procurement.NewStockTransfer>();
+            Pick(LoadedPicker(page, "fromPicker"), "Main Kitchen");
+            Pick(LoadedPicker(page, "toPicker"), "Store North");
+            Pick(LoadedPicker(page, "supplierPicker"), "Dairy Direct");
+            var milk = _app.WaitFor(() => _app.Host.Invoke(() => page.transferLines.FirstOrDefault(r => r.Name == "Full cream milk")));
+            _app.Host.Invoke(() => { milk.BeginEdit(); milk.Quantity = 10; milk.EndEdit(); });
+            Assert.Equal(9.5m.ToString("C", App.Configuration.DefaultNumberFormatInfo), TextOf(page, "totalabel"));
+
+            ClickField(page, "saveButton");
+            _app.WaitForLog("alert Stock Transfer Created");
+            StockTransfer transfer;
+            lock (_app.Server.Data) transfer = _app.Server.Data.StockTransfers.Last();
+            Assert.Contains(transfer.Number, _app.Host.Log.Last(l => l.Contains("Stock Transfer Created")));
+            Assert.Equal(new[] { 2, 3 }, new[] { transfer.FromBusinessUnitId, transfer.ToBusinessUnitId });
+            Assert.Equal(9.5m, transfer.Amount);
+            Assert.Equal(10, transfer.Lines.Single(l => l.ItemId == 3).Quantity);
+            lock (_app.Server.Data) Assert.Contains(transfer.Number, new Operations(_app.Server.Data).GetApprovalDocuments(1, "Stock Transfer", false));
+            // back on the list, the new transfer comes first
+            _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?.Cast<string>().FirstOrDefault(l => l.StartsWith(transfer.Number + "  "))));
+        }
+
+        [Fact]
         public void StockTransfersAreListedNewestFirst()
         {
             var landing = _app.SignIn();

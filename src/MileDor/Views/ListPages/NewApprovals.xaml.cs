@@ -221,7 +221,7 @@ namespace MileDor.Views.ListPages {
 
         async void LBLNew_Clicked(object sender, EventArgs e)
         {
-            await Navigation.PushModalAsync(new NavigationPage(new ViewStockTransfer()));
+            await Navigation.PushAsync(new Procurement.NewStockTransfer());
         }
 
         async void MainMenuHeader_Clicked(object sender, EventArgs e)
