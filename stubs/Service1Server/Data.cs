@@ -52,6 +52,7 @@ namespace MileDor.Service1Server
         public string City;
         public string TaxRegion;
         public decimal TaxPercent;
+        public string ReportUrl;
     }
 
     public class User
@@ -142,5 +143,8 @@ namespace MileDor.Service1Server
     {
         public int FromBusinessUnitId;
         public int ToBusinessUnitId;
+        public int SupplierId;
+        public string Notes;
+        public List<ProcurementLine> Lines = new List<ProcurementLine>();
     }
 }

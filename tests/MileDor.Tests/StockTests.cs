@@ -122,6 +122,34 @@ namespace MileDor.Tests
         }
 
         [Fact]
+        public void NewStockTransferIsSavedListedAndAwaitsApproval()
+        {
+            var landing = _app.SignIn();
+            _app.Tap(_app.Host.Invoke(() => landing.FindByName<View>("AllMenuStockTransfer")));
+            var list = _app.Page<ViewStockTransfer>();
+            _app.Toolbar(list, "New");
+            var page = _app.Page<MileDor.Views.Procurement.NewStockTransfer>();
+            Pick(LoadedPicker(page, "fromPicker"), "Main Kitchen");
+            Pick(LoadedPicker(page, "toPicker"), "Store North");
+            Pick(LoadedPicker(page, "supplierPicker"), "Dairy Direct");
+            var milk = _app.WaitFor(() => _app.Host.Invoke(() => page.transferLines.FirstOrDefault(r => r.Name == "Full cream milk")));
+            _app.Host.Invoke(() => { milk.BeginEdit(); milk.Quantity = 10; milk.EndEdit(); });
+            Assert.Equal(9.5m.ToString("C", App.Configuration.DefaultNumberFormatInfo), TextOf(page, "totalabel"));
+
+            ClickField(page, "saveButton");
+            _app.WaitForLog("alert Stock Transfer Created");
+            StockTransfer transfer;
+            lock (_app.Server.Data) transfer = _app.Server.Data.StockTransfers.Last();
+            Assert.Contains(transfer.Number, _app.Host.Log.Last(l => l.Contains("Stock Transfer Created")));
+            Assert.Equal(new[] { 2, 3 }, new[] { transfer.FromBusinessUnitId, transfer.ToBusinessUnitId });
+            Assert.Equal(9.5m, transfer.Amount);
+            Assert.Equal(10, transfer.Lines.Single(l => l.ItemId == 3).Quantity);
+            lock (_app.Server.Data) Assert.Contains(transfer.Number, new Operations(_app.Server.Data).GetApprovalDocuments(1, "Stock Transfer", false));
+            // back on the list, the new transfer comes first
+            _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?.Cast<string>().FirstOrDefault(l => l.StartsWith(transfer.Number + "  "))));
+        }
+
+        [Fact]
         public void StockTransfersAreListedNewestFirst()
         {
             var landing = _app.SignIn();
@@ -312,10 +340,10 @@ namespace MileDor.Tests
         public void OlderPrepListForecastsTheDayAndStoresItsDocument()
         {
             var landing = _app.SignIn();
-            // no menu opens the older prep list (the preparation sheet superseded it): it is shown the way its own
-            // cancel button expects, as a modal page
-            var page = _app.Host.Invoke(() => new Preplist());
-            _app.Host.Invoke(() => landing.Navigation.PushModalAsync(page));
+            _app.Toolbar(landing, "Configuration");
+            var menu = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
+            _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("preplist")));
+            var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").SelectedItem = "Main Kitchen");
             _app.Click(page, "businessUnitbtnOK");
@@ -331,6 +359,9 @@ namespace MileDor.Tests
             Assert.Equal(pizzas, forecast.Single(p => p.Name == "Margherita pizza").Quantity);
 
             _app.Click(page, "processDataGridOneBtn");
+            // a product's parts are broken down into the items of its recipe
+            var breakdown = _app.Host.Invoke(() => ((IEnumerable)page.FindByName<SfDataGrid>("breakDownDataGrid").ItemsSource).Cast<ProductBreakdown>().ToList());
+            Assert.Contains(breakdown, b => b.ProductName == "Margherita pizza-Product" && b.RecipeName == "Pizza base-Recipe" && b.ItemName == "Cake flour");
             _app.Click(page, "pdfBtn");
             _app.Click(page, "btnSend");
             _app.WaitForLog("alert Prep List: Prep list PREP-Main Kitchen-Monday-");
