@@ -3,6 +3,7 @@
 // ProductCategory, EmployeeManagement, BOMCategories, BOM, ProductManagement), answered from and stored in the master data;
 // and the web API routes (MILEDOR_WEBAPI_URL) that CategorySetup and LocationSettings, pages of another application, call.
 using System;
+using System.Globalization;
 using System.Linq;
 using FAMWCF;
 using Newtonsoft.Json;
@@ -13,11 +14,11 @@ namespace MileDor.Service1Server
 {
     public partial class Operations
     {
-        // ---- units of measure: rows "UOM;Active"
+        // ---- units of measure: rows "UOM;Active;Description"
 
         public string[] GetListUOM()
         {
-            return data.UnitsOfMeasure.OrderBy(u => u.Id).Select(u => u.Name + ";" + u.Active).ToArray();
+            return data.UnitsOfMeasure.OrderBy(u => u.Id).Select(u => u.Name + ";" + u.Active + ";" + u.Description).ToArray();
         }
 
         // tid 0: the server gives the id. Refused when the name is empty or already taken.
@@ -361,14 +362,14 @@ namespace MileDor.Service1Server
             return data.UnitsOfMeasure.Where(u => u.Active).OrderBy(u => u.Id).Select(u => u.Name).ToArray();
         }
 
-        // "itemID;itemCode;description;taxID;typeID;category;createdDate;active;barCode;glCode;taxDescription;userID"
+        // "itemID;itemCode;description;taxID;typeID;category;createdDate;active;barCode;glCode;taxDescription;userID;price"
         public string[] GetAllItems()
         {
             return data.Items.OrderBy(i => i.Id).Select(i =>
             {
                 var s = data.ItemSetups.FirstOrDefault(x => x.ItemId == i.Id) ?? new ItemSetup { ItemId = i.Id };
                 return string.Join(";", i.Id, i.Code, i.Description, s.TaxId, s.TypeId, s.Category, s.CreatedDate.ToString("yyyy-MM-dd"), s.Active, s.BarCode, s.GlCode,
-                    s.TaxId == 0 ? "No tax" : "Tax " + s.TaxId, s.UserId);
+                    s.TaxId == 0 ? "No tax" : "Tax " + s.TaxId, s.UserId, i.Price.ToString(CultureInfo.InvariantCulture));
             }).ToArray();
         }
 
@@ -463,6 +464,12 @@ namespace MileDor.Service1Server
         public int getProductCategoryID(string categoryName)
         {
             return data.ProductCategories.FirstOrDefault(c => c.Name == categoryName)?.Id ?? 0;
+        }
+
+        // "taxName;productCategoryName"; a name is empty when its id is unknown.
+        public string GetTaxCategoryName(int taxID, int categoryID)
+        {
+            return data.TaxTypes.FirstOrDefault(t => t.Id == taxID)?.Name + ";" + data.ProductCategories.FirstOrDefault(c => c.Id == categoryID)?.Name;
         }
 
         // The items and BOMs the product is made of; none when the product is unknown.

@@ -213,16 +213,27 @@ namespace MileDor.Service1Server
 
         // ---- Product wastage ----
 
+        // With what product management keeps of the product (ProductSetups), when it has kept it.
         public FAN_ProductManagement[] getListProductsListview()
         {
-            return data.Products.Select(p => new FAN_ProductManagement
+            return data.Products.Select(p =>
             {
-                ProductManagementID = p.Id,
-                Name = p.Name,
-                PluCode = p.PluCode,
-                CompanyID = p.BusinessUnitId,
-                ProductCost = p.Cost,
-                Active = p.Active
+                var setup = data.ProductSetups.FirstOrDefault(s => s.ProductId == p.Id);
+                return new FAN_ProductManagement
+                {
+                    ProductManagementID = p.Id,
+                    Name = p.Name,
+                    PluCode = p.PluCode,
+                    CompanyID = p.BusinessUnitId,
+                    ProductCost = p.Cost,
+                    Active = p.Active,
+                    ProductDescription = setup?.Description,
+                    ProductPrice = setup?.Price,
+                    TaxID = setup?.TaxId ?? 0,
+                    CategoryID = setup?.CategoryId,
+                    CreatedBy = setup?.CreatedBy,
+                    PreperationTime = setup?.PreparationTime
+                };
             }).ToArray();
         }
 

@@ -70,11 +70,15 @@ namespace MileDor.Tests
             ClickText(page, "Save");
             _app.WaitForLog("alert Add UOM: The UOM " + name + " has been added");
 
+            // reopened, the page holds nothing typed: the unit picked from the list brings its description
+            OpenMenu("newUommanagement");
+            page = _app.Page<UOM>();
             ClickText(page, "Edit A Current UOM");
             var list = _app.Page<UOMListView>();
             SelectInList(_app.Host.Invoke(() => list.FindByName<SfListView>("sfListviewUOM")), "UOM", name);
             Assert.Same(page, _app.Page<UOM>());
             Assert.Equal(name, _app.Host.Invoke(() => _app.Field<Entry>(page, "uomEntry").Text));
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Entry>(page, "descriptionEntry").Text == "Crate of 12" ? page : null));
             _app.Host.Invoke(() => _app.Field<Entry>(page, "uomEntry").Text = name + "b");
             _app.Host.Invoke(() => _app.Field<Switch>(page, "activeSwitch").IsToggled = false);
             ClickText(page, "Save");
@@ -376,11 +380,13 @@ namespace MileDor.Tests
             Assert.Equal(1, bom.CategoryId);
             Assert.Equal("TOM001", bom.Lines.Single().ItemCode);
             Assert.Equal("3", bom.Lines.Single().Quantity);
+            Assert.Equal(2.40m, bom.Lines.Single().Unit_Price);
+            Assert.Equal(7.20m, bom.Cost);
             _app.WaitFor(() => _app.Host.Invoke(() => (page.FindByName<SfListView>("sfListview").ItemsSource as IEnumerable)?.Cast<BOM.BOMRow>().Any(r => r.itemno == name) == true ? page : null));
         }
 
         [Fact]
-        public void ProductIsMadeOfItemsAndSaved()
+        public void ProductIsMadeOfItemsSavedAndEdited()
         {
             OpenMenu("productMan");
             var page = _app.Page<ProductManagement>();
@@ -412,7 +418,26 @@ namespace MileDor.Tests
             Assert.Equal(1, setup.TaxId);
             Assert.Equal(2, setup.CategoryId);
             Assert.Equal("TOM001", setup.Lines.Single().ItemCode);
-            _app.WaitFor(() => _app.Host.Invoke(() => (_app.Field<SfListView>(page, "sfListview").ItemsSource as IEnumerable)?.Cast<FAMWCF.FAN_ProductManagement>().Any(p => p.Name == name) == true ? page : null));
+            Assert.Equal(4.80m, setup.Lines.Single().LineTotal);
+
+            // the product tapped in the list comes back whole; a new price is all that changes
+            var products = _app.Field<SfListView>(page, "sfListview");
+            _app.WaitFor(() => _app.Host.Invoke(() => (products.ItemsSource as IEnumerable)?.Cast<FAMWCF.FAN_ProductManagement>().Any(p => p.Name == name) == true ? page : null));
+            SelectInList(products, "Name", name);
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Label>(page, "entTaxProd").Text == "VAT" ? page : null));
+            Assert.Equal("Meals", _app.Host.Invoke(() => _app.Field<Label>(page, "entCat").Text));
+            Assert.Equal("Soup of the day", _app.Host.Invoke(() => _app.Field<Entry>(page, "entdesc").Text));
+            Assert.Equal(6.50m, decimal.Parse(_app.Host.Invoke(() => _app.Field<Entry>(page, "priceEntry").Text)));
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "priceEntry").Text = "7.25";
+                _app.Field<Button>(page, "generateBomBtn").SendClicked();
+                _app.Field<Button>(page, "btnSend").SendClicked();
+            });
+            _app.WaitFor(() => setup.Price == 7.25m ? setup : null);
+            Assert.Equal("Soup of the day", setup.Description);
+            Assert.Equal(1, setup.TaxId);
+            Assert.Equal(2, setup.CategoryId);
         }
     }
 }

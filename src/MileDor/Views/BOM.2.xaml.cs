@@ -3,12 +3,13 @@
  * pickerBOMList, itemsList and endItemListInfo). The list shows the saved BOMs (GetAllBOMManagements);
  * "Create New" or a tapped BOM opens the tabs: BOM header (name, description, quantity, UOM from
  * GetActiveUOM, BOM category from GetAllExistingBOMCategories), items and BOMs to use (GetAllItems rows
- * "itemID;itemCode;description;taxID;typeID;category;createdDate;active;barCode;glCode;taxDescription;userID"
+ * "itemID;itemCode;description;taxID;typeID;category;createdDate;active;barCode;glCode;taxDescription;userID;price"
  * plus the saved BOMs), their quantities and cost, and a PDF review. "Complete" saves it with
  * CreateNewBOMManagement or UpdateBOMManagement.
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -87,7 +88,8 @@ namespace MileDor.Views
                     itemsList.Add(new ItemsInfo
                     {
                         ItemID = int.Parse(v[0]), ItemCode = v[1], Description = v[2], TaxID = v[3], TypeID = int.Parse(v[4]), Category = v[5],
-                        CreaetdDate = DateTime.Parse(v[6]), Active = bool.Parse(v[7]), BarCode = v[8], GlCodes = v[9], TaxDescription = v[10], UserID = int.Parse(v[11]), IsBOM = false
+                        CreaetdDate = DateTime.Parse(v[6]), Active = bool.Parse(v[7]), BarCode = v[8], GlCodes = v[9], TaxDescription = v[10], UserID = int.Parse(v[11]), IsBOM = false,
+                        bomPrice = decimal.Parse(v[12], CultureInfo.InvariantCulture)
                     });
                 }
                 foreach (FAMWCF.FAN_BOM b in boms)
@@ -311,7 +313,7 @@ namespace MileDor.Views
                     {
                         UserID = item.UserID, ItemID = item.ItemID, ItemCode = item.ItemCode, Description = item.Description, TaxID = item.TaxID, TypeID = item.TypeID,
                         Category = item.Category, DateCreated = item.CreaetdDate, BarCode = item.BarCode, Active = item.Active, GLCodes = item.GlCodes,
-                        IsFromExistingBOM = item.IsBOM, Cost = item.IsBOM ? item.bomPrice : item.Price
+                        IsFromExistingBOM = item.IsBOM, Cost = item.bomPrice
                     };
                     endItemListInfo.Add(line);
                 }

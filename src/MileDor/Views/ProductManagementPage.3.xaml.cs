@@ -1,13 +1,15 @@
 /*
  * Product management (the UI is built in ProductManagementPage.xaml.cs). The list shows the products
  * (getListProductsListview); "Create New" or a tapped product opens the tabs: product info (name,
- * description, tax type from GetListProductTax, category from GetListProductsCategory, active), the items
+ * description, tax type from GetListProductTax, category from GetListProductsCategory, active; a tapped product's
+ * tax type and category names from GetTaxCategoryName), the items
  * and BOMs it is made of (GetAllItems rows "itemID;itemCode;description;taxID;typeID;category;createdDate;
- * active;barCode;glCode;taxDescription;userID" plus GetAllBOMManagements), their quantities, times, cost and
+ * active;barCode;glCode;taxDescription;userID;price" plus GetAllBOMManagements), their quantities, times, cost and
  * the price, and a PDF review. "Complete" saves it with CreateNewProductManagement or UpdateProductMangement.
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -85,7 +87,8 @@ namespace MileDor.Views
                     itemsList.Add(new ProductGridItems
                     {
                         ItemID = int.Parse(v[0]), ItemCode = v[1], Description = v[2], TaxID = v[3], TypeID = int.Parse(v[4]), Category = v[5], CreaetdDate = DateTime.Parse(v[6]),
-                        Active = bool.Parse(v[7]), BarCode = v[8], GlCodes = v[9], TaxDescription = v[10], UserID = int.Parse(v[11]), IsStockItem = true
+                        Active = bool.Parse(v[7]), BarCode = v[8], GlCodes = v[9], TaxDescription = v[10], UserID = int.Parse(v[11]), IsStockItem = true,
+                        BOMPrice = decimal.Parse(v[12], CultureInfo.InvariantCulture)
                     });
                 }
                 foreach (FAMWCF.FAN_BOM b in await Task.Factory.FromAsync(ch.BeginGetAllBOMManagements, ch.EndGetAllBOMManagements, null))
@@ -124,10 +127,13 @@ namespace MileDor.Views
             {
                 IService1 ch = App._client;
                 FAMWCF.FAN_ProductManagementDetails[] details = await Task.Factory.FromAsync(ch.BeginDetailsInfo, ch.EndDetailsInfo, product.ProductManagementID, null);
+                string[] taxAndCategory = (await Task.Factory.FromAsync(ch.BeginGetTaxCategoryName, ch.EndGetTaxCategoryName, product.TaxID, product.CategoryID ?? 0, null)).Split(';');
                 EmptyAllFields();
                 editProductID = product.ProductManagementID;
                 entName.Text = product.Name;
                 entdesc.Text = product.ProductDescription;
+                entTaxProd.Text = taxAndCategory[0];
+                entCat.Text = taxAndCategory[1];
                 activeSwitch.IsToggled = product.Active;
                 priceEntry.Text = (product.ProductPrice ?? 0).ToString();
                 foreach (FAMWCF.FAN_ProductManagementDetails d in details ?? new FAMWCF.FAN_ProductManagementDetails[0])

@@ -9,7 +9,7 @@ using Xamarin.Forms;
 namespace MileDor.Views.Administration
 {
     // Item management: lists the stock items (GetAllItems rows "itemID;itemCode;description;taxID;typeID;
-    // category;createdDate;active;barCode;glCode;taxDescription;userID") in a grid through ItemsInfoRepository;
+    // category;createdDate;active;barCode;glCode;taxDescription;userID;price") in a grid through ItemsInfoRepository;
     // "New" opens the new-item page.
     public class ItemsManagmentPage : ContentPage
     {

@@ -1,12 +1,14 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using MileDor.Views.TestingPages;
 using Xamarin.Forms;
 
 namespace MileDor.Views.Administration
 {
-    // UOM management: pick an existing unit (UOMListView hands it back through ManageSelectedUOMMethod)
-    // or type a new one, then save it with addUOM / UpdateUOM.
+    // UOM management: pick an existing unit (UOMListView hands it back through ManageSelectedUOMMethod, which
+    // loads its description from the unit's GetListUOM row "UOM;Active;Description") or type a new one, then save
+    // it with addUOM / UpdateUOM.
     public class UOM : ContentPage
     {
         public string selectedUOM;
@@ -37,11 +39,21 @@ namespace MileDor.Views.Administration
             };
         }
 
-        public void ManageSelectedUOMMethod()
+        public async void ManageSelectedUOMMethod()
         {
             uomEntry.Text = selectedUOM;
             bool active;
             activeSwitch.IsToggled = bool.TryParse(selectedActive, out active) && active;
+            try
+            {
+                IService1 ch = App._client;
+                string[] row = (await Task.Factory.FromAsync(ch.BeginGetListUOM, ch.EndGetListUOM, null)).Select(r => r.Split(new[] { ';' }, 3)).FirstOrDefault(r => r[0] == selectedUOM);
+                descriptionEntry.Text = row != null && row.Length > 2 ? row[2] : string.Empty;
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
         }
 
         private async void SaveClicked(object sender, EventArgs e)
