@@ -136,6 +136,7 @@ namespace MileDor.Service1Server
         public string BarCode;
         public string GlCode;
         public int UserId;
+        public string StDescription;
     }
 
     // A bill of materials: its header and its lines (items, or other BOMs when IsFromExistingBOM).

@@ -26,10 +26,13 @@ namespace MileDor.Service1Server
         public Recipe RecipeById(int id) => Recipes.FirstOrDefault(r => r.Id == id);
     }
 
+    // An item category; ParentId 0 = top level.
     public class StockCategory
     {
         public int Id;
         public string Name;
+        public int ParentId;
+        public bool Active = true;
     }
 
     // The stock of an item: its category, the quantity on hand (in units) and the units in a pack.

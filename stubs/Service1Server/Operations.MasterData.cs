@@ -1,7 +1,8 @@
 // Stand-in for the MileDor WCF backend (IService1), which is not available here: the operations the admin menu's
 // master data pages call (UOM, AccountTypeSetup, DepartmentSetup and the business unit pickers, DayPart,
-// ProductCategory, EmployeeManagement, BOMCategories, BOM, ProductManagement), answered from and stored in the master data;
-// and the web API routes (MILEDOR_WEBAPI_URL) that CategorySetup and LocationSettings, pages of another application, call.
+// ProductCategory, EmployeeManagement, BOMCategories, BOM, ProductManagement, NewItemManagmentPage, CategorySetup's
+// saves), answered from and stored in the master data; and the web API routes (MILEDOR_WEBAPI_URL) that CategorySetup
+// and LocationSettings, pages of another application, call.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -373,6 +374,80 @@ namespace MileDor.Service1Server
             }).ToArray();
         }
 
+        // The id the next new item gets.
+        public int GetnewItemID()
+        {
+            return Data.MasterDataNextId(data.Items.Select(i => i.Id));
+        }
+
+        public string[] GetActiveTaxDesc()
+        {
+            return data.TaxTypes.Where(t => t.Active).OrderBy(t => t.Id).Select(t => t.Name).ToArray();
+        }
+
+        // The active item categories, as rows "id;name".
+        public string[] ActiveCategories()
+        {
+            return data.StockCategories.Where(c => c.Active).OrderBy(c => c.Name).Select(c => c.Id + ";" + c.Name).ToArray();
+        }
+
+        // Tax: the tax type's name; CategoryID: the item category's id; Date: yyyy-MM-dd (today when unreadable); Type:
+        // the type id (the default type when empty). false when the id or the code is missing or taken, or the tax type or
+        // category is unknown.
+        public bool AddNewItem(string ItemID, string UserID, string ItemCode, string Description, string Tax, string Type, string CategoryID, string Date, string Active, string Barcode, string GLCode, string STItemDesc)
+        {
+            int id, categoryId;
+            var tax = data.TaxTypes.FirstOrDefault(t => t.Name == Tax);
+            var category = int.TryParse(CategoryID, out categoryId) ? data.StockCategories.FirstOrDefault(c => c.Id == categoryId) : null;
+            if (!int.TryParse(ItemID, out id) || data.ItemById(id) != null || string.IsNullOrWhiteSpace(ItemCode) || tax == null || category == null
+                || data.Items.Any(i => string.Equals(i.Code, ItemCode.Trim(), StringComparison.OrdinalIgnoreCase)))
+                return false;
+            data.Items.Add(new Item { Id = id, Code = ItemCode.Trim(), Description = Description });
+            var setup = new ItemSetup
+            {
+                ItemId = id, TaxId = tax.Id, Category = category.Name, CreatedDate = DateTime.TryParse(Date, CultureInfo.InvariantCulture, DateTimeStyles.None, out var created) ? created : DateTime.Today,
+                Active = bool.TryParse(Active, out var active) && active, BarCode = Barcode, GlCode = GLCode, StDescription = STItemDesc
+            };
+            int.TryParse(UserID, out setup.UserId);
+            if (int.TryParse(Type, out var type))
+                setup.TypeId = type;
+            data.ItemSetups.Add(setup);
+            return true;
+        }
+
+        // ---- item categories (CategorySetup's saves; its list comes from the web API below)
+
+        // categoryParentID 0: a top-level category. Refused when the name is empty or taken, or the parent is unknown.
+        public string addCategory(int categoryParentID, string description, bool active)
+        {
+            if (string.IsNullOrWhiteSpace(description))
+                return "Please enter an item category name";
+            if (data.StockCategories.Any(c => string.Equals(c.Name, description.Trim(), StringComparison.OrdinalIgnoreCase)))
+                return "The category " + description.Trim() + " already exists";
+            if (categoryParentID != 0 && data.StockCategories.All(c => c.Id != categoryParentID))
+                return "The parent category is unknown";
+            var category = new StockCategory { Id = Data.MasterDataNextId(data.StockCategories.Select(c => c.Id)), Name = description.Trim(), ParentId = categoryParentID, Active = active };
+            data.StockCategories.Add(category);
+            return "The category " + category.Name + " has been added";
+        }
+
+        // The items of the category follow its new name. false when no category has the id, the name is empty or belongs
+        // to another category, or the parent is unknown or the category itself.
+        public bool UpdateCategoryActive(int categoryID, string description, bool active, int ParentID)
+        {
+            var category = data.StockCategories.FirstOrDefault(c => c.Id == categoryID);
+            if (category == null || string.IsNullOrWhiteSpace(description) || ParentID == categoryID
+                || (ParentID != 0 && data.StockCategories.All(c => c.Id != ParentID))
+                || data.StockCategories.Any(c => c != category && string.Equals(c.Name, description.Trim(), StringComparison.OrdinalIgnoreCase)))
+                return false;
+            foreach (var setup in data.ItemSetups.Where(s => string.Equals(s.Category, category.Name, StringComparison.OrdinalIgnoreCase)))
+                setup.Category = description.Trim();
+            category.Name = description.Trim();
+            category.Active = active;
+            category.ParentId = ParentID;
+            return true;
+        }
+
         public FAN_BOM[] GetAllBOMManagements()
         {
             return data.Boms.OrderBy(b => b.Id).Select(b => new FAN_BOM
@@ -528,13 +603,14 @@ namespace MileDor.Service1Server
         public string MasterDataWebApi(string method, string path, string body)
         {
             path = path.ToLowerInvariant();
-            // CategorySetup: the item categories, as the accountant-categories list (top level: no parent).
+            // CategorySetup: the item categories, as the accountant-categories list (top level: parent "0").
             if (method == "POST" && path == "/api/accountantcategories")
                 return JsonConvert.SerializeObject(new
                 {
                     ListAccountAdminCategories = data.StockCategories.OrderBy(c => c.Id).Select(c => new
                     {
-                        Criteria_ParentAccount_ID = (string)null, Criteria_AccountSet_ID = c.Id, Criteria_Number_Value = c.Id.ToString(), Criteria_Number_Desc = c.Name, Criteria_Active = 1
+                        Criteria_ParentAccount_ID = c.ParentId.ToString(), Criteria_AccountSet_ID = c.Id, Criteria_Number_Value = c.Id.ToString(), Criteria_Number_Desc = c.Name,
+                        Criteria_Active = c.Active ? 1 : 0
                     }),
                     ResponseStatus = new { Error = "", Message = "" }
                 });

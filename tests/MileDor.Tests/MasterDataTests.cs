@@ -130,6 +130,90 @@ namespace MileDor.Tests
         }
 
         [Fact]
+        public void ItemIsSavedWithTheChosenTaxAndCategoryAndListed()
+        {
+            OpenMenu("itemmanagement");
+            var page = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentPage>();
+            var taxes = _app.Field<SfPicker>(page, "sfTaxPicker");
+            var categories = _app.Field<SfPicker>(page, "sfCatPicker");
+            _app.WaitFor(() => _app.Host.Invoke(() => taxes.ItemsSource != null && categories.ItemsSource != null ? page : null));
+            var code = Unique("BTR").Replace(" ", "");
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "ItemCodeEntry").Text = code;
+                _app.Field<Entry>(page, "DescriptionEntry").Text = "Salted butter";
+                _app.Field<Entry>(page, "STDescriptionEntry").Text = "250 g block";
+                _app.Field<Entry>(page, "GLEntry").Text = "5100";
+                _app.Field<Switch>(page, "Activeswitch").IsToggled = true;
+                _app.Field<Button>(page, "Continue").SendClicked(); // no tax type or category yet: refused
+            });
+
+            _app.Tap(_app.Field<View>(page, "taxtypeFrame"));
+            Assert.True(_app.Host.Invoke(() => taxes.IsVisible));
+            _app.Host.Invoke(() => taxes.SelectedItem = "VAT");
+            _app.Host.Invoke(() => _app.Field<Button>(page, "TaxOKBtn").SendClicked());
+            _app.Tap(_app.Field<View>(page, "categoryFrame"));
+            Assert.True(_app.Host.Invoke(() => categories.IsVisible));
+            _app.Host.Invoke(() => categories.SelectedItem = "Dairy");
+            _app.Host.Invoke(() => _app.Field<Button>(page, "OKBtn").SendClicked());
+            Assert.Equal("VAT", _app.Host.Invoke(() => _app.Field<Label>(page, "Taxlbl").Text));
+            _app.Host.Invoke(() => _app.Field<Button>(page, "Continue").SendClicked());
+            _app.WaitForLog("alert New Item: Item " + code + " has been saved");
+            Assert.DoesNotContain(_app.Host.Log.ToList(), l => l.Contains("The item could not be saved"));
+
+            var item = _app.Server.Data.Items.Single(i => i.Code == code);
+            var setup = _app.Server.Data.ItemSetups.Single(s => s.ItemId == item.Id);
+            Assert.Equal("Salted butter", item.Description);
+            Assert.Equal(1, setup.TaxId);
+            Assert.Equal("Dairy", setup.Category);
+            Assert.True(setup.Active);
+            Assert.Equal("250 g block", setup.StDescription);
+            var list = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentListPage>();
+            var grid = _app.Field<Syncfusion.SfDataGrid.XForms.SfDataGrid>(list, "dataGrid");
+            _app.WaitFor(() => _app.Host.Invoke(() => (grid.ItemsSource as IEnumerable)?.Cast<MileDor.Views.DataGrids.DataGridClasses.ItemsInfo>().FirstOrDefault(i => i.ItemCode == code)));
+        }
+
+        [Fact]
+        public void ItemCategoryIsAddedAndThenChangedFromTheList()
+        {
+            OpenMenu("categorymanagement");
+            var page = _app.Page<CategorySetup>();
+            var list = _app.Field<SfListView>(page, "sfListviewCategory");
+            _app.WaitFor(() => _app.Host.Invoke(() => list.ItemsSource));
+            var name = Unique("Frozen");
+            _app.Tap(_app.Field<View>(page, "New"));
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "DescriptionEntry").Text = name;
+                _app.Field<Switch>(page, "ActiveSwitch").IsToggled = true;
+                _app.Field<Button>(page, "CategorySaveButton").SendClicked();
+            });
+            _app.WaitForLog("alert The category " + name + " has been added");
+            var category = _app.Server.Data.StockCategories.Single(c => c.Name == name);
+            Assert.Equal(0, category.ParentId);
+            Assert.True(category.Active);
+
+            OpenMenu("categorymanagement");
+            page = _app.Page<CategorySetup>();
+            list = _app.Field<SfListView>(page, "sfListviewCategory");
+            _app.Tap(_app.Field<View>(page, "New1"));
+            Assert.True(_app.Host.Invoke(() => list.IsVisible));
+            SelectInList(list, "CriteriaNumberDesc", name);
+            var nameEntry = _app.Field<Entry>(page, "SelectedCategoryLabel");
+            Assert.Equal(name, _app.Host.Invoke(() => nameEntry.Text));
+            Assert.True(_app.Host.Invoke(() => _app.Field<Switch>(page, "SelectedActiveSwitch").IsToggled));
+            _app.Host.Invoke(() =>
+            {
+                nameEntry.Text = name + " foods";
+                _app.Field<Switch>(page, "SelectedActiveSwitch").IsToggled = false;
+                _app.Field<Button>(page, "SelectedItemSave").SendClicked();
+            });
+            _app.WaitForLog("alert The category has been changed.");
+            Assert.Equal(name + " foods", category.Name);
+            Assert.False(category.Active);
+        }
+
+        [Fact]
         public void ItemCategoriesAreListedFromTheWebApi()
         {
             OpenMenu("categorymanagement");

@@ -21,6 +21,7 @@ namespace MileDor.Localization.Resources
     public static class ServerCommunication
     {
         public static string SessionExpire => "Your session has expired. Please sign in again.";
+        public static string CategoryChanged => "The category has been changed.";
         public static string CategoryChangedError => "The category could not be changed.";
     }
 

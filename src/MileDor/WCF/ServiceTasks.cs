@@ -15,6 +15,12 @@ namespace MileDor
             get { return App._client ?? (App._client = new WCF.Service1Client(WCF.BindingHTTP.CreateBasicHttp(), App.EndPoint)); }
         }
 
+        public static Task<string> AddCategoryAsync(int categoryParentID, string description, bool active)
+        {
+            var ch = Channel;
+            return Task.Factory.FromAsync(ch.BeginaddCategory, ch.EndaddCategory, categoryParentID, description, active, null);
+        }
+
         public static Task<string[]> CreateConsolidatedOrderAsync(WcfService2.Service1PurchaseOrderDTO poDTO)
         {
             var ch = Channel;
@@ -277,6 +283,12 @@ namespace MileDor
         {
             var ch = Channel;
             return Task.Factory.FromAsync(ch.BeginSupplierTaxBool, ch.EndSupplierTaxBool, SupplierName, null);
+        }
+
+        public static Task<bool> UpdateCategoryActiveAsync(int categoryID, string description, bool active, int ParentID)
+        {
+            var ch = Channel;
+            return Task.Factory.FromAsync(ch.BeginUpdateCategoryActive(categoryID, description, active, ParentID, null, null), ch.EndUpdateCategoryActive);
         }
     }
 }

@@ -193,6 +193,9 @@ namespace MileDor.Views.Administration
             newStack.Children.Add(AddCat);
             newStack.Children.Add(new Image { Source = "menuarrows.png", HorizontalOptions = LayoutOptions.EndAndExpand, Scale = 0.6 });
             New = new Frame { BackgroundColor = Color.White, BorderColor = borderColor, HeightRequest = 50, HorizontalOptions = LayoutOptions.FillAndExpand, CornerRadius = 20, HasShadow = false, Padding = new Thickness(20, 0), Content = newStack };
+            TapGestureRecognizer newTap = new TapGestureRecognizer();
+            newTap.Tapped += New_Tapped;
+            New.GestureRecognizers.Add(newTap);
             Menu1.Children.Add(New);
 
             StackLayout editStack = new StackLayout { Orientation = StackOrientation.Horizontal };
@@ -200,6 +203,9 @@ namespace MileDor.Views.Administration
             editStack.Children.Add(new Label { Text = "Edit A Current Item Category", FontSize = 16, TextColor = Color.Black, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center });
             editStack.Children.Add(new Image { Source = "menuarrows.png", HorizontalOptions = LayoutOptions.EndAndExpand, Scale = 0.6 });
             New1 = new Frame { BackgroundColor = Color.White, BorderColor = borderColor, HeightRequest = 50, HorizontalOptions = LayoutOptions.FillAndExpand, CornerRadius = 20, HasShadow = false, Padding = new Thickness(20, 3), Content = editStack };
+            TapGestureRecognizer editTap = new TapGestureRecognizer();
+            editTap.Tapped += New1_Tapped;
+            New1.GestureRecognizers.Add(editTap);
             Menu1.Children.Add(New1);
 
             main.Children.Add(Menu1);
@@ -483,7 +489,7 @@ namespace MileDor.Views.Administration
                 IsVisible = false,
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.None,
+                SelectionMode = Syncfusion.ListView.XForms.SelectionMode.Single,
                 SelectionBackgroundColor = Color.LightBlue,
                 AllowSwiping = true
             };
@@ -752,6 +758,7 @@ namespace MileDor.Views.Administration
                         field2.IsVisible = false;
                         field4.IsVisible = true;
                         s_Result = Localization.Resources.GeoTanx.GeofenceLimitUpdateError;
+                        SelectedItemStack.IsVisible = true;
                         SelectedItemSave.IsVisible = true;
                         CategorySaveButton.IsVisible = false;
                         #region Header Text
@@ -777,7 +784,7 @@ namespace MileDor.Views.Administration
                                     SelectedParentUpdateIDLabel.Text = SelectedParentIDLabel.Text;
                                     SelectedParentIDLabel.Text = String.Empty;
                                     SelectedActiveLabel.Text = MainformResult.Criteria_Active == 1 ? Localization.Resources.CategorySetup.Active : "InActive";
-                                    String IsActive = MainformResult.Criteria_Active;
+                                    String IsActive = MainformResult.Criteria_Active.ToString();
                                     if (IsActive == "0" || IsActive == "-1")
                                     {
                                         SelectedActiveSwitch.IsToggled = true;
@@ -971,7 +978,30 @@ namespace MileDor.Views.Administration
         }
 
         #region Button Events
-        void CategorySaveButton_Clicked(object sender, EventArgs e)
+        /// <summary>
+        /// New Item Category: the form for a new category, its parent picker filled ("~" = no parent)
+        /// </summary>
+        void New_Tapped(object sender, EventArgs e)
+        {
+            DefaultWhite();
+            SelectedActiveLabel.Text = string.Empty;
+            SelectedItemSave.IsVisible = Tester.IsVisible = sfListviewCategory.IsVisible = false;
+            addCategoryStack.IsVisible = true;
+            sfParentIDPicker();
+        }
+
+        /// <summary>
+        /// Edit A Current Item Category: the list; the selection handler loads a category while SelectedActiveLabel holds a value
+        /// </summary>
+        void New1_Tapped(object sender, EventArgs e)
+        {
+            DefaultWhite();
+            SelectedActiveLabel.Text = s_parentID;
+            CategorySaveButton.IsVisible = false;
+            Tester.IsVisible = sfListviewCategory.IsVisible = true;
+        }
+
+        async void CategorySaveButton_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -986,6 +1016,12 @@ namespace MileDor.Views.Administration
                     DisplayAlert(Localization.Resources.GeoTanx.EnterItemCategoryValue, string.Empty, Localization.Resources.GeoTanx.OkButton);
                     return;
                 }
+                int parentID;
+                int.TryParse(sfParentIDPickerNew.SelectedItem.ToString(), out parentID);
+                string s_Ret = await ServiceTasks.AddCategoryAsync(parentID, DescriptionEntry.Text, ActiveSwitch.IsToggled);
+                await DisplayAlert(s_Ret, string.Empty, Localization.Resources.GeoTanx.OkButton);
+                ListAccountAdminCategoriesTemp.Clear();
+                await GetListOfAccountAdminCategories();
                 #endregion
             }
             catch (Exception Ex)
@@ -996,7 +1032,7 @@ namespace MileDor.Views.Administration
             }
         }
         public string s_Result_SelectedActiveLabel;
-        void SelectedItemSave_Clicked(object sender, EventArgs e)
+        async void SelectedItemSave_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -1011,16 +1047,25 @@ namespace MileDor.Views.Administration
                     DisplayAlert(Localization.Resources.GeoTanx.EnterItemCategoryValue, string.Empty, Localization.Resources.GeoTanx.OkButton);
                     return;
                 }
+                int parentID;
+                int.TryParse(sfParentIDPickerNew.SelectedItem.ToString(), out parentID);
+                Model_Category selected = this.sfListviewCategory.SelectedItem as Model_Category;
+                bool changed = await ServiceTasks.UpdateCategoryActiveAsync(Int32.Parse(selected.AccountSetID), SelectedCategoryLabel.Text, SelectedActiveSwitch.IsToggled, parentID);
                 string s_Ret = string.Empty;
-                if (SelectedActiveLabel.Text == Localization.Resources.CategorySetup.Active)
+                if (changed)
                 {
-                    s_Ret = Localization.Resources.ServerCommunication.CategoryChangedError;
+                    s_Ret = Localization.Resources.ServerCommunication.CategoryChanged;
                 }
                 else
                 {
                     s_Ret = Localization.Resources.ServerCommunication.CategoryChangedError;
                 }
-                DisplayAlert(s_Ret, string.Empty, Localization.Resources.GeoTanx.OkButton);
+                await DisplayAlert(s_Ret, string.Empty, Localization.Resources.GeoTanx.OkButton);
+                if (changed)
+                {
+                    ListAccountAdminCategoriesTemp.Clear();
+                    await GetListOfAccountAdminCategories();
+                }
                 #endregion
             }
             catch (Exception Ex)

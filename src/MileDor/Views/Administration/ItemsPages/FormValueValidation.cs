@@ -50,10 +50,11 @@ namespace ERP.LIB.Application.FormValueValidation
         }
 
         // Reads every rule's view into values; entries that break their rule go to failedItems and their
-        // messages to fieldError. Returns true when the form was read (it has rules).
+        // messages to fieldError. Returns true when every rule holds.
         public static bool IsFormValidate(ref IEnumerable<KeyValuePair<string, string>> items, ref IDictionary<string, object> values, ref string fieldError, ref IDictionary<string, Entry> failedItems)
         {
             FormValidationItems form = (FormValidationItems)items;
+            bool formValid = true;
             foreach (KeyValuePair<string, string> rule in form)
             {
                 View view = form.Views[rule.Key];
@@ -69,12 +70,13 @@ namespace ERP.LIB.Application.FormValueValidation
                 }
                 if (!valid)
                 {
+                    formValid = false;
                     fieldError += (view.StyleId ?? rule.Key) + " ";
                     if (view is Entry)
                         failedItems[rule.Key] = (Entry)view;
                 }
             }
-            return form.Count > 0;
+            return formValid;
         }
 
         public static UIFields GetCurrentUIFields<T>(Entry item, ref Frame frame, ref T field, ref Image icon) where T : View
@@ -96,7 +98,7 @@ namespace ERP.LIB.Application.FormValueValidation
 
 namespace ERP.LIB.Application.Controls.SelectionControls
 {
-    // A drop-down tree picker; NewItemManagmentPage only reads its selected node.
+    // A drop-down tree picker; NewItemManagmentPage only declares fields of it.
     public class TreeListDropPicker : ContentView
     {
         public TreeListNode SelectedItem { get; set; }

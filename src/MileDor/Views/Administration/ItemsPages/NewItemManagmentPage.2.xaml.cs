@@ -18,6 +18,17 @@ namespace MileDor.Views.Administration.ItemsPages
         public NewItemManagmentPage()
         {
             InitializeComponent();
+            TapGestureRecognizer taxTap = new TapGestureRecognizer();
+            taxTap.Tapped += Taxes_Tapped;
+            taxtypeFrame.GestureRecognizers.Add(taxTap);
+            TapGestureRecognizer categoryTap = new TapGestureRecognizer();
+            categoryTap.Tapped += Category_Tapped;
+            categoryFrame.GestureRecognizers.Add(categoryTap);
+            UserEntry.Text = App.UserName;
+            CreatedEntry.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
+            InitializeService1Client();
+            App._client.GetActiveTaxDescAsync();
+            App._client.ActiveCategoriesAsync();
         }
     }
 }

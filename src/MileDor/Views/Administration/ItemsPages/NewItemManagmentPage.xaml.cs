@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -410,10 +411,21 @@ namespace MileDor.Views.Administration.ItemsPages
         }
 
         /// <summary>
-        /// Insert New Item
+        /// Insert New Item under the next item ID
         /// </summary>
-        static void RecordNewItem()
+        async void RecordNewItem()
         {
+            try
+            {
+                IService1 ch = App._client;
+                this.IDEntry.Text = (await Task.Factory.FromAsync(ch.BeginGetnewItemID, ch.EndGetnewItemID, null)).ToString();
+                App._client.AddNewItemAsync(IDEntry.Text, App.userID.ToString(), ItemCodeEntry.Text, DescriptionEntry.Text, Taxlbl.Text, string.Empty, CategorylblTag,
+                    CreatedEntry.Text, Activeswitch.IsToggled.ToString(), barcodeEntry.Text, GLEntry.Text, STDescriptionEntry.Text);
+            }
+            catch (Exception ex)
+            {
+                await App.exReport.GenerateReport(this, ex);
+            }
         }
 
         #region UI Events
@@ -451,15 +463,13 @@ namespace MileDor.Views.Administration.ItemsPages
 
         void GetSfTreeViewPageFormValues()
         {
-            if(selectionControl.SelectedItem != null)
+            if(sfTaxPicker.SelectedItem != null)
             {
-                this.Taxlbl.Text = selectionControl.SelectedItem.Value;
-                this.CategorylblTag = selectionControl.SelectedItem.Tag.ToString();
+                this.Taxlbl.Text = sfTaxPicker.SelectedItem.ToString();
             }
             else
             {
                 this.Taxlbl.Text = string.Empty;
-                this.CategorylblTag = string.Empty;
             }
         }
         /// <summary>
@@ -474,6 +484,11 @@ namespace MileDor.Views.Administration.ItemsPages
         private void OKBtn_Clicked(object sender, EventArgs e)
         {
             this.sfCatPicker.IsVisible = false;
+            if (sfCatPicker.SelectedItem != null)
+            {
+                this.Categorylbl.Text = sfCatPicker.SelectedItem.ToString();
+                this.CategorylblTag = categoryIDs[this.Categorylbl.Text];
+            }
         }
 
         private void Category_Tapped(object sender, EventArgs e)
