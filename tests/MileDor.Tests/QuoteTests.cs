@@ -23,22 +23,27 @@ namespace MileDor.Tests
             var page = OpenNewQuote();
             var before = _app.Server.Data.Quotes.Count;
             PickHeader(page);
-            var attachment = Path.Combine(Path.GetTempPath(), "quote-spec-" + Guid.NewGuid().ToString("N") + ".pdf");
-            File.WriteAllBytes(attachment, Pdf());
-            Environment.SetEnvironmentVariable("MILEDOR_PICK_FILE", attachment);
-            try
+            // two attachments: a one-page and a two-page document
+            foreach (var pages in new[] { 1, 2 })
             {
-                _app.Tap(_app.Field<View>(page, "btnAttachment"));
-                _app.WaitFor(() => _app.Host.Invoke(() => ((MileDor.Views.CustomControls.AttachmentButton)_app.Field<View>(page, "btnViewAttachment")).Text == "View Attachment (1)" ? page : null));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("MILEDOR_PICK_FILE", null);
+                var attachment = Path.Combine(Path.GetTempPath(), "quote-spec-" + Guid.NewGuid().ToString("N") + ".pdf");
+                File.WriteAllBytes(attachment, Pdf(pages));
+                Environment.SetEnvironmentVariable("MILEDOR_PICK_FILE", attachment);
+                try
+                {
+                    _app.Tap(_app.Field<View>(page, "btnAttachment"));
+                    _app.WaitFor(() => _app.Host.Invoke(() => ((MileDor.Views.CustomControls.AttachmentButton)_app.Field<View>(page, "btnViewAttachment")).Text == "View Attachment (" + pages + ")" ? page : null));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("MILEDOR_PICK_FILE", null);
+                }
             }
             _app.Tap(_app.Field<View>(page, "nextBtn"));
             WaitVisible(page, "datagridS");
             SetLine(1, 10, 20, 5);   // tomatoes 2.40: 24.00 + 4.80 markup - 1.44 discount = 27.36
             SetLine(3, 4, 10, 0);    // milk 0.95: 3.80 + 0.38 markup = 4.18
+            _app.Host.Invoke(() => _app.Field<SearchBar>(page, "filterText").Text = "milk");   // the totals still cover every line
 
             Press(page, "SaveData");  // "Process Quote": keeps the lines with a quantity
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Button>(page, "SaveData").Text == "Submit" ? page : null));
@@ -63,7 +68,7 @@ namespace MileDor.Tests
             Assert.Equal(31.54m + 4.731m, quote.Amount);
             Assert.Equal(new[] { 1, 3 }, quote.Lines.Select(l => l.ItemId).OrderBy(i => i));
             Assert.Contains("admin:Deliver before noon", quote.Comment);
-            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(quote.Attachment, 0, 4));
+            Assert.Equal(3, PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(quote.Attachment), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);   // both attachments
             _app.WaitFor(() => _app.Server.Data.PdfDocuments.FirstOrDefault(d => d.DocID == quote.Number && d.DocType == "QTC"));
             Assert.Contains(_app.Server.Data.PdfDocuments, d => d.DocID == quote.Number && d.DocType == "QT");
             _app.WaitFor(() => _app.Server.Data.SentEmails.FirstOrDefault(m => m.DocNumber == quote.Number && m.DocumentType == "QT"));
@@ -270,10 +275,11 @@ namespace MileDor.Tests
             return quote;
         }
 
-        static byte[] Pdf()
+        static byte[] Pdf(int pages = 1)
         {
             var document = new Syncfusion.Pdf.PdfDocument();
-            document.Pages.Add();
+            for (int i = 0; i < pages; i++)
+                document.Pages.Add();
             var stream = new MemoryStream();
             document.Save(stream);
             document.Close(true);

@@ -27,6 +27,7 @@ namespace MileDor.Views.Quotes
             {
                 CreateQuotesListObj = new Service1QuotesOBJClient();
                 CreateQuotesDetailsListObj = new List<Service1QuotesOBJClientLSTDetails>();
+                filterText.Text = string.Empty;
                 CalculateTotals();
                 if (FinalGrid == true)
                 {
@@ -60,7 +61,7 @@ namespace MileDor.Views.Quotes
                         TaxTotal = viewModelDetails.Sum(x => x.LineTaxTotal),
                         Total = total,
                         UserID = App.userID,
-                        Attachment = await CombinedAttachments((viewModelatt.Select(x => x.doc).ToList())),
+                        Attachment = await Pdf((viewModelatt.Select(x => x.doc).ToList())),
                         Comment = QuoteComment,
                         ShippedTO = ShipTo,
                         TermsID = (QuoteInfoDTO.TermsList.Where(X => X.TermsTitle == termName).FirstOrDefault()).TermsID,
