@@ -109,6 +109,66 @@ namespace MileDor.Tests
             _app.Page<MileDor.Views.PDFViewer>();
         }
 
+        [Fact]
+        public void EachInvoiceAnswersOnlyItsOwnSave()
+        {
+            var list = OpenFromMenu<ViewSalesInvoice>("Sales Invoices");
+            var numbers = AddDeliveries().Select(d => Invoice(d)).ToList();
+
+            var data = _app.Server.Data;
+            _app.WaitFor(() => data.SentEmails.LastOrDefault(m => m.DocNumber == numbers[1]));
+            Assert.Single(_app.Host.Log, l => l == "alert Sales Order Created: The Sales Order has been created successfully with the document number : " + numbers[0]);
+            Assert.Single(data.SentEmails, m => m.DocNumber == numbers[0]);
+            Assert.Same(list, _app.Page<ViewSalesInvoice>());
+        }
+
+        // A new sales order of 40 l of milk at 1.20 for Hilltop Hotel, delivered in two deliveries of 20 not yet invoiced.
+        MileDor.Service1Server.SalesDelivery[] AddDeliveries()
+        {
+            var data = _app.Server.Data;
+            lock (data)
+            {
+                var order = new MileDor.Service1Server.SalesOrder
+                {
+                    Id = data.SalesOrders.Max(o => o.Id) + 1, CompanyId = 1, BusinessUnitId = 3, SupplierId = 2, CustomerId = 2, Date = DateTime.Today, CreatedBy = 1,
+                    Lines = { new MileDor.Service1Server.SalesLine { ItemId = 3, Quantity = 40, Price = 1.20m } }
+                };
+                order.Number = "SO-" + order.Id.ToString("0000");
+                data.SalesOrders.Add(order);
+                return Enumerable.Range(1, 2).Select(i =>
+                {
+                    var id = data.SalesDeliveries.Max(d => d.Id) + 1;
+                    var delivery = new MileDor.Service1Server.SalesDelivery
+                    {
+                        Id = id, Number = "SD-" + id.ToString("0000"), CompanyId = 1, SalesOrderId = order.Id, BusinessUnitId = 3, SupplierId = 2, CustomerId = 2,
+                        Date = DateTime.Today, CreatedBy = 1, SubTotal = 24m, TaxTotal = 3.6m, Amount = 27.6m,
+                        Lines = { new MileDor.Service1Server.SalesLine { ItemId = 3, Quantity = 20, Price = 1.20m } }
+                    };
+                    data.SalesDeliveries.Add(delivery);
+                    return delivery;
+                }).ToArray();
+            }
+        }
+
+        // "New" on the list of sales invoices, the delivery picked, a customer invoice number typed, saved: the invoice's number.
+        string Invoice(MileDor.Service1Server.SalesDelivery delivery)
+        {
+            _app.Toolbar(_app.Page<ViewSalesInvoice>(), "New");
+            var page = _app.Page<SalesInvoice>();
+            var deliveries = _app.Field<CustomListView>(page, "collectionListSalesInvoice");
+            _app.WaitFor(() => _app.Host.Invoke(() => deliveries.ItemsSource?.FirstOrDefault(d => d.DocumentNumber == delivery.Number)));
+            Select(deliveries, delivery.Number);
+            WaitVisible(page, "NewSalesInvoiceStack");
+            _app.Host.Invoke(() => _app.Field<Entry>(page, "EntInvoiceNumber").Text = "CUST-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            _app.Tap(_app.Field<View>(page, "nextBtn"));
+            WaitVisible(page, "datagridS");
+            Press(page, "SaveData");
+            var invoice = _app.WaitFor(() => _app.Server.Data.SalesInvoices.LastOrDefault(i => i.SalesDeliveryId == delivery.Id));
+            _app.WaitForLog("alert Sales Order Created: The Sales Order has been created successfully with the document number : " + invoice.Number);
+            _app.Page<ViewSalesInvoice>();
+            return invoice.Number;
+        }
+
         // Opens a dashboard menu entry as a person does: taps the menu label with that text.
         T OpenFromMenu<T>(string text) where T : Page
         {
