@@ -72,8 +72,8 @@ namespace MileDor.Service1Server
         }
 
         // Stores a goods received note of the lines received (quantity above zero); an order it receives is then
-        // Received. Answers its number; empty when nothing was received, the supplier is unknown or the delivery
-        // number is taken.
+        // Received, and the lines of a quote's order count what arrived. Answers its number; empty when nothing was
+        // received, the supplier is unknown or the delivery number is taken.
         public string CreateDeliveryNotes(int companyID, string poNumber, int supplierID, decimal[] itemCost, string[] itemName, decimal[] qtyOrdered, decimal[] qtyReceived, int uid, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, int[] itemID, bool rcExported, decimal subTotal, decimal vatTotal, decimal total, string[] comments, bool isInternal, DateTime deliveryDate, string deliveryNumberReturn, bool redCat)
         {
             var order = string.IsNullOrEmpty(poNumber) ? null : data.PurchaseOrderByNumber(poNumber);
@@ -116,6 +116,8 @@ namespace MileDor.Service1Server
             data.ReceivedNotes.Add(note);
             if (order != null)
                 order.Status = "Received";
+            foreach (var line in data.QuotePurchaseOrders.Where(p => p.Number == note.PONumber).SelectMany(p => p.Lines))
+                line.Received += lines.Where(l => l.ItemId == line.ItemId).Sum(l => l.Quantity);
             return note.Number;
         }
 
@@ -316,6 +318,12 @@ namespace MileDor.Service1Server
             content.Attachment = attachment;
             content.Lines = lines;
             return number;
+        }
+
+        // The attachment (photo or PDF) stored with the invoice of that number; null when it has none.
+        public byte[] GetImageInvoices(string InvoiceID)
+        {
+            return data.InvoiceContents.FirstOrDefault(c => c.Number == InvoiceID)?.Attachment;
         }
 
         // The invoices of the company (or of the business unit's company), newest first.

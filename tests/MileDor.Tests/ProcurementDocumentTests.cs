@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using MileDor.Service1Server;
 using MileDor.Views.Administration;
 using MileDor.Views.CustomControls;
@@ -131,6 +133,7 @@ namespace MileDor.Tests
             _app.Page<TabbedInvoicesPage>();
             _app.WaitFor(() => _app.Host.Invoke(() => Rows<InvoiceInfo>(page).Count == 1) ? page : null);
             Assert.Equal("Dairy Direct", _app.Host.Invoke(() => _app.Field<Label>(page, "supplierClientlbl").Text));
+            Assert.Contains("Quantity", _app.Host.Invoke(() => _app.Field<Syncfusion.SfDataGrid.XForms.SfDataGrid>(page, "dataGrid").Columns.Select(c => c.HeaderText).ToList()));
 
             var invoiceNumber = "DD-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             _app.Host.Invoke(() => _app.Field<Entry>(page, "entInvoiceNum").Text = invoiceNumber);
@@ -145,8 +148,55 @@ namespace MileDor.Tests
             Assert.Equal(number, invoice.PONumber);
             Assert.Equal(21.85m, invoice.Amount);
             Assert.Equal(20, Data.ContentOfInvoice(invoiceNumber).Lines.Single().Quantity);
+            var pdf = _app.WaitFor(() => Data.PdfDocuments.LastOrDefault(d => d.DocID == invoiceNumber && d.DocType == "INV"));
+            Assert.Contains("Full cream milk l 20 0.95 21.85", pdf.Content.PdfText());
             // "Create GRN" was chosen: the goods received note page follows
             _app.Page<GoodsReceivedNote>();
+        }
+
+        [Fact]
+        public void AnInvoicesAttachmentIsShown()
+        {
+            var attachment = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 invoice photo");
+            lock (Data)
+            {
+                Data.ContentOfInvoice("INV-0991").Attachment = attachment;
+                Data.PdfDocuments.Add(new PdfDocument { DocType = "INV", DocID = "INV-0991", Content = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 invoice") });
+            }
+            var list = Open<ViewInvoices>("AllMenuInvoice");
+            var rows = _app.Field<ListView>(list, "invoicesList");
+            var index = _app.WaitFor(() => _app.Host.Invoke(() => (rows.ItemsSource as IEnumerable)?.Cast<Service1PDFDocumentDetails>().ToList().FindIndex(i => i.InvoiceNumber == "INV-0991") is int i && i >= 0 ? (object)i : null));
+            _app.Host.Invoke(() => rows.NotifyRowTapped((int)index, null));
+            var viewer = _app.Page<MileDor.Views.PDFViewer>();
+
+            _app.Click(viewer, "btnAttachment");
+            _app.WaitFor(() => _app.Host.Invoke(() => viewer.FindByName<StackLayout>("testStack").IsVisible ? viewer : null));
+            Assert.Equal(attachment, _app.Field<byte[]>(viewer.FindByName<View>("ReviewQuotepdfViewerControl"), "_document"));
+        }
+
+        [Fact]
+        public void GoodsReceivedAgainstAQuotesOrderShowInItsDeliveryTracking()
+        {
+            var number = ApprovedOrder(new Service1scNewConsolidatedOrder { itemID = 2, qtyOrdered = 5, unitPrice = 1.10m, lineSubtotal = 5.5m, lineTaxTotal = 0.83m, lineTotal = 6.33m });
+            lock (Data)
+                new Operations(Data).SendQuotesPO(new[] { number }, "QT-0002");   // the order raised for the quote's onions
+            var page = Open<GoodsReceivedNote>("FABMenuGoodsReceivedNotesFromPO");
+            _app.Host.ActionSheetAnswer = (title, buttons) => number;
+            _app.Tap(_app.Field<View>(page, "deliveryFromPO"));
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Label>(page, "lblPONumber").Text == number) ? page : null);
+            _app.Tap(_app.Field<View>(page, "nextBtn"));
+            WaitVisible(page, "datagridS");
+            Rows<GoodsReceivedInfo>(page).ForEach(r => _app.Host.Invoke(() => r.Quantity_Received = 4));
+            Press(page, "SaveData");
+            _app.WaitForLog("alert Goods Received Note Created");
+
+            var tracking = Open<MileDor.Views.Quotes.DeliveryTracking>("AllMenuDeliveryTracking");
+            var picker = _app.Field<Picker>(tracking, "quotePicker");
+            _app.WaitFor(() => _app.Host.Invoke(() => picker.ItemsSource?.Count > 0 ? picker : null));
+            _app.Host.Invoke(() => picker.SelectedItem = "QT-0002");
+            var lines = _app.Field<ListView>(tracking, "linesList");
+            var row = _app.WaitFor(() => _app.Host.Invoke(() => (lines.ItemsSource as IEnumerable)?.Cast<object>().SingleOrDefault()));
+            Assert.Equal("Ordered 5.00  Received 4.00  Total 6.33", row.GetType().GetProperty("Delivery").GetValue(row));
         }
 
         [Fact]
@@ -278,5 +328,21 @@ namespace MileDor.Tests
         // The element and everything below it.
         public static System.Collections.Generic.IEnumerable<Element> Descendants(this Element root) =>
             new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(c => c.Descendants()));
+
+        // The words a stored PDF shows, in the order drawn: PDFsharp writes glyph numbers, which the fonts' ToUnicode
+        // maps turn back into characters.
+        public static string PdfText(this byte[] pdf)
+        {
+            var document = PdfSharp.Pdf.IO.PdfReader.Open(new System.IO.MemoryStream(pdf), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
+            var streams = document.Internals.GetAllObjects().OfType<PdfSharp.Pdf.PdfDictionary>().Where(d => d.Stream != null)
+                .Select(d => System.Text.Encoding.Latin1.GetString(d.Stream.UnfilteredValue)).ToList();
+            var chars = new Dictionary<int, char>();
+            int Hex(Group g) => Convert.ToInt32(g.Value, 16);
+            foreach (Match range in streams.Where(s => s.Contains("begincmap")).SelectMany(s => Regex.Matches(s, "<(\\w{4})><(\\w{4})><(\\w{4})>")))
+                for (int glyph = Hex(range.Groups[1]), c = Hex(range.Groups[3]); glyph <= Hex(range.Groups[2]); glyph++, c++)
+                    chars[glyph] = (char)c;
+            return string.Join(" ", streams.SelectMany(s => Regex.Matches(s, "<(\\w*)> Tj")).Select(m =>
+                new string(Enumerable.Range(0, m.Groups[1].Length / 4).Select(i => chars.GetValueOrDefault(Convert.ToInt32(m.Groups[1].Value.Substring(i * 4, 4), 16), '?')).ToArray())));
+        }
     }
 }

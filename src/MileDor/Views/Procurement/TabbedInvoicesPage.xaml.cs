@@ -457,6 +457,7 @@ namespace MileDor.Views.Procurement
                     gridList.Add(newItem);
                 }
                 dataGrid.ItemsSource = viewModel.InvoiceInfoCollection;
+                repoCompleted();
                 DataGridRangeSlider.Maximum = SliderCounter;
                 SliderCounter = 0;
                 SetTheadDetails(Thread.CurrentThread, "INV");
