@@ -53,12 +53,13 @@ namespace MileDor.Tests
             _app.WaitFor(() => _app.Host.Invoke(() => po.Refnumber));
         }
 
-        // Types a quantity in the item's grid row and leaves the cell.
-        void SetQuantity(string item, decimal quantity) => _app.Host.Invoke(() =>
+        // Types a quantity (and a discount %) in the item's grid row and leaves the cell.
+        void SetQuantity(string item, decimal quantity, decimal discount = 0) => _app.Host.Invoke(() =>
         {
             var row = PurchaseOrderPage.viewModel.POInfoCollection.First(r => r.Name == item);
             row.BeginEdit();
             row.Quantity = quantity;
+            row.Discount = discount;
             row.EndEdit();
         });
 
@@ -90,7 +91,7 @@ namespace MileDor.Tests
                 return date.Date = date.MinimumDate.AddDays(3);
             });
             _app.Tap(_app.Field<View>(po, "nextBtn"));
-            SetQuantity("Full cream milk", 20);
+            SetQuantity("Full cream milk", 20, 10);
 
             ClickField(po, "SaveData"); // Process Items
             Assert.Equal(Money(po, 19.00m), Label(po, "sublabel"));
@@ -107,7 +108,7 @@ namespace MileDor.Tests
             Assert.Equal(21.85m, order.Amount);
             Assert.Equal(20, Data.ContentOfPurchaseOrder(order.Number).Lines.Single(l => l.ItemId == 3).Quantity);
             Assert.Equal(delivery, Data.ContentOfPurchaseOrder(order.Number).DeliveryDate.Date);
-            Assert.Contains(Data.PdfDocuments, d => d.DocID == order.Number && d.DocType == "PO" && d.Content.Length > 0);
+            Assert.Contains("Discount Total: $ $1.90", Data.PdfDocuments.Single(d => d.DocID == order.Number && d.DocType == "PO").Content.PdfText());
             _app.WaitFor(() => Locked(() => Data.SentEmails.FirstOrDefault(m => m.DocNumber == order.Number && m.DocumentType == "PO")));
             _app.Page<ViewPurchaseOrder>(); // the order page has closed
         }
@@ -143,43 +144,39 @@ namespace MileDor.Tests
         [Fact]
         public void AConsolidatedOrderMakesOnePurchaseOrderPerSupplier()
         {
-            // The supplier picker offers the suppliers in the company's city: Dairy Direct moves there for this test.
-            var dairy = Data.DetailsOfSupplier(2);
-            var city = dairy.AddressCityId;
-            dairy.AddressCityId = 1;
-            try
-            {
-                var before = Numbers();
-                var po = OpenOrder(OpenList(_app.SignIn()), "ConsolidatedOrderLabel");
-                var picker = _app.Page<MultiSupplierPicker>();
-                var listView = _app.Host.Invoke(() => picker.FindByName<Syncfusion.ListView.XForms.SfListView>("sfListviewSuppliers"));
-                var offered = _app.WaitFor(() => _app.Host.Invoke(() => listView.ItemsSource is IEnumerable items && items.Cast<object>().Count() == 2 ? items.Cast<object>().ToList() : null));
-                _app.Host.Invoke(() => offered.ForEach(s => listView.SelectedItems.Add(s)));
-                _app.Click(picker, "btnContinue");
-                Assert.Same(po, _app.Page<PurchaseOrderPage>());
-                _app.WaitFor(() => _app.Host.Invoke(() => PurchaseOrderPage.viewModel?.POInfoCollection.Count == 4 ? po : null));
+            // The supplier picker offers the suppliers in the company's city: Fresh Produce Co and Dairy Direct.
+            var before = Numbers();
+            var po = OpenOrder(OpenList(_app.SignIn()), "ConsolidatedOrderLabel");
+            var picker = _app.Page<MultiSupplierPicker>();
+            var listView = _app.Host.Invoke(() => picker.FindByName<Syncfusion.ListView.XForms.SfListView>("sfListviewSuppliers"));
+            var offered = _app.WaitFor(() => _app.Host.Invoke(() => listView.ItemsSource is IEnumerable items && items.Cast<object>().Count() == 2 ? items.Cast<object>().ToList() : null));
+            _app.Host.Invoke(() => offered.ForEach(s => listView.SelectedItems.Add(s)));
+            _app.Click(picker, "btnContinue");
+            Assert.Same(po, _app.Page<PurchaseOrderPage>());
+            _app.WaitFor(() => _app.Host.Invoke(() => PurchaseOrderPage.viewModel?.POInfoCollection.Count == 4 && !_app.Field<View>(po, "aiLayout").IsVisible ? po : null));
+            // the longest lead time of the two (Dairy Direct: 2 days)
+            Assert.Equal(DateTime.Today.AddDays(2), _app.Host.Invoke(() => _app.Field<DatePicker>(po, "DeliveryDatePicker").MinimumDate.Date));
 
-                ChooseUnit(po, "Main Kitchen");
-                _app.Tap(_app.Field<View>(po, "nextBtn"));
-                SetQuantity("Tomatoes", 10);
-                SetQuantity("Full cream milk", 20);
-                ClickField(po, "SaveData");
-                ClickField(po, "SaveData");
+            ChooseUnit(po, "Main Kitchen");
+            _app.Tap(_app.Field<View>(po, "nextBtn"));
+            SetQuantity("Tomatoes", 10);
+            SetQuantity("Full cream milk", 20);
+            ClickField(po, "SaveData");
+            Assert.Equal(Money(po, 6.45m), Label(po, "taxlabel"));
+            ClickField(po, "SaveData");
 
-                _app.WaitFor(() => Locked(() => Data.PdfDocuments.Count(d => d.DocType == "PO" && !before.Contains(d.DocID))) == 2 ? po : null);
-                var orders = Data.PurchaseOrders.Where(p => !before.Contains(p.Number)).ToList();
-                foreach (var order in orders)
-                    _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + order.Number);
-                _app.Page<ViewPurchaseOrder>(); // the order page has closed
-                Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.SupplierId).OrderBy(s => s));
-                Assert.All(orders, o => Assert.Equal("Pending", o.Status));
-                Assert.Equal(24.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 1).Number).SubTotal);
-                Assert.Equal(19.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 2).Number).SubTotal);
-            }
-            finally
-            {
-                dairy.AddressCityId = city;
-            }
+            _app.WaitFor(() => Locked(() => Data.PdfDocuments.Count(d => d.DocType == "PO" && !before.Contains(d.DocID))) == 2 ? po : null);
+            var orders = Data.PurchaseOrders.Where(p => !before.Contains(p.Number)).ToList();
+            foreach (var order in orders)
+                _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + order.Number);
+            _app.Page<ViewPurchaseOrder>(); // the order page has closed
+            Assert.Equal(new[] { 1, 2 }, orders.Select(o => o.SupplierId).OrderBy(s => s));
+            Assert.All(orders, o => Assert.Equal("Pending", o.Status));
+            Assert.All(orders, o => Assert.Equal(DateTime.Today.AddDays(2), Data.ContentOfPurchaseOrder(o.Number).DeliveryDate.Date));
+            Assert.Equal(24.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 1).Number).SubTotal);
+            Assert.Equal(19.00m, Data.ContentOfPurchaseOrder(orders.Single(o => o.SupplierId == 2).Number).SubTotal);
+            Assert.Equal(27.60m, orders.Single(o => o.SupplierId == 1).Amount);
+            Assert.Equal(21.85m, orders.Single(o => o.SupplierId == 2).Amount);
         }
 
         [Fact]
@@ -235,6 +232,15 @@ namespace MileDor.Tests
             Assert.Equal("Pending", order.Status);
             Assert.Equal(7.59m, order.Amount);
             Assert.Equal(6, Data.ContentOfPurchaseOrder(number).Lines.Single().Quantity);
+
+            // back on the dashboard, the list of orders opens the re-issued order's PDF and stays open
+            _app.Host.Invoke(() => recall.Navigation.PopModalAsync());
+            var orders = OpenList(landing);
+            var rows = _app.Field<ListView>(orders, "lstPurchaseOrders");
+            _app.Host.Invoke(() => rows.NotifyRowTapped(((IEnumerable)rows.ItemsSource).Cast<Service1POAndSupplierDetails>().ToList().FindIndex(p => p.PoNumber == number)));
+            _app.WaitForLog("page MileDor.Views.PDFViewer");
+            Assert.IsType<PDFViewer>(_app.Host.Invoke(() => _app.Host.CurrentPage));
+            Assert.Contains(orders, _app.Host.Invoke(() => _app.Host.CurrentPage.Navigation.NavigationStack));
         }
     }
 }

@@ -266,6 +266,14 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
                 suppname = string.Join(", ", supplierNames);
                 lblTerms.Text = string.Join(", ", termsTitles);
+
+                // as for one supplier: the longest lead time of the chosen suppliers, and tax when a supplier charges it
+                leadTime = MultiSupplierPicker.suppliersDetails.Where(x => supplierIDs.Contains(x.SupplierID)).Select(x => x.LeadTime).DefaultIfEmpty(0).Max();
+                DeliveryDatePicker.MinimumDate = DateTime.Now.AddDays(leadTime.Value);
+                DeliveryDatePicker.Date = DeliveryDatePicker.MinimumDate;
+                leadTimeDate = DeliveryDatePicker.Date;
+                dateselected = leadTimeDate.ToString();
+                SupplierTaxBool = (await Task.WhenAll(supplierNames.Select(ServiceTasks.SupplierTaxBoolAsync))).Any(x => x);
                 RefreshListClicked = viewModel.POInfoCollection.ToList();
                 dataGrid.ItemsSource = viewModel.POInfoCollection;
                 DataGridRangeSlider.Maximum = SliderCounter;
@@ -333,12 +341,12 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                 return;
             }
 
+            calculateTotals();
             refreshList();
             if (gridEmpty)
                 return;
 
             finalized = true;
-            calculateTotals();
             dataGrid.IsEnabled = false;
             btnAddCommentbtn.IsVisible = true;
             SaveData.Text = "Process Order";
@@ -371,7 +379,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                 dsubTotal = taxClass.dsubTotal;
                 dtaxTotal = taxClass.dtaxTotal;
                 dtotal = taxClass.dtotal;
-                ddiscount = viewModel.POInfoCollection.Sum(x => x.Discount).ToString("C", App.Configuration.DefaultNumberFormatInfo);
+                ddiscount = viewModel.POInfoCollection.Sum(x => x.Quantity * x.Price * x.Discount / 100).ToString("C", App.Configuration.DefaultNumberFormatInfo);
 
                 sublabel.Text = " " + CurrencySymbol + " " + dsubTotal;
                 taxlabel.Text = " " + CurrencySymbol + " " + dtaxTotal;
