@@ -365,14 +365,24 @@ namespace FormsHost
                 throw new InvalidOperationException("nothing listens for a tap on that row");
         }
 
+        // the columns shown: those the grid holds, else, where it makes them itself, one a property of the records
+        static List<GridColumn> Columns(SfDataGrid grid)
+        {
+            var columns = grid.Columns.Where(c => !c.IsHidden).ToList();
+            var record = grid.View.Records.FirstOrDefault()?.Data;
+            if (columns.Count == 0 && grid.AutoGenerateColumns && record != null)
+                columns = record.GetType().GetProperties().Select(p => (GridColumn)new GridTextColumn { MappingName = p.Name, HeaderText = p.Name }).ToList();
+            return columns;
+        }
+
         static List<string> GridRows(SfDataGrid grid) =>
-            grid.View.Records.Select(r => string.Join(" | ", grid.Columns.Where(c => !c.IsHidden).Select(c => c.GetCellText(r.Data)))).ToList();
+            grid.View.Records.Select(r => string.Join(" | ", Columns(grid).Select(c => c.GetCellText(r.Data)))).ToList();
 
         // A cell is edited as on screen: the grid puts it in edit, the value is typed, the grid commits it.
         static void Cell(SfDataGrid grid, string row, string columnName, string value)
         {
             var rowIndex = Choose(GridRows(grid), row) + 1;
-            var column = grid.Columns.FirstOrDefault(c => c.MappingName == columnName || c.HeaderText == columnName)
+            var column = Columns(grid).FirstOrDefault(c => c.MappingName == columnName || c.HeaderText == columnName)
                 ?? throw new ArgumentException("no column " + columnName);
             if (!grid.BeginEdit(rowIndex, grid.Columns.IndexOf(column)))
                 throw new InvalidOperationException("that cell can't be edited");
@@ -474,7 +484,7 @@ namespace FormsHost
                     Console.WriteLine("(busy)");
                     return;
                 case SfDataGrid grid:
-                    Console.WriteLine("grid" + (name == null ? "" : " " + name) + ": " + string.Join(" | ", grid.Columns.Where(c => !c.IsHidden).Select(c => c.HeaderText ?? c.MappingName)));
+                    Console.WriteLine("grid" + (name == null ? "" : " " + name) + ": " + string.Join(" | ", Columns(grid).Select(c => c.HeaderText ?? c.MappingName)));
                     var lines = GridRows(grid);
                     for (var i = 0; i < lines.Count; i++)
                         Console.WriteLine("  " + (i + 1) + ". " + lines[i]);

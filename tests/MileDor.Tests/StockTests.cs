@@ -296,7 +296,9 @@ namespace MileDor.Tests
             TapRow(grid, flour);
             ClickShown(page, "PlusBtnPack");
             ClickShown(page, "PlusBtnPack");
+            Assert.Equal("2", _app.Host.Invoke(() => _app.Field<Label>(page, "TotalCountLbl").Text));
             ClickShown(page, "BackToItemsBtn");
+            Assert.Equal(1.6, _app.Host.Invoke(() => double.Parse(_app.Field<Label>(page, "lblTotalStockWastage").Text, System.Globalization.CultureInfo.InvariantCulture)), 3);
             ClickShown(page, "NextGridBtn");
 
             _app.WaitForLog("alert Stock Wastage: Stock wastage SW-");

@@ -62,8 +62,8 @@ namespace MileDor.Views.Administration
         }
 
         /// <summary>
-        /// The quantity the pack/loose buttons count for the item in detail is its wastage; its value (quantity × price)
-        /// goes into the total.
+        /// The quantity the pack/loose buttons count for the item in detail is its wastage (shown as its total count); its
+        /// value (quantity × price) goes into the total.
         /// </summary>
         void CountButton_Clicked(object sender, EventArgs e)
         {
@@ -73,6 +73,7 @@ namespace MileDor.Views.Administration
             {
                 item.Sell = quantity;
                 item.Amount = quantity * item.Pos;
+                TotalCountLbl.Text = QtySoldEntry.Text;
                 FilterItems1();
             }
         }

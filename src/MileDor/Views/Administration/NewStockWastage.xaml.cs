@@ -356,6 +356,10 @@ namespace MileDor.Views.Administration
 
 			dataGrid.SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode.Multiple;
 			dataGrid.AutoGenerateColumns = false;
+			dataGrid.Columns.Add(new GridTextColumn { MappingName = "Code", HeaderText = "Code" });
+			dataGrid.Columns.Add(new GridTextColumn { MappingName = "Description", HeaderText = "Description" });
+			dataGrid.Columns.Add(new GridNumericColumn { MappingName = "Sell", HeaderText = "Wastage" });
+			dataGrid.Columns.Add(new GridNumericColumn { MappingName = "Amount", HeaderText = "Amount" });
 			dataGrid.AllowSorting = dataGrid.EnableDataVirtualization = true;
 			dataGrid.VerticalOverScrollMode = VerticalOverScrollMode.None;
 
@@ -907,7 +911,7 @@ namespace MileDor.Views.Administration
 			totalstack = new StackLayout
 			{
 				Orientation = StackOrientation.Vertical,
-				IsVisible = false,
+				IsVisible = true,
 				Children =
 				{
 					new Label { Text = "Total Stock Wastage Value: ", FontSize = smallSize, VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.End },
