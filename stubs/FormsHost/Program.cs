@@ -319,12 +319,24 @@ namespace FormsHost
                         view.BindingContext = item;
                         view.Parent = list;
                     }
-                    rows.Add(new ListRow { Item = item, View = view, Group = g2, Header = first ? entry.ToString() : null });
+                    rows.Add(new ListRow { Item = item, View = view, Group = g2, Header = first ? GroupHeader(collection, entry) : null });
                     first = false;
                 }
                 g2++;
             }
             return rows;
+        }
+
+        // a group's heading: what its header template shows, else its key
+        static string GroupHeader(CollectionView collection, object group)
+        {
+            var view = collection.GroupHeaderTemplate?.CreateContent() as View;
+            if (view != null)
+            {
+                view.BindingContext = group;
+                view.Parent = collection;
+            }
+            return Texts(view) ?? (group.GetType().GetProperty("Key")?.GetValue(group) ?? group).ToString();
         }
 
         static void Row(View list, string choice)
