@@ -370,7 +370,7 @@ namespace MileDor.Service1Server
             {
                 var s = data.ItemSetups.FirstOrDefault(x => x.ItemId == i.Id) ?? new ItemSetup { ItemId = i.Id };
                 return string.Join(";", i.Id, i.Code, i.Description, s.TaxId, s.TypeId, s.Category, s.CreatedDate.ToString("yyyy-MM-dd"), s.Active, s.BarCode, s.GlCode,
-                    s.TaxId == 0 ? "No tax" : "Tax " + s.TaxId, s.UserId, i.Price.ToString(CultureInfo.InvariantCulture));
+                    data.TaxTypes.FirstOrDefault(t => t.Id == s.TaxId)?.Name ?? "No tax", s.UserId, i.Price.ToString(CultureInfo.InvariantCulture));
             }).ToArray();
         }
 

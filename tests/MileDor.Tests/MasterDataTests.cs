@@ -170,7 +170,7 @@ namespace MileDor.Tests
             Assert.Equal("250 g block", setup.StDescription);
             var list = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentListPage>();
             var grid = _app.Field<Syncfusion.SfDataGrid.XForms.SfDataGrid>(list, "dataGrid");
-            _app.WaitFor(() => _app.Host.Invoke(() => (grid.ItemsSource as IEnumerable)?.Cast<MileDor.Views.DataGrids.DataGridClasses.ItemsInfo>().FirstOrDefault(i => i.ItemCode == code)));
+            _app.WaitFor(() => _app.Host.Invoke(() => (grid.ItemsSource as IEnumerable)?.Cast<MileDor.Views.DataGrids.DataGridClasses.ItemsInfo>().FirstOrDefault(i => i.ItemCode == code && i.TaxDescription == "VAT")));
         }
 
         [Fact]
@@ -211,6 +211,9 @@ namespace MileDor.Tests
             _app.WaitForLog("alert The category has been changed.");
             Assert.Equal(name + " foods", category.Name);
             Assert.False(category.Active);
+            // the reloaded list shows the new name (a row shows the category), and the dropped selection is no error
+            _app.WaitFor(() => _app.Host.Invoke(() => (list.ItemsSource as IEnumerable)?.Cast<object>().FirstOrDefault(i => i.ToString() == name + " foods")));
+            Assert.DoesNotContain(_app.Host.Log.ToList(), l => l.Contains("Categories Setup"));
         }
 
         [Fact]

@@ -25,6 +25,9 @@ namespace MileDor.Models.Administration
         public string AccountSetID { get; set; }
         public string CriteriaNumberValue { get; set; }
         public string CriteriaNumberDesc { get; set; }
+
+        // The list has no item template: a row shows the category's name.
+        public override string ToString() => CriteriaNumberDesc;
     }
 
     public class ResponseStatus

@@ -748,7 +748,8 @@ namespace MileDor.Views.Administration
         {
             try
             {
-                if (string.IsNullOrEmpty(SelectedActiveLabel.Text) != true)
+                // a reloaded list drops the selection: nothing to load then
+                if (string.IsNullOrEmpty(SelectedActiveLabel.Text) != true && this.sfListviewCategory.SelectedItem != null)
                 {
                     Model_Category IUI = this.sfListviewCategory.SelectedItem as Model_Category;
 
