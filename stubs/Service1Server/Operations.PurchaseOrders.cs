@@ -151,11 +151,11 @@ namespace MileDor.Service1Server
                 .ToArray();
         }
 
-        // The orders not yet approved (awaiting approval or rejected) whose lines are known, which can be recalled
-        // and re-issued.
+        // The orders awaiting approval, approved or rejected whose lines are known, which can be recalled and
+        // re-issued.
         public Service1PurchaseOrderDTO[] WCFGetRecallPOs()
         {
-            return data.PurchaseOrders.Where(p => (p.Status == "Pending" || p.Status == "Rejected") && data.PurchaseOrderContents.Any(c => c.Number == p.Number && c.Lines.Count > 0))
+            return data.PurchaseOrders.Where(p => (p.Status == "Pending" || p.Status == "Approved" || p.Status == "Rejected") && data.PurchaseOrderContents.Any(c => c.Number == p.Number && c.Lines.Count > 0))
                 .OrderByDescending(p => p.Date).ThenByDescending(p => p.Id).Select(PurchaseOrderDTO).ToArray();
         }
 

@@ -113,7 +113,8 @@ namespace MileDor.Tests
             Assert.Equal(delivery, Data.ContentOfPurchaseOrder(order.Number).DeliveryDate.Date);
             Assert.Contains("Discount Total: $ $1.90", Data.PdfDocuments.Single(d => d.DocID == order.Number && d.DocType == "PO").Content.PdfText());
             _app.WaitFor(() => Locked(() => Data.SentEmails.FirstOrDefault(m => m.DocNumber == order.Number && m.DocumentType == "PO")));
-            _app.Page<ViewPurchaseOrder>(); // the order page has closed
+            var list = _app.Page<ViewPurchaseOrder>(); // the order page has closed, and the list shows the new order
+            _app.WaitFor(() => _app.Host.Invoke(() => (_app.Field<ListView>(list, "lstPurchaseOrders").ItemsSource as IEnumerable)?.Cast<Service1POAndSupplierDetails>().FirstOrDefault(p => p.PoNumber == order.Number)));
         }
 
         [Fact]
@@ -260,7 +261,7 @@ namespace MileDor.Tests
                 companyID = 2,
                 createdBy = 1,
                 deliveryDate = DateTime.Today.AddDays(5),
-                poApproval = true,
+                poApproval = false,   // approved
                 poDetails = new[]
                 {
                     new Service1scNewConsolidatedOrder { itemID = 2, qtyOrdered = 4, unitPrice = 1.10m, lineSubtotal = 4.40m, lineTaxTotal = 0.66m, lineTotal = 5.06m }

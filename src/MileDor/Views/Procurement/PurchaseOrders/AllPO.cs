@@ -29,7 +29,12 @@ namespace MileDor.Views.Procurement.PurchaseOrders
             };
             lstPurchaseOrders.ItemTapped += lstPurchaseOrders_ItemTapped;
             ShowList(lstPurchaseOrders);
+        }
 
+        // Loaded each time the list appears, so an order just saved or re-issued is listed on return.
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             OverlayVisableTrue();
             App._client.GetAllPurchaseOrderCompleted += _client_GetAllPurchaseOrderCompleted;
             App._client.GetAllPurchaseOrderAsync(App.companyID);
