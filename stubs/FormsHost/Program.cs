@@ -369,7 +369,12 @@ namespace FormsHost
             }
             else if (list is CollectionView single && single.SelectionMode == Xamarin.Forms.SelectionMode.Single)
                 single.SelectedItem = row.Item;
-            else if (list is SfListView sfList && sfList.SelectionMode != Syncfusion.ListView.XForms.SelectionMode.None)
+            else if (list is SfListView several && several.SelectionMode == Syncfusion.ListView.XForms.SelectionMode.Multiple)
+            {
+                if (!several.SelectedItems.Remove(row.Item))
+                    several.SelectedItems.Add(row.Item);
+            }
+            else if (list is SfListView sfList && sfList.SelectionMode == Syncfusion.ListView.XForms.SelectionMode.Single)
                 sfList.SelectedItem = row.Item;
             else if (row.View != null && Shown(row.View).OfType<View>().FirstOrDefault(v => v.GestureRecognizers.Any()) is View listener)
                 Tap(listener);
