@@ -2,7 +2,7 @@
 // console, as a finger does on the screen. A <target> is an x:Name, a field of the page (pages built in code keep
 // their controls in fields) or a text the page shows; "quotes" keep a target with spaces together. Commands:
 //   page                                the page in view
-//   show                                what it shows: texts, buttons, entries, pickers, switches, each list's rows
+//   show                                what it shows: texts, buttons, entries, pickers, switches, each list's rows (*: selected)
 //   set <target> <text>                 types into an entry, editor or search bar
 //   click <target>                      presses a button, a toolbar item or a tab
 //   tap <target>                        taps a view; the tap lands on the nearest one that listens for it
@@ -504,17 +504,27 @@ namespace FormsHost
                     Console.WriteLine("grid" + (name == null ? "" : " " + name) + ": " + string.Join(" | ", Columns(grid).Select(c => c.HeaderText ?? c.MappingName)));
                     var lines = GridRows(grid);
                     for (var i = 0; i < lines.Count; i++)
-                        Console.WriteLine("  " + (i + 1) + ". " + lines[i]);
+                        Console.WriteLine((grid.SelectedItems.Contains(grid.View.Records[i].Data) ? "* " : "  ") + (i + 1) + ". " + lines[i]);
                     return;
                 case View list when IsList(list):
                     Console.WriteLine("list" + (name == null ? "" : " " + name) + ":");
                     var rows = Rows(list);
                     for (var i = 0; i < rows.Count; i++)
-                        Console.WriteLine((rows[i].Header != null ? "  [" + rows[i].Header + "]\n" : "") + "  " + (i + 1) + ". " + rows[i].Text);
+                        Console.WriteLine((rows[i].Header != null ? "  [" + rows[i].Header + "]\n" : "") + (Selected(list).Contains(rows[i].Item) ? "* " : "  ") + (i + 1) + ". " + rows[i].Text);
                     return;
             }
             foreach (var child in ((IElementController)e).LogicalChildren.ToList())
                 Describe(child, nameOf);
+        }
+
+        static IList Selected(View list)
+        {
+            switch (list)
+            {
+                case ListView listView: return new[] { listView.SelectedItem };
+                case CollectionView collection: return collection.SelectionMode == Xamarin.Forms.SelectionMode.Multiple ? (IList)collection.SelectedItems : new[] { collection.SelectedItem };
+                default: return ((SfListView)list).SelectedItems;
+            }
         }
 
         // the texts a row's view shows, on one line
