@@ -347,8 +347,11 @@ namespace MileDor.Tests
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("preplist")));
             var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
+            _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("businessUnitFrame")));
+            Assert.True(_app.Host.Invoke(() => page.FindByName<View>("businessUnitPicker").IsVisible));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").SelectedItem = "Main Kitchen");
             _app.Click(page, "businessUnitbtnOK");
+            _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("dayFrame")));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("dayPickerFrame").SelectedItem = "Monday");
             _app.Click(page, "dayPickerFramebtnOK");
             _app.Click(page, "GenerateBtn");
