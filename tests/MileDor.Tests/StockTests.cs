@@ -145,6 +145,8 @@ namespace MileDor.Tests
             Assert.Equal(9.5m, transfer.Amount);
             Assert.Equal(10, transfer.Lines.Single(l => l.ItemId == 3).Quantity);
             lock (_app.Server.Data) Assert.Contains(transfer.Number, new Operations(_app.Server.Data).GetApprovalDocuments(1, "Stock Transfer", false));
+            // its approvers open its PDF
+            lock (_app.Server.Data) Assert.Contains(_app.Server.Data.PdfDocuments, d => d.DocType == "ST" && d.DocID == transfer.Number && d.Content.Length > 0);
             // back on the list, the new transfer comes first
             _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?.Cast<string>().FirstOrDefault(l => l.StartsWith(transfer.Number + "  "))));
         }
