@@ -145,6 +145,8 @@ namespace MileDor.Tests
             Assert.Equal(9.5m, transfer.Amount);
             Assert.Equal(10, transfer.Lines.Single(l => l.ItemId == 3).Quantity);
             lock (_app.Server.Data) Assert.Contains(transfer.Number, new Operations(_app.Server.Data).GetApprovalDocuments(1, "Stock Transfer", false));
+            // its approvers open its PDF
+            lock (_app.Server.Data) Assert.Contains(_app.Server.Data.PdfDocuments, d => d.DocType == "ST" && d.DocID == transfer.Number && d.Content.Length > 0);
             // back on the list, the new transfer comes first
             _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?.Cast<string>().FirstOrDefault(l => l.StartsWith(transfer.Number + "  "))));
         }
@@ -347,8 +349,11 @@ namespace MileDor.Tests
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("preplist")));
             var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
+            _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("businessUnitFrame")));
+            Assert.True(_app.Host.Invoke(() => page.FindByName<View>("businessUnitPicker").IsVisible));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").SelectedItem = "Main Kitchen");
             _app.Click(page, "businessUnitbtnOK");
+            _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("dayFrame")));
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("dayPickerFrame").SelectedItem = "Monday");
             _app.Click(page, "dayPickerFramebtnOK");
             _app.Click(page, "GenerateBtn");
