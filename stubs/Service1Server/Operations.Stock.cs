@@ -107,9 +107,9 @@ namespace MileDor.Service1Server
                 .ToArray();
         }
 
-        // Stores a transfer of the lines with a quantity from one business unit of a company to another; it awaits
-        // approval (Pending). Answers its number; empty when a unit or the supplier is unknown, the units are the same
-        // or of different companies, or nothing is transferred.
+        // Stores a transfer of the lines with a quantity from one business unit of a company to another, with its PDF
+        // (base64); it awaits approval (Pending). Answers its number; empty when a unit or the supplier is unknown, the
+        // units are the same or of different companies, or nothing is transferred.
         public string CreateStockTransfer1(int supplierDetailsID, int companyFromID, int CompanyToID, DateTime createdDate, int createdBy, decimal subTotal, decimal vatTotal, decimal total, string notes, bool exported, int[] itemID, string[] itemCode, string[] itemName, decimal[] unitPrice, decimal[] lineSubTotal, decimal[] lineVatTotal, decimal[] lineTotal, decimal[] Qty, string pdfDocument)
         {
             var from = data.BusinessUnitById(companyFromID);
@@ -146,6 +146,8 @@ namespace MileDor.Service1Server
                 Lines = lines
             };
             data.StockTransfers.Add(transfer);
+            if (!string.IsNullOrEmpty(pdfDocument))
+                InertPDFDocument(pdfDocument, "ST", transfer.Number);
             return transfer.Number;
         }
 

@@ -148,13 +148,6 @@ namespace MileDor.Tests
                 // the registration page has looked for a registered company once its overlay is gone
                 _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<View>("aiLayout").IsVisible) ? null : page);
                 Assert.Same(page, _app.Host.Invoke(() => _app.Host.CurrentPage));
-
-                // restarted (the flag starts afresh), the app stays there too
-                LoginPage.logoutBool = false;
-                _app.StartApp();
-                page = _app.Page<CompanyRegistration>();
-                _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<View>("aiLayout").IsVisible) ? null : page);
-                Assert.Same(page, _app.Host.Invoke(() => _app.Host.CurrentPage));
             }
             finally
             {

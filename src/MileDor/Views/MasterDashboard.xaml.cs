@@ -4,9 +4,8 @@
  * RegisterButtonEvents attaches one tap recognizer per frame. Most handlers call SetPage with a
  * security name. SetPage checks App.AccessControl, then either pushes the page onto the current
  * Detail navigation stack or replaces Detail with a new NavigationPage. Other handlers hand the
- * menu to App helpers or replace Detail directly. Logout Company sets LoginPage.logoutBool and drops
- * the cached company key just before the company logout flow starts, so the registration page does
- * not sign in again by itself, now or after a restart.
+ * menu to App helpers or replace Detail directly. Logout Company sets LoginPage.logoutBool just
+ * before the company logout flow starts, so the registration page does not sign in again by itself.
  */
 using System;
 using MileDor.Views.Administration.PrepList;
@@ -384,10 +383,8 @@ namespace MileDor.Views
         void tapcompanyset_Clicked(System.Object sender, System.EventArgs e)
         {
             // Set before the registration flow starts, so CompanyRegistration, which reads the
-            // static flag, sees it already true. This handler does not close the menu. The cached
-            // company key (Login.txt) goes too, so the next start stays on the registration page.
+            // static flag, sees it already true. This handler does not close the menu.
             LoginPage.logoutBool = true;
-            System.IO.File.Delete(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Login.txt"));
 
             App.SetCompanyRegistration();
         }

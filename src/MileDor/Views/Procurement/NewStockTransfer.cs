@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using MileDor.Classes;
 using MileDor.Views.DataGrids.DataGridClasses;
 using Syncfusion.Drawing;
@@ -19,8 +18,7 @@ namespace MileDor.Views.Procurement
     /// A new stock transfer: stock of a supplier's items moved from one of the user's business units to another.
     /// The supplier's items (SingleSupplier) are the StockTransferInfo lines; each row belongs to this page and asks
     /// it to recalculate the line and document totals after an edit. Save sends the lines with a quantity through
-    /// CreateStockTransfer1; its PDF is stored under the number it gets (as a purchase order's is), which its approvers
-    /// open; the transfer then awaits approval.
+    /// CreateStockTransfer1 with its PDF, which its approvers open; the transfer then awaits approval.
     /// </summary>
     public class NewStockTransfer : ContentPage
     {
@@ -132,7 +130,7 @@ namespace MileDor.Views.Procurement
                     DateTime.Now, App.userID, lines.Sum(x => x.row.SubTotal), lines.Sum(x => x.row.TaxTotal), lines.Sum(x => x.row.Total), string.Empty, false,
                     lines.Select(x => x.item.ID).ToArray(), lines.Select(x => x.item.ItemCode).ToArray(), lines.Select(x => x.item.Name).ToArray(),
                     lines.Select(x => x.row.Price).ToArray(), lines.Select(x => x.row.SubTotal).ToArray(), lines.Select(x => x.row.TaxTotal).ToArray(),
-                    lines.Select(x => x.row.Total).ToArray(), lines.Select(x => x.row.Quantity).ToArray(), string.Empty);
+                    lines.Select(x => x.row.Total).ToArray(), lines.Select(x => x.row.Quantity).ToArray(), TransferPdf());
             }
             catch (Exception ex)
             {
@@ -141,43 +139,36 @@ namespace MileDor.Views.Procurement
             }
         }
 
-        // The transfer's document: its number, units and supplier over the lines transferred and the total.
-        private async Task StoreTransferPdf(string number)
+        // The transfer's document (base64), sent with it: its units and supplier over the lines transferred and the total.
+        private string TransferPdf()
         {
-            try
+            PdfDocument document = new PdfDocument();
+            PdfPage page = document.Pages.Add();
+            page.Graphics.DrawString("Stock Transfer: " + fromPicker.SelectedItem + " to " + toPicker.SelectedItem + ", " + supplierPicker.SelectedItem,
+                new PdfStandardFont(PdfFontFamily.Helvetica, 12), PdfBrushes.Black, new RectangleF(0, 0, page.GetClientSize().Width, 20));
+            PdfGrid grid = new PdfGrid();
+            grid.Columns.Add(5);
+            PdfGridRow header = grid.Headers.Add();
+            string[] captions = { "Item", "Unit Size", "Quantity", "Price", "Total" };
+            for (int i = 0; i < captions.Length; i++)
+                header.Cells[i].Value = captions[i];
+            foreach (StockTransferInfo line in transferLines.Where(x => x.Quantity > 0))
             {
-                PdfDocument document = new PdfDocument();
-                PdfPage page = document.Pages.Add();
-                page.Graphics.DrawString("Stock Transfer " + number + ": " + fromPicker.SelectedItem + " to " + toPicker.SelectedItem + ", " + supplierPicker.SelectedItem,
-                    new PdfStandardFont(PdfFontFamily.Helvetica, 12), PdfBrushes.Black, new RectangleF(0, 0, page.GetClientSize().Width, 20));
-                PdfGrid grid = new PdfGrid();
-                grid.Columns.Add(5);
-                PdfGridRow header = grid.Headers.Add();
-                string[] captions = { "Item", "Unit Size", "Quantity", "Price", "Total" };
-                for (int i = 0; i < captions.Length; i++)
-                    header.Cells[i].Value = captions[i];
-                foreach (StockTransferInfo line in transferLines.Where(x => x.Quantity > 0))
-                {
-                    PdfGridRow row = grid.Rows.Add();
-                    row.Cells[0].Value = line.Name;
-                    row.Cells[1].Value = line.Unit_Size;
-                    row.Cells[2].Value = line.Quantity.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-                    row.Cells[3].Value = line.Price.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-                    row.Cells[4].Value = line.Total.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-                }
-                PdfGridRow totalRow = grid.Rows.Add();
-                totalRow.Cells[3].Value = "Total";
-                totalRow.Cells[4].Value = totalabel.Text;
-                grid.Draw(page, new PointF(0, 30));
-                MemoryStream stream = new MemoryStream();
-                document.Save(stream);
-                document.Close(true);
-                await ServiceTasks.InsertPdfDocumentAsync(Convert.ToBase64String(stream.ToArray()), "ST", number);
+                PdfGridRow row = grid.Rows.Add();
+                row.Cells[0].Value = line.Name;
+                row.Cells[1].Value = line.Unit_Size;
+                row.Cells[2].Value = line.Quantity.ToString("n", App.Configuration.DefaultNumberFormatInfo);
+                row.Cells[3].Value = line.Price.ToString("n", App.Configuration.DefaultNumberFormatInfo);
+                row.Cells[4].Value = line.Total.ToString("n", App.Configuration.DefaultNumberFormatInfo);
             }
-            catch (Exception ex)
-            {
-                await App.exReport.GenerateReport(this, ex);
-            }
+            PdfGridRow totalRow = grid.Rows.Add();
+            totalRow.Cells[3].Value = "Total";
+            totalRow.Cells[4].Value = totalabel.Text;
+            grid.Draw(page, new PointF(0, 30));
+            MemoryStream stream = new MemoryStream();
+            document.Save(stream);
+            document.Close(true);
+            return Convert.ToBase64String(stream.ToArray());
         }
 
         private void CreateStockTransfer1Completed(object sender, CreateStockTransfer1CompletedEventArgs e)
@@ -193,7 +184,6 @@ namespace MileDor.Views.Procurement
                     await DisplayAlert("Stock Transfer Failed", "The stock transfer could not be created.", "OK");
                 else
                 {
-                    await StoreTransferPdf(e.Result);
                     await DisplayAlert("Stock Transfer Created", "Your stock transfer number is : " + e.Result + ". It awaits approval.", "OK");
                     await Navigation.PopAsync();
                 }
