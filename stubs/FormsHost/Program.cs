@@ -145,9 +145,8 @@ namespace FormsHost
             var found = Named(page, target).OfType<T>().FirstOrDefault()
                 ?? Shown(page).Where(e => Text(e) == target).OfType<T>().FirstOrDefault()
                 ?? throw new ArgumentException("no " + typeof(T).Name + " " + target + " on the page");
-            for (var e = found as Element; e != null; e = e.Parent)
-                if (e is VisualElement v && !v.IsVisible)
-                    throw new InvalidOperationException(target + " is not shown");
+            if (found is Element shown && !OnScreen(shown))
+                throw new InvalidOperationException(target + " is not shown");
             if (found is VisualElement element && !element.IsEnabled)
                 throw new InvalidOperationException(target + " is not enabled");
             return found;
@@ -196,14 +195,30 @@ namespace FormsHost
         // the shown elements, the rows of lists among them
         static IEnumerable<Element> Shown(Element e)
         {
-            if (e is VisualElement v && !v.IsVisible)
+            if (e is VisualElement v && !v.IsVisible && !IsOpenDialog(e))
                 yield break;
             yield return e;
-            var children = IsList(e) ? Rows((View)e).Select(r => r.View).Where(r => r != null) : ((IElementController)e).LogicalChildren;
+            var children = IsList(e) ? Rows((View)e).Select(r => r.View).Where(r => r != null)
+                : IsOpenDialog(e) ? new Element[] { ((SfPicker)e).FooterView }.Where(f => f != null) : ((IElementController)e).LogicalChildren;
             foreach (var child in children.ToList())
                 foreach (var shown in Shown(child))
                     yield return shown;
         }
+
+        // shown: it and the views around it are visible, or it is in a picker open as a dialog (which shows over the page)
+        static bool OnScreen(Element element)
+        {
+            for (var e = element; e != null; e = e.Parent)
+            {
+                if (IsOpenDialog(e))
+                    return true;
+                if (e is VisualElement v && !v.IsVisible)
+                    return false;
+            }
+            return true;
+        }
+
+        static bool IsOpenDialog(Element e) => e is SfPicker picker && picker.IsOpen && picker.PickerMode == PickerMode.Dialog;
 
         static bool IsList(Element e) => e is ListView || e is CollectionView || e is SfListView;
 
@@ -460,7 +475,7 @@ namespace FormsHost
 
         static void Describe(Element e, Func<Element, string> nameOf)
         {
-            if (e is VisualElement v && !v.IsVisible)
+            if (e is VisualElement v && !v.IsVisible && !IsOpenDialog(e))
                 return;
             var name = nameOf(e);
             var off = e is VisualElement element && !element.IsEnabled ? " (not enabled)" : "";
@@ -484,6 +499,8 @@ namespace FormsHost
                     return;
                 case SfPicker sfPicker:
                     Console.WriteLine(Value((sfPicker.SelectedItem ?? "()") + "   pick: " + string.Join(" | ", ((IEnumerable)sfPicker.ItemsSource ?? new object[0]).Cast<object>())));
+                    if (IsOpenDialog(sfPicker) && sfPicker.FooterView != null)
+                        Describe(sfPicker.FooterView, nameOf);
                     return;
                 case DatePicker date:
                     Console.WriteLine(Value(date.Date.ToString("yyyy-MM-dd")));
@@ -496,6 +513,9 @@ namespace FormsHost
                     return;
                 case CheckBox box:
                     Console.WriteLine(Value(box.IsChecked ? "on" : "off"));
+                    return;
+                case WebView web:
+                    Console.WriteLine(Value((web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html));
                     return;
                 case ActivityIndicator busy when busy.IsRunning:
                     Console.WriteLine("(busy)");

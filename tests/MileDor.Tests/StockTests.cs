@@ -350,7 +350,7 @@ namespace MileDor.Tests
             var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
             _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("businessUnitFrame")));
-            Assert.True(_app.Host.Invoke(() => page.FindByName<View>("businessUnitPicker").IsVisible));
+            Assert.True(_app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").IsOpen)); // a dialog
             _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").SelectedItem = "Main Kitchen");
             _app.Click(page, "businessUnitbtnOK");
             _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("dayFrame")));

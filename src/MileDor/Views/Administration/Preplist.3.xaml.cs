@@ -158,13 +158,11 @@ namespace MileDor.Views.Administration
 
         private void dayFrame_Show()
         {
-            dayPickerFrame.IsVisible = true;
             dayPickerFrame.IsOpen = true;
         }
 
         private void businessUnitFrame_Show()
         {
-            businessUnitPicker.IsVisible = true;
             businessUnitPicker.IsOpen = true;
         }
 
