@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using MileDor.Classes;
 using MileDor.Service1Server;
 using MileDor.Views;
@@ -45,8 +44,7 @@ namespace MileDor.Tests
         void TapRow(SfDataGrid grid, Func<object, bool> record) => _app.Host.Invoke(() =>
         {
             var rows = grid.View.Records.Select(r => r.Data).ToList();
-            typeof(SfDataGrid).GetMethod("OnRowTapped", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { rows.FindIndex(r => record(r)) + 1, 0 });
+            new GridSelectionController(grid).ProcessingPointerTouchUp(new Syncfusion.GridCommon.ScrollAxis.RowColumnIndex(rows.FindIndex(r => record(r)) + 1, 0));
         });
 
         void ClickField(object page, string name) => _app.Host.Invoke(() => _app.Field<Button>(page, name).SendClicked());
