@@ -22,21 +22,25 @@ namespace MileDor.Tests
 
         Data Data => _app.Server.Data;
 
-        [Fact]
-        public void GoodsAreReceivedAgainstAnOrderWhichThenShowsAsReceived()
+        // Dashboard "Goods Received Note from PO": the order chosen, each line received in that quantity, saved.
+        void ReceiveAgainstOrder(string number, decimal received)
         {
-            var number = ApprovedOrder(new Service1scNewConsolidatedOrder { itemID = 1, qtyOrdered = 10, unitPrice = 2.40m, lineSubtotal = 24m, lineTaxTotal = 3.6m, lineTotal = 27.6m });
             var page = Open<GoodsReceivedNote>("FABMenuGoodsReceivedNotesFromPO");
             _app.Host.ActionSheetAnswer = (title, buttons) => number;
             _app.Tap(_app.Field<View>(page, "deliveryFromPO"));
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Label>(page, "lblPONumber").Text == number) ? page : null);
             _app.Tap(_app.Field<View>(page, "nextBtn"));
             WaitVisible(page, "datagridS");
-
-            // all ten arrive, eight are kept
-            Rows<GoodsReceivedInfo>(page).ForEach(r => _app.Host.Invoke(() => r.Quantity_Received = 8));
+            Rows<GoodsReceivedInfo>(page).ForEach(r => _app.Host.Invoke(() => r.Quantity_Received = received));
             Press(page, "SaveData");
             _app.WaitForLog("alert Goods Received Note Created");
+        }
+
+        [Fact]
+        public void GoodsAreReceivedAgainstAnOrderWhichThenShowsAsReceived()
+        {
+            var number = ApprovedOrder(new Service1scNewConsolidatedOrder { itemID = 1, qtyOrdered = 10, unitPrice = 2.40m, lineSubtotal = 24m, lineTaxTotal = 3.6m, lineTotal = 27.6m });
+            ReceiveAgainstOrder(number, 8); // all ten arrive, eight are kept
 
             var note = Data.ReceivedNotes.Last();
             Assert.Contains(note.Number, _app.Host.Log.Last(l => l.Contains("Goods Received Note Created")));
@@ -180,15 +184,7 @@ namespace MileDor.Tests
             var number = ApprovedOrder(new Service1scNewConsolidatedOrder { itemID = 2, qtyOrdered = 5, unitPrice = 1.10m, lineSubtotal = 5.5m, lineTaxTotal = 0.83m, lineTotal = 6.33m });
             lock (Data)
                 new Operations(Data).SendQuotesPO(new[] { number }, "QT-0002");   // the order raised for the quote's onions
-            var page = Open<GoodsReceivedNote>("FABMenuGoodsReceivedNotesFromPO");
-            _app.Host.ActionSheetAnswer = (title, buttons) => number;
-            _app.Tap(_app.Field<View>(page, "deliveryFromPO"));
-            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Label>(page, "lblPONumber").Text == number) ? page : null);
-            _app.Tap(_app.Field<View>(page, "nextBtn"));
-            WaitVisible(page, "datagridS");
-            Rows<GoodsReceivedInfo>(page).ForEach(r => _app.Host.Invoke(() => r.Quantity_Received = 4));
-            Press(page, "SaveData");
-            _app.WaitForLog("alert Goods Received Note Created");
+            ReceiveAgainstOrder(number, 4);
 
             var tracking = Open<MileDor.Views.Quotes.DeliveryTracking>("AllMenuDeliveryTracking");
             var picker = _app.Field<Picker>(tracking, "quotePicker");
