@@ -82,6 +82,28 @@ namespace MileDor.Tests
             return Page<MileDor.Views.LoginPage>();
         }
 
+        /// <summary>Signs in and opens the admin menu (the dashboard's "Configuration" toolbar item); taps its entry, if one
+        /// is named.</summary>
+        public MileDor.Views.MasterDashboard OpenAdminMenu(string entry = null, string user = "admin", string password = "admin123")
+        {
+            Toolbar(SignIn(user, password), "Configuration");
+            var menu = WaitFor(() => Host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as MileDor.Views.MasterDashboard));
+            if (entry != null)
+                Tap(Host.Invoke(() => menu.FindByName<View>(entry)));
+            return menu;
+        }
+
+        /// <summary>The first element, from root down, that matches.</summary>
+        public static T Find<T>(Element root, Func<T, bool> match) where T : Element
+        {
+            if (root is T found && match(found))
+                return found;
+            return ((IElementController)root).LogicalChildren.Select(c => Find(c, match)).FirstOrDefault(e => e != null);
+        }
+
+        /// <summary>Presses the button of a page built in code that shows that text.</summary>
+        public void ClickText(Element page, string text) => Host.Invoke(() => Find<Button>(page, b => b.Text == text).SendClicked());
+
         /// <summary>A control of a page built in code (a field of the page, or of a base class).</summary>
         public T Field<T>(object owner, string name) where T : class
         {

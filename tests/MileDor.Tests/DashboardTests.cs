@@ -125,12 +125,12 @@ namespace MileDor.Tests
         [Fact]
         public void AdminMenuOpensAGrantedPageAndDeniesAHigherOne()
         {
-            var menu = OpenAdminMenu(SignIn());
+            var menu = OpenAdminMenu();
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("suppliers")));
             _app.Page<SuppliersSetup>();
 
             // a clerk (security level 1) may not manage employees (level 3)
-            menu = OpenAdminMenu(SignIn("clerk", "clerk123"));
+            menu = OpenAdminMenu("clerk", "clerk123");
             var blank = _app.Host.Invoke(() => ((NavigationPage)menu.Detail).CurrentPage);
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("employeemanagement")));
             _app.WaitForLog("alert Access Denied");
@@ -140,7 +140,7 @@ namespace MileDor.Tests
         [Fact]
         public void LogoutCompanyLeavesTheAppOnTheRegistrationPage()
         {
-            var menu = OpenAdminMenu(SignIn());
+            var menu = OpenAdminMenu();
             try
             {
                 _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("companyset")));
@@ -159,17 +159,16 @@ namespace MileDor.Tests
         [Fact]
         public void DashboardReportShowsTheCompanysReport()
         {
-            var menu = OpenAdminMenu(SignIn());
+            var menu = OpenAdminMenu();
             _app.Tap(_app.Host.Invoke(() => menu.FindByName<Frame>("dashboardreport")));
             var page = _app.Page<MileDor.Views.Administration.WebPage>();
             var url = _app.WaitFor(() => _app.Host.Invoke(() => ((page.Content as WebView)?.Source as UrlWebViewSource)?.Url));
             Assert.Equal(_app.Server.Data.CompanyById(1).ReportUrl, url);
         }
 
-        MasterDashboard OpenAdminMenu(LandingView landing)
+        MasterDashboard OpenAdminMenu(string user = "admin", string password = "admin123")
         {
-            _app.Toolbar(landing, "Configuration");
-            var menu = _app.WaitFor(() => _app.Host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as MasterDashboard));
+            var menu = _app.OpenAdminMenu(null, user, password);
             Assert.True(_app.Host.Invoke(() => menu.FindByName<Frame>("employeemanagement").IsVisible));
             return menu;
         }

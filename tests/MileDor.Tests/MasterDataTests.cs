@@ -24,32 +24,6 @@ namespace MileDor.Tests
 
         static string Unique(string prefix) => prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        // Signs in and opens the admin menu (LandingView's Configuration toolbar item); taps the menu entry.
-        MasterDashboard OpenMenu(string entry, string user = "admin", string password = "admin123")
-        {
-            var landing = _app.SignIn(user, password);
-            _app.Toolbar(landing, "Configuration");
-            var md = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
-            _app.Tap(_app.Host.Invoke(() => md.FindByName<View>(entry)));
-            return md;
-        }
-
-        // A button of a page built in code, found by its text.
-        void ClickText(Element page, string text) => _app.Host.Invoke(() => Find<Button>(page, b => b.Text == text).SendClicked());
-
-        static T Find<T>(Element root, Func<T, bool> match) where T : Element
-        {
-            if (root is T t && match(t))
-                return t;
-            foreach (var child in ((IElementController)root).LogicalChildren)
-            {
-                var found = Find(child, match);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         static object Property(object item, string name) => item.GetType().GetProperty(name).GetValue(item);
 
         // Waits until the list shows an item whose property has that value, and selects it as a tap does.
@@ -62,18 +36,18 @@ namespace MileDor.Tests
         [Fact]
         public void UomIsAddedAndThenEditedFromTheList()
         {
-            OpenMenu("newUommanagement");
+            _app.OpenAdminMenu("newUommanagement");
             var page = _app.Page<UOM>();
             var name = Unique("crate");
             _app.Host.Invoke(() => _app.Field<Entry>(page, "uomEntry").Text = name);
             _app.Host.Invoke(() => _app.Field<Entry>(page, "descriptionEntry").Text = "Crate of 12");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add UOM: The UOM " + name + " has been added");
 
             // reopened, the page holds nothing typed: the unit picked from the list brings its description
-            OpenMenu("newUommanagement");
+            _app.OpenAdminMenu("newUommanagement");
             page = _app.Page<UOM>();
-            ClickText(page, "Edit A Current UOM");
+            _app.ClickText(page, "Edit A Current UOM");
             var list = _app.Page<UOMListView>();
             SelectInList(_app.Host.Invoke(() => list.FindByName<SfListView>("sfListviewUOM")), "UOM", name);
             Assert.Same(page, _app.Page<UOM>());
@@ -81,7 +55,7 @@ namespace MileDor.Tests
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Entry>(page, "descriptionEntry").Text == "Crate of 12" ? page : null));
             _app.Host.Invoke(() => _app.Field<Entry>(page, "uomEntry").Text = name + "b");
             _app.Host.Invoke(() => _app.Field<Switch>(page, "activeSwitch").IsToggled = false);
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Update UOM: UOM updated");
 
             var unit = _app.Server.Data.UnitsOfMeasure.Single(u => u.Name == name + "b");
@@ -92,25 +66,25 @@ namespace MileDor.Tests
         [Fact]
         public void AccountTypeIsAddedADuplicateRefusedAndThenEdited()
         {
-            OpenMenu("accounttypemanagement");
+            _app.OpenAdminMenu("accounttypemanagement");
             var page = _app.Page<AccountTypeSetup>();
             var type = Unique("Petty cash");
             _app.Host.Invoke(() => _app.Field<Entry>(page, "typeEntry").Text = "Cash");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add Account Type: The account type Cash already exists");
 
-            ClickText(page, "New Account Type");
+            _app.ClickText(page, "New Account Type");
             _app.Host.Invoke(() => _app.Field<Entry>(page, "typeEntry").Text = type);
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add Account Type: The account type " + type + " has been added");
 
-            ClickText(page, "Edit A Current Account Type");
+            _app.ClickText(page, "Edit A Current Account Type");
             var list = _app.Page<AccountTypeListView>();
             SelectInList(_app.Host.Invoke(() => list.FindByName<SfListView>("sfListViewAccountType")), "Type", type);
             Assert.Same(page, _app.Page<AccountTypeSetup>());
             Assert.Equal(type, _app.Host.Invoke(() => _app.Field<Entry>(page, "typeEntry").Text));
             _app.Host.Invoke(() => _app.Field<Switch>(page, "activeSwitch").IsToggled = false);
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Update Account Type: Account type updated");
 
             Assert.False(_app.Server.Data.AccountTypes.Single(a => a.Type == type).Active);
@@ -119,7 +93,7 @@ namespace MileDor.Tests
         [Fact]
         public void ItemPageLeadsBackToTheListOfItems()
         {
-            OpenMenu("itemmanagement");
+            _app.OpenAdminMenu("itemmanagement");
             var page = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentPage>();
             _app.Host.Invoke(() => _app.Field<Button>(page, "BackBtn").SendClicked());
             var list = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentListPage>();
@@ -132,7 +106,7 @@ namespace MileDor.Tests
         [Fact]
         public void ItemIsSavedWithTheChosenTaxAndCategoryAndListed()
         {
-            OpenMenu("itemmanagement");
+            _app.OpenAdminMenu("itemmanagement");
             var page = _app.Page<MileDor.Views.Administration.ItemsPages.NewItemManagmentPage>();
             var taxes = _app.Field<SfPicker>(page, "sfTaxPicker");
             var categories = _app.Field<SfPicker>(page, "sfCatPicker");
@@ -176,7 +150,7 @@ namespace MileDor.Tests
         [Fact]
         public void ItemCategoryIsAddedAndThenChangedFromTheList()
         {
-            OpenMenu("categorymanagement");
+            _app.OpenAdminMenu("categorymanagement");
             var page = _app.Page<CategorySetup>();
             var list = _app.Field<SfListView>(page, "sfListviewCategory");
             _app.WaitFor(() => _app.Host.Invoke(() => list.ItemsSource));
@@ -193,7 +167,7 @@ namespace MileDor.Tests
             Assert.Equal(0, category.ParentId);
             Assert.True(category.Active);
 
-            OpenMenu("categorymanagement");
+            _app.OpenAdminMenu("categorymanagement");
             page = _app.Page<CategorySetup>();
             list = _app.Field<SfListView>(page, "sfListviewCategory");
             _app.Tap(_app.Field<View>(page, "New1"));
@@ -219,7 +193,7 @@ namespace MileDor.Tests
         [Fact]
         public void ItemCategoriesAreListedFromTheWebApi()
         {
-            OpenMenu("categorymanagement");
+            _app.OpenAdminMenu("categorymanagement");
             var page = _app.Page<CategorySetup>();
             var list = _app.Field<SfListView>(page, "sfListviewCategory");
             var shown = _app.WaitFor(() => _app.Host.Invoke(() => (list.ItemsSource as IEnumerable)?.Cast<MileDor.Models.Administration.Model_Category>().ToList()));
@@ -229,7 +203,7 @@ namespace MileDor.Tests
         [Fact]
         public void LocationIsAddedThroughTheWebApi()
         {
-            OpenMenu("locationsettings");
+            _app.OpenAdminMenu("locationsettings");
             var page = _app.Page<LocationSettings>();
             var picker = _app.Field<SfPicker>(page, "sfCityIDPicker");
             _app.WaitFor(() => _app.Host.Invoke(() => picker.ItemsSource));
@@ -255,7 +229,7 @@ namespace MileDor.Tests
         [Fact]
         public void LocationIsChosenAndUpdatedThroughTheWebApi()
         {
-            OpenMenu("locationsettings");
+            _app.OpenAdminMenu("locationsettings");
             var page = _app.Page<LocationSettings>();
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<SfPicker>(page, "sfCityIDPicker").ItemsSource));
             _app.Host.ActionSheetAnswer = (title, buttons) => "Shelbyville North";
@@ -282,29 +256,29 @@ namespace MileDor.Tests
         [Fact]
         public void BusinessUnitIsAddedEditedAndAnUnknownCityIsRefused()
         {
-            OpenMenu("businessmanagement");
+            _app.OpenAdminMenu("businessmanagement");
             var page = _app.Page<DepartmentSetup>();
             var entries = _app.Field<Entry[]>(page, "entries");
             var name = Unique("Store");
             var count = _app.Server.Data.BusinessUnits.Count;
 
             _app.Host.Invoke(() => { entries[0].Text = "99"; entries[1].Text = name; });
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add Business Unit: The company or city is unknown");
             Assert.Equal(count, _app.Server.Data.BusinessUnits.Count);
 
             _app.Host.Invoke(() => { entries[0].Text = "2"; entries[2].Text = "5 South Road"; entries[13].Text = "south@demofoods.example"; });
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add Business Unit: The business unit " + name + " has been added");
 
-            ClickText(page, "Edit A Current Business Unit");
+            _app.ClickText(page, "Edit A Current Business Unit");
             var list = _app.Page<BusinessUnitListView>();
             _app.Host.Invoke(() => { foreach (var e in entries) e.Text = ""; });
             SelectInList(_app.Host.Invoke(() => list.FindByName<SfListView>("sfListviewBusinessUnit")), "CompanyName", name);
             _app.WaitFor(() => _app.Host.Invoke(() => entries[2].Text == "5 South Road" ? page : null));
             Assert.Equal("2", _app.Host.Invoke(() => entries[0].Text));
             _app.Host.Invoke(() => entries[8].Text = "555 0404");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Update Business Unit: Business unit updated");
 
             var unit = _app.Server.Data.BusinessUnits.Single(b => b.Name == name);
@@ -316,7 +290,7 @@ namespace MileDor.Tests
         [Fact]
         public void EmployeeIsAddedAsANewUserAndThenUpdated()
         {
-            OpenMenu("employeemanagement");
+            _app.OpenAdminMenu("employeemanagement");
             var page = _app.Page<EmployeeManagement>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.BusinessUnitList.Any(b => b.CompanyName == "Main Kitchen") ? page : null));
             var number = Unique("E").Replace(" ", "");
@@ -368,7 +342,7 @@ namespace MileDor.Tests
         [Fact]
         public void ClerkIsDeniedEmployeeManagement()
         {
-            OpenMenu("employeemanagement", "clerk", "clerk123");
+            _app.OpenAdminMenu("employeemanagement", "clerk", "clerk123");
             _app.WaitForLog("alert Access Denied: Your security level does not permit you access to this page");
             Assert.IsNotType<EmployeeManagement>(_app.Host.Invoke(() => _app.Host.CurrentPage));
         }
@@ -376,7 +350,7 @@ namespace MileDor.Tests
         [Fact]
         public void DayPartWindowIsSavedForTheChosenBusinessUnit()
         {
-            OpenMenu("dayPartFrame");
+            _app.OpenAdminMenu("dayPartFrame");
             var page = _app.Page<DayPart>();
             var units = _app.Host.Invoke(() => page.FindByName<SfPicker>("sfBusinessUnits"));
             _app.WaitFor(() => _app.Host.Invoke(() => (units.ItemsSource as IEnumerable)?.Cast<string>().Contains("Main Kitchen") == true ? units : null));
@@ -393,11 +367,11 @@ namespace MileDor.Tests
             _app.SetText(page, "dayPartName", name);
             _app.Host.Invoke(() => page.FindByName<TimePicker>("tpOrderEnd").Time = new TimeSpan(17, 0, 0));
             _app.Host.Invoke(() => page.FindByName<Switch>("ActiveSwitch").IsToggled = true);
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Time choice: Invalid time");
 
             _app.Host.Invoke(() => page.FindByName<TimePicker>("tpOrderEnd").Time = new TimeSpan(21, 30, 0));
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Day Part Submission: Submitting a Day Part has been successful");
 
             var saved = _app.Server.Data.DayPartSettings.Single(d => d.Name == name);
@@ -410,7 +384,7 @@ namespace MileDor.Tests
         [Fact]
         public void ProductCategoryIsCreatedAndUpdated()
         {
-            OpenMenu("productCatMan");
+            _app.OpenAdminMenu("productCatMan");
             var page = _app.Page<ProductCategory>();
             var name = Unique("Desserts");
             _app.Click(page, "createNewButton");
@@ -422,7 +396,7 @@ namespace MileDor.Tests
             var category = _app.Server.Data.ProductCategories.Single(c => c.Name == name);
             Assert.True(category.Active);
 
-            OpenMenu("productCatMan");
+            _app.OpenAdminMenu("productCatMan");
             page = _app.Page<ProductCategory>();
             SelectInList(_app.Host.Invoke(() => page.FindByName<SfListView>("sfListviewLocation")), "CategoryName", name);
             Assert.Equal(name, _app.Host.Invoke(() => page.FindByName<Entry>("UpdateProductCategoryName").Text));
@@ -437,7 +411,7 @@ namespace MileDor.Tests
         [Fact]
         public void BomCategoryIsCreatedAndEdited()
         {
-            OpenMenu("bomCatMan");
+            _app.OpenAdminMenu("bomCatMan");
             var page = _app.Page<BOMCategories>();
             var name = Unique("Doughs");
             _app.Click(page, "createNewBtn");
@@ -451,7 +425,7 @@ namespace MileDor.Tests
             Assert.True(category.Active);
             Assert.Equal("Bread and pastry doughs", category.Description);
 
-            OpenMenu("bomCatMan");
+            _app.OpenAdminMenu("bomCatMan");
             page = _app.Page<BOMCategories>();
             SelectInList(_app.Host.Invoke(() => page.FindByName<SfListView>("sfListview")), "Name", name);
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Entry>("entName").Text == name ? page : null));
@@ -464,7 +438,7 @@ namespace MileDor.Tests
         [Fact]
         public void BomIsBuiltFromItemsAndSaved()
         {
-            OpenMenu("bomtMan");
+            _app.OpenAdminMenu("bomtMan");
             var page = _app.Page<BOM>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.itemsList.Count >= 5 ? page : null));
             var number = _app.Server.Data.Boms.Count;
@@ -501,7 +475,7 @@ namespace MileDor.Tests
         [Fact]
         public void ProductIsMadeOfItemsSavedAndEdited()
         {
-            OpenMenu("productMan");
+            _app.OpenAdminMenu("productMan");
             var page = _app.Page<ProductManagement>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.itemsList.Count >= 5 && page.pickerBOMList.Count > 0 ? page : null));
             var name = Unique("Tomato soup");

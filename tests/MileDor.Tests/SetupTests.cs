@@ -17,32 +17,6 @@ namespace MileDor.Tests
 
         static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        // Signs in and opens the admin menu (LandingView's Configuration toolbar item); taps the menu entry.
-        MasterDashboard OpenMenu(string entry)
-        {
-            var landing = _app.SignIn();
-            _app.Toolbar(landing, "Configuration");
-            var md = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
-            _app.Tap(_app.Host.Invoke(() => md.FindByName<View>(entry)));
-            return md;
-        }
-
-        // A button of a page built in code, found by its text.
-        void ClickText(Element page, string text) => _app.Host.Invoke(() => Find<Button>(page, b => b.Text == text).SendClicked());
-
-        static T Find<T>(Element root, Func<T, bool> match) where T : Element
-        {
-            if (root is T t && match(t))
-                return t;
-            foreach (var child in ((IElementController)root).LogicalChildren)
-            {
-                var found = Find(child, match);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         // Waits until the picker lists the text, and picks it.
         void Pick(Page page, string picker, string text)
         {
@@ -56,13 +30,13 @@ namespace MileDor.Tests
         [Fact]
         public void TaxRenameToATakenNameIsRefusedAndItsPercentageIsSaved()
         {
-            OpenMenu("taxandcurrencymanagement");
+            _app.OpenAdminMenu("taxandcurrencymanagement");
             var page = _app.Page<TCSetup>();
             Pick(page, "taxPicker", "Zero rated");
             Assert.Equal("0", _app.Host.Invoke(() => _app.Field<Entry>(page, "taxPercentageEntry").Text));
             Type(page, "taxNameEntry", "VAT");
             var shown = _app.Host.Invoke(() => _app.Field<Picker>(page, "taxPicker").ItemsSource);
-            ClickText(page, "Save Tax");
+            _app.ClickText(page, "Save Tax");
             _app.WaitForLog("alert Update Tax: Tax could not be updated");
             // the page lists the taxes again after a save
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Picker>(page, "taxPicker").ItemsSource != shown ? page : null));
@@ -70,7 +44,7 @@ namespace MileDor.Tests
 
             Pick(page, "taxPicker", "Zero rated");
             Type(page, "taxPercentageEntry", "5");
-            ClickText(page, "Save Tax");
+            _app.ClickText(page, "Save Tax");
             _app.WaitForLog("alert Update Tax: Tax updated");
             Assert.Equal(5, _app.Server.Data.TaxTypes.Single(t => t.Name == "Zero rated").Percentage);
         }
@@ -78,13 +52,13 @@ namespace MileDor.Tests
         [Fact]
         public void CurrencyIsAddedAndThenSwitchedOff()
         {
-            OpenMenu("taxandcurrencymanagement");
+            _app.OpenAdminMenu("taxandcurrencymanagement");
             var page = _app.Page<TCSetup>();
             var code = Unique("C");
-            ClickText(page, "New Currency");
+            _app.ClickText(page, "New Currency");
             Type(page, "currencyEntry", code);
             Type(page, "symbolEntry", "c$");
-            ClickText(page, "Save Currency");
+            _app.ClickText(page, "Save Currency");
             _app.WaitForLog("alert Currency: Currency saved");
 
             Pick(page, "currencyPicker", code);
@@ -92,7 +66,7 @@ namespace MileDor.Tests
             Assert.True(_app.Host.Invoke(() => _app.Field<Switch>(page, "currencyActiveSwitch").IsToggled));
             _app.Host.Invoke(() => _app.Field<Switch>(page, "currencyActiveSwitch").IsToggled = false);
             var saves = _app.Host.Log.Count(l => l.Contains("alert Currency: Currency saved"));
-            ClickText(page, "Save Currency");
+            _app.ClickText(page, "Save Currency");
             _app.WaitFor(() => _app.Host.Log.Count(l => l.Contains("alert Currency: Currency saved")) > saves ? page : null);
             Assert.False(_app.Server.Data.Currencies.Single(c => c.Code == code).Active);
         }
@@ -100,19 +74,19 @@ namespace MileDor.Tests
         [Fact]
         public void PaidOutCategoryWithAnUnknownTaxIsRefusedThenAdded()
         {
-            OpenMenu("paidoutcategories");
+            _app.OpenAdminMenu("paidoutcategories");
             var page = _app.Page<PaidOutCategories>();
             var name = Unique("Parking ");
-            ClickText(page, "New Category");
+            _app.ClickText(page, "New Category");
             Type(page, "nameEntry", name);
             Type(page, "taxEntry", "99");
             Type(page, "glEntry", "6300");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Paid Out Category: Category could not be saved");
             Assert.DoesNotContain(_app.Server.Data.PaidOutCategories, c => c.Name == name);
 
             Type(page, "taxEntry", "1");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Paid Out Category: Category saved");
             Pick(page, "categoryPicker", name);
             var saved = _app.Server.Data.PaidOutCategories.Single(c => c.Name == name);
@@ -123,7 +97,7 @@ namespace MileDor.Tests
         [Fact]
         public void SuggestedOrderDaysAreSavedForASupplierAndUnit()
         {
-            OpenMenu("suggestedordersmanagement");
+            _app.OpenAdminMenu("suggestedordersmanagement");
             var page = _app.Page<SuggestedOrdersManagements>();
             var orderDays = _app.Field<Switch[]>(page, "orderDaySwitches");
             var deliveryDays = _app.Field<Switch[]>(page, "deliveryDaySwitches");
@@ -140,7 +114,7 @@ namespace MileDor.Tests
                 deliveryDays[3].IsToggled = true;
             });
             var saves = _app.Host.Log.Count(l => l.Contains("alert Suggested Orders: Settings saved"));
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitFor(() => _app.Host.Log.Count(l => l.Contains("alert Suggested Orders: Settings saved")) > saves ? page : null);
 
             var setting = _app.Server.Data.SuggestedOrderSettings.Single(s => s.SupplierId == 3 && s.BusinessUnitId == 3);
@@ -151,18 +125,18 @@ namespace MileDor.Tests
         [Fact]
         public void CompanyWithAnUnknownCityIsRefusedThenAdded()
         {
-            OpenMenu("companysetup");
+            _app.OpenAdminMenu("companysetup");
             var page = _app.Page<CompanySetup>();
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Picker>(page, "companyPicker").ItemsSource));
             var name = Unique("Branch Co ");
             var entries = _app.Field<Entry[]>(page, "entries");
-            ClickText(page, "New Company");
+            _app.ClickText(page, "New Company");
             _app.Host.Invoke(() => { entries[0].Text = name; entries[1].Text = "999"; entries[2].Text = "7 Side Street"; entries[8].Text = "555 0100"; });
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Company Setup: Company could not be added");
 
             _app.Host.Invoke(() => entries[1].Text = "2");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             var company = _app.WaitFor(() => _app.Server.Data.Companies.FirstOrDefault(c => c.Name == name));
             _app.WaitForLog("alert Company Setup: Company " + company.Id + " added");
             Assert.Equal("Shelbyville", company.City);
@@ -174,13 +148,13 @@ namespace MileDor.Tests
         [Fact]
         public void CityIsAddedWithTheNextIdAndThenSwitchedOff()
         {
-            OpenMenu("citymanagement");
+            _app.OpenAdminMenu("citymanagement");
             var page = _app.Page<CitySetup>();
             var name = Unique("Town ");
             var latest = _app.Server.Data.Cities.Max(c => c.Id);
             Type(page, "cityEntry", name);
             Type(page, "provinceEntry", "2");
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitForLog("alert Add City: The city " + name + " has been added");
             Assert.True(_app.Server.Data.Cities.Single(c => c.Name == name).Id > latest);
 
@@ -188,7 +162,7 @@ namespace MileDor.Tests
             Assert.Equal("2", _app.Host.Invoke(() => _app.Field<Entry>(page, "provinceEntry").Text));
             _app.Host.Invoke(() => _app.Field<Switch>(page, "activeSwitch").IsToggled = false);
             var updates = _app.Host.Log.Count(l => l.Contains("alert Update City: City updated"));
-            ClickText(page, "Save");
+            _app.ClickText(page, "Save");
             _app.WaitFor(() => _app.Host.Log.Count(l => l.Contains("alert Update City: City updated")) > updates ? page : null);
             Assert.Contains(_app.Server.Data.Cities.Single(c => c.Name == name).Id, _app.Server.Data.SetupInactiveCityIds);
         }

@@ -341,10 +341,7 @@ namespace MileDor.Tests
         [Fact]
         public void OlderPrepListForecastsTheDayAndStoresItsDocument()
         {
-            var landing = _app.SignIn();
-            _app.Toolbar(landing, "Configuration");
-            var menu = _app.WaitFor(() => _app.Host.Invoke(() => App.MasterDashboard));
-            _app.Tap(_app.Host.Invoke(() => menu.FindByName<View>("preplist")));
+            _app.OpenAdminMenu("preplist");
             var page = _app.Page<Preplist>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Syncfusion.SfPicker.XForms.SfPicker>("businessUnitPicker").ItemsSource != null ? page : null));
             _app.Tap(_app.Host.Invoke(() => page.FindByName<View>("businessUnitFrame")));

@@ -19,8 +19,7 @@ namespace MileDor.Tests
         [Fact]
         public void ASuppliersDetailsAreEditedFromTheSupplierList()
         {
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("suppliers")));
+            _app.OpenAdminMenu("suppliers");
             var setup = _app.Page<SuppliersSetup>();
             var suppliers = _app.Field<ListView>(setup, "suppliersList");
             _app.WaitFor(() => _app.Host.Invoke(() => Rows(suppliers).Count() == _app.Server.Data.Suppliers.Count ? suppliers : null));
@@ -52,8 +51,7 @@ namespace MileDor.Tests
         [Fact]
         public void ASuppliersPickedLocationsAreSaved()
         {
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("suppliers")));
+            _app.OpenAdminMenu("suppliers");
             var setup = _app.Page<SuppliersSetup>();
             var suppliers = _app.Field<ListView>(setup, "suppliersList");
             _app.WaitFor(() => _app.Host.Invoke(() => Rows(suppliers).Cast<SuppliersSetup.Suppliers>().FirstOrDefault(s => s.SupplierName == "Dairy Direct")));
@@ -76,8 +74,7 @@ namespace MileDor.Tests
         [Fact]
         public void ADeliveryAreaIsSavedAsALocationOfItsCity()
         {
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("supplierdeliveryareas")));
+            _app.OpenAdminMenu("supplierdeliveryareas");
             var page = _app.Page<SupplierDeliveryAreas>();
             var cities = page.FindByName<Picker>("cityPicker");
             _app.WaitFor(() => _app.Host.Invoke(() => cities.ItemsSource));
@@ -133,8 +130,7 @@ namespace MileDor.Tests
         [Fact]
         public void CompanyInfoIsLoadedAndSaved()
         {
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("companyinfo")));
+            _app.OpenAdminMenu("companyinfo");
             var page = _app.Page<CompanyInfoPage>();
             _app.WaitFor(() => _app.Host.Invoke(() => page.FindByName<Entry>("entcompanyid").Text == "1" ? page : null));
             Assert.Equal("Demo Foods Ltd", _app.Host.Invoke(() => page.FindByName<Entry>("entcompname").Text));
@@ -156,8 +152,7 @@ namespace MileDor.Tests
         public void TheApiTestPagePostsItsLoginToTheLoginApi()
         {
             Environment.SetEnvironmentVariable("MILEDOR_LOGIN_API_URL", _app.Server.RegistryAddress);
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>("apitest")));
+            _app.OpenAdminMenu("apitest");
             var page = _app.Page<MileDor.Views.TestingPages.APITest>();
 
             _app.Click(page, "AuthBTN");
@@ -165,19 +160,10 @@ namespace MileDor.Tests
             _app.WaitForLog("alert Auth Response: Message: {\"status\":\"failed\"");
         }
 
-        // The dashboard's "Configuration" toolbar item: the admin menu.
-        MasterDashboard OpenConfiguration()
-        {
-            var landing = _app.SignIn();
-            _app.Toolbar(landing, "Configuration");
-            return _app.WaitFor(() => _app.Host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as MasterDashboard));
-        }
-
         // Opens a contract page from its admin menu entry; waits for the list.
         T OpenContracts<T>(string entry, string list) where T : Page
         {
-            var dashboard = OpenConfiguration();
-            _app.Tap(_app.Host.Invoke(() => dashboard.FindByName<View>(entry)));
+            _app.OpenAdminMenu(entry);
             var page = _app.Page<T>();
             var view = _app.Field<ListView>(page, list);
             _app.WaitFor(() => _app.Host.Invoke(() => view.ItemsSource));
@@ -187,16 +173,9 @@ namespace MileDor.Tests
         void Search(Page page, string text)
         {
             _app.SetText(page, "entsearch", text);
-            _app.Host.Invoke(() => Find<Button>(page, b => b.Text == "Search").SendClicked());
+            _app.Host.Invoke(() => AppFixture.Find<Button>(page, b => b.Text == "Search").SendClicked());
         }
 
         static IEnumerable<object> Rows(ListView list) => (list.ItemsSource ?? new object[0]).Cast<object>();
-
-        static T Find<T>(Element root, Func<T, bool> match) where T : Element
-        {
-            if (root is T found && match(found))
-                return found;
-            return ((IElementController)root).LogicalChildren.Select(c => Find(c, match)).FirstOrDefault(e => e != null);
-        }
     }
 }
