@@ -68,6 +68,10 @@ namespace MileDor.Service1Server
 
             if (recall)
             {
+                // only quotes and orders are recalled; a client PO has its quote's number, so the id asked for by that
+                // number may be the client PO's while the quote is what is recalled
+                if (item.DocType == "ClientPO")
+                    item = ApprovalsItems("Quote").First(i => i.Number == item.Number);
                 if (item.Status != "Pending" && item.Status != "Approved")
                     return new string[0];
                 ApprovalsRecord(item, userID, false, true, comments);

@@ -100,14 +100,7 @@ namespace MileDor.Tests
             var number = AddPurchaseOrder("Approved");
             var viewer = OpenRow(Open("Purchase Order Approvals"), "CollectionApproved", number);
 
-            _app.Click(viewer, "BtnRecall");
-            var comment = _app.WaitFor(() => _app.Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
-            _app.Host.Invoke(() =>
-            {
-                var grid = (Grid)comment.Content;
-                grid.Children.OfType<Editor>().Single().Text = "Quantities change";
-                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
-            });
+            Recall(viewer, "Quantities change");
 
             // the order opens for re-issue; once it is left, the viewer closes and the inbox shows the order back with its author
             var reissue = _app.Page<MileDor.Views.Procurement.PurchaseOrders.PurchaseOrder>();
@@ -117,6 +110,22 @@ namespace MileDor.Tests
             Assert.Equal("Rejected", Order(number).Status);
             lock (Data)
                 Assert.True(Data.ApprovalDecisions.Last(d => d.Number == number).Recall);
+        }
+
+        [Fact]
+        public void RecallingAnApprovedQuoteLeavesItsPendingClientPO()
+        {
+            var number = AddQuote(acceptance: true);
+            Recall(OpenRow(Open("Quote Approvals"), "CollectionApproved", number), "New prices");
+
+            _app.WaitFor(() => NewQuote.recalled ? _app.Page<NewQuote>() : null);
+            lock (Data)
+            {
+                Assert.Equal("Rejected", Data.QuoteByNumber(number).Status);
+                Assert.Equal("Pending", Data.QuoteByNumber(number).Acceptances.Last().Status);
+                Assert.True(Data.ApprovalDecisions.Last(d => d.Number == number).Recall);
+                Assert.Equal("Quote", Data.ApprovalDecisions.Last(d => d.Number == number).DocType);
+            }
         }
 
         [Fact]
@@ -169,6 +178,19 @@ namespace MileDor.Tests
             Assert.Contains("ST-0002", Rows(_app.Page<NewApprovals>(), "CollectionApproved", "ST-0002").Select(r => r.DocumentNumber));
             lock (Data)
                 Assert.Equal("Approved", Data.StockTransfers.Single(t => t.Number == "ST-0002").Status);
+        }
+
+        // Recalls the document open in the viewer, with the comment typed on the comment page.
+        void Recall(PDFViewer viewer, string text)
+        {
+            _app.Click(viewer, "BtnRecall");
+            var comment = _app.WaitFor(() => _app.Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
+            _app.Host.Invoke(() =>
+            {
+                var grid = (Grid)comment.Content;
+                grid.Children.OfType<Editor>().Single().Text = text;
+                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
+            });
         }
 
         // Signs in and taps the dashboard menu entry with that text.
@@ -252,7 +274,10 @@ namespace MileDor.Tests
                     Lines = { new QuoteLine { ItemId = 1, SupplierId = 1, Quantity = 7, Cost = 2.4m, SubTotal = 16.8m, Total = 16.8m } }
                 };
                 if (acceptance)
+                {
+                    Data.ApprovalDecisions.Add(new ApprovalDecision { DocType = "Quote", Number = quote.Number, UserId = 1, Approved = true, Date = DateTime.Now });
                     quote.Acceptances.Add(new CustomerAcceptance { Id = id, PONumber = "CC-" + id, Document = Pdf("CC-" + id), Date = DateTime.Today });
+                }
                 Data.Quotes.Add(quote);
                 Data.PdfDocuments.Add(new PdfDocument { DocType = "QT", DocID = quote.Number, Content = Pdf(quote.Number) });
                 return quote.Number;

@@ -118,11 +118,19 @@ namespace MileDor.Tests
             SetLine(2, 8, 10, 0);
             Press(page, "SaveData");
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Button>(page, "SaveData").Text == "Submit" ? page : null));
+            // Edit after Process: the lines can be changed again
+            Press(page, "EditDatagrid");
+            var grid = _app.Field<Syncfusion.SfDataGrid.XForms.SfDataGrid>(page, "dataGrid");
+            Assert.True(_app.Host.Invoke(() => grid.BeginEdit(1, 2)));
+            SetLine(2, 9, 10, 0);
+            _app.Host.Invoke(() => grid.EndEdit());
+            Press(page, "SaveData");
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Button>(page, "SaveData").Text == "Submit" ? page : null));
             Press(page, "SaveData");
             _app.WaitForLog("alert Quote: " + rejected.Number + " Saved successfully");
 
             Assert.Equal("Pending", rejected.Status);
-            Assert.Equal(8, rejected.Lines.Single().Quantity);
+            Assert.Equal(9, rejected.Lines.Single().Quantity);
             Assert.Single(_app.Server.Data.Quotes, q => q.Number == rejected.Number);
         }
 

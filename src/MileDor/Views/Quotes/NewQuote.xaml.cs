@@ -110,6 +110,7 @@ namespace MileDor.Views.Quotes
         void EditDatagrid_Clicked(object sender, EventArgs e)
         {
             dataGrid.IsEnabled = true;
+            dataGrid.AllowEditing = true;
             EditDatagrid.IsVisible = false;
             btnAddCommentbtn.IsVisible = false;
             FinalGrid = false;
