@@ -216,8 +216,10 @@ namespace MileDor.Tests
                 _app.Field<Switch>(page, "AddressSwitch").IsToggled = true;
             });
             _app.Tap(_app.Field<View>(page, "CityIDLabelTouch"));
+            Assert.True(_app.Host.Invoke(() => picker.IsOpen));   // the dialog with its buttons
             _app.Host.Invoke(() => picker.SelectedItem = "2");
             _app.Host.Invoke(() => _app.Field<Button>(page, "OKBtn").SendClicked());
+            Assert.False(_app.Host.Invoke(() => picker.IsOpen));
             _app.Host.Invoke(() => _app.Field<Button>(page, "SaveAddNewLocationButton").SendClicked());
             _app.WaitForLog("alert Add New Network Location: Location " + name + " saved");
 

@@ -248,6 +248,7 @@ namespace MileDor.Tests
             ClickField(po, "SaveData");
             ClickField(po, "SaveData");
             _app.WaitForLog("alert Order Creation Successful: The order has been created successfully with the document number : " + number);
+            _app.WaitFor(() => _app.Host.CurrentPage is NewApprovals ? po : null);   // the viewer has closed behind the order
             var order = Locked(() => Data.PurchaseOrderByNumber(number));
             Assert.Equal("Pending", order.Status);
             Assert.Equal(2.53m, order.Amount);
@@ -274,6 +275,11 @@ namespace MileDor.Tests
             var recall = _app.Page<PORecall>();
             var list = _app.Field<ListView>(recall, "lstRecallPOs");
             var index = _app.WaitFor(() => _app.Host.Invoke(() => (list.ItemsSource as IEnumerable)?.Cast<Service1PurchaseOrderDTO>().ToList().FindIndex(p => p.PoNumber == number) is int i && i >= 0 ? (object)i : null));
+            _app.Host.Invoke(() => list.NotifyRowTapped((int)index));
+            // left without saving: the recall is over
+            var left = _app.Page<PurchaseOrderPage>();
+            _app.Host.Invoke(() => left.Navigation.PopModalAsync());
+            _app.WaitFor(() => _app.Host.CurrentPage == recall && !PurchaseOrderPage.recalledfornewPO ? recall : null);
             _app.Host.Invoke(() => list.NotifyRowTapped((int)index));
 
             var po = _app.Page<PurchaseOrderPage>();

@@ -268,6 +268,7 @@ namespace MileDor.Tests
                 Assert.Equal(2, order.BusinessUnitId);
                 var line = _app.Server.Data.ContentOfPurchaseOrder(order.Number).Lines.Single(l => l.ItemId == 1);
                 Assert.Equal(Math.Ceiling(usage - onHand), line.Quantity);
+                Assert.Contains(_app.Server.Data.PdfDocuments, d => d.DocType == "PO" && d.DocID == order.Number && d.Content.Length > 0);   // opens from the list and for approvers
             }
         }
 

@@ -26,7 +26,7 @@ namespace MileDor.Views.Administration
             // lists the form reads come from the web API
             JoinTap(newTabButton, () => { MainMenuStack.IsVisible = false; AddLocStack.IsVisible = SaveAddNewLocationButton.IsVisible = true; SaveUpdatedLocationButton.IsVisible = false; });
             JoinTap(ExistingTabButton, ChooseLocation);
-            JoinTap(CityIDLabelTouch, () => sfCityIDPicker.IsVisible = true);
+            JoinTap(CityIDLabelTouch, () => sfCityIDPicker.IsOpen = sfCityIDPicker.IsVisible = true);
             LoadLists();
         }
 

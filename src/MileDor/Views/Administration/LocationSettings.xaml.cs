@@ -358,11 +358,13 @@ namespace MileDor.Views.Administration
         {
             sfCityIDPicker.SelectedIndex = -1;
             sfCityIDPicker.IsVisible = false;
+            sfCityIDPicker.IsOpen = false;
         }
 
         public async void OKBtn_Clicked(object sender, EventArgs e)
         {
             sfCityIDPicker.IsVisible = false;
+            sfCityIDPicker.IsOpen = false;
             if (sfCityIDPicker.SelectedItem != null)
             {
                 string SelectedCityID = sfCityIDPicker.SelectedItem.ToString();

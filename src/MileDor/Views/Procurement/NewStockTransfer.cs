@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
 using MileDor.Classes;
 using MileDor.Views.DataGrids.DataGridClasses;
-using Syncfusion.Drawing;
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Grid;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;
 
@@ -142,33 +137,11 @@ namespace MileDor.Views.Procurement
         // The transfer's document (base64), sent with it: its units and supplier over the lines transferred and the total.
         private string TransferPdf()
         {
-            PdfDocument document = new PdfDocument();
-            PdfPage page = document.Pages.Add();
-            page.Graphics.DrawString("Stock Transfer: " + fromPicker.SelectedItem + " to " + toPicker.SelectedItem + ", " + supplierPicker.SelectedItem,
-                new PdfStandardFont(PdfFontFamily.Helvetica, 12), PdfBrushes.Black, new RectangleF(0, 0, page.GetClientSize().Width, 20));
-            PdfGrid grid = new PdfGrid();
-            grid.Columns.Add(5);
-            PdfGridRow header = grid.Headers.Add();
-            string[] captions = { "Item", "Unit Size", "Quantity", "Price", "Total" };
-            for (int i = 0; i < captions.Length; i++)
-                header.Cells[i].Value = captions[i];
-            foreach (StockTransferInfo line in transferLines.Where(x => x.Quantity > 0))
-            {
-                PdfGridRow row = grid.Rows.Add();
-                row.Cells[0].Value = line.Name;
-                row.Cells[1].Value = line.Unit_Size;
-                row.Cells[2].Value = line.Quantity.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-                row.Cells[3].Value = line.Price.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-                row.Cells[4].Value = line.Total.ToString("n", App.Configuration.DefaultNumberFormatInfo);
-            }
-            PdfGridRow totalRow = grid.Rows.Add();
-            totalRow.Cells[3].Value = "Total";
-            totalRow.Cells[4].Value = totalabel.Text;
-            grid.Draw(page, new PointF(0, 30));
-            MemoryStream stream = new MemoryStream();
-            document.Save(stream);
-            document.Close(true);
-            return Convert.ToBase64String(stream.ToArray());
+            Func<decimal, string> n = v => v.ToString("n", App.Configuration.DefaultNumberFormatInfo);
+            return TablePdf.Create("Stock Transfer: " + fromPicker.SelectedItem + " to " + toPicker.SelectedItem + ", " + supplierPicker.SelectedItem,
+                new[] { "Item", "Unit Size", "Quantity", "Price", "Total" },
+                transferLines.Where(x => x.Quantity > 0).Select(line => new[] { line.Name, line.Unit_Size, n(line.Quantity), n(line.Price), n(line.Total) })
+                    .Concat(new[] { new[] { "", "", "", "Total", totalabel.Text } }));
         }
 
         private void CreateStockTransfer1Completed(object sender, CreateStockTransfer1CompletedEventArgs e)

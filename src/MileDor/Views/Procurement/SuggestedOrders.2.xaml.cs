@@ -346,6 +346,15 @@ namespace MileDor.Views.Procurement
                     PoNumber = ""
                 };
                 List<string> poNumbers = (await ServiceTasks.CreateConsolidatedOrderAsync(PODTO)).ToList();
+                // each order's document is stored under its number, as the purchase order page stores its own
+                Func<decimal, string> n = v => v.ToString("n", App.Configuration.DefaultNumberFormatInfo);
+                foreach (string poNumber in poNumbers)
+                    await ServiceTasks.InsertPdfDocumentAsync(TablePdf.Create("Purchase Order " + poNumber + ": " + sfSupplierClientPicker.SelectedItem + " to " + sfBusinessUnits.SelectedItem
+                            + ", delivery " + dtDelivery.Date.ToString("yyyy/MM/dd"), new[] { "Item", "UOM", "Qty", "Unit Price", "Amount" },
+                        ordered.Select(x => new[] { x.ItemDescription, x.UOM, n(x.OrderQty), n(x.Price), n(x.Total) }).Concat(new[]
+                        {
+                            new[] { "", "", "", "Sub Total", n(PODTO.subTotal) }, new[] { "", "", "", "Tax", n(PODTO.vatTotal) }, new[] { "", "", "", "Total", n(PODTO.total) }
+                        })), "PO", poNumber);
                 OverlayVisableFalse();
                 await DisplayAlert("Purchase Order", "Purchase Order created:\n" + string.Join("\n", poNumbers), "OK");
                 await Navigation.PopModalAsync();

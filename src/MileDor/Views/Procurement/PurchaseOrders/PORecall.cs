@@ -35,6 +35,13 @@ namespace MileDor.Views.Procurement
             App._client.WCFGetRecallPOsAsync();
         }
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            // Back from a recalled order, saved or not: the flag is only for the PDF viewer that recalls from an approval.
+            PurchaseOrder.recalledfornewPO = false;
+        }
+
         private void _client_WCFGetRecallPOsCompleted(object sender, WCFGetRecallPOsCompletedEventArgs e)
         {
             App._client.WCFGetRecallPOsCompleted -= _client_WCFGetRecallPOsCompleted;

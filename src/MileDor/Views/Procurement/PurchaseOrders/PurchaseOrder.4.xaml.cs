@@ -237,7 +237,6 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                         };
 
                         var poNumbers = (await ServiceTasks.CreateConsolidatedOrderAsync(PODTO)).ToList();
-                        recalledfornewPO = false;
 
                         string docNumbers = string.Empty;
                         if (poReturn != null)
