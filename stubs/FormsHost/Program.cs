@@ -1,15 +1,18 @@
 // Stand-in for the phone platform: starts the app on the host and lets a person drive the page shown from the
 // console, as a finger does on the screen. A <target> is an x:Name, a field of the page (pages built in code keep
-// their controls in fields) or a text the page shows; "quotes" keep a target with spaces together. Commands:
+// their controls in fields), a text the page shows or the kind of the only such input (Editor); a hidden named
+// element gives way to a shown one of that text; "quotes" keep a target with spaces together. Commands:
 //   page                                the page in view
-//   show                                what it shows: texts, buttons, entries, pickers, switches, each list's rows (*: selected)
-//   set <target> <text>                 types into an entry, editor or search bar
-//   click <target>                      presses a button, a toolbar item or a tab
+//   show                                what it shows: texts, buttons, entries, pickers, switches, charts, each list's rows (*: selected)
+//   set <target> <text>                 types into an entry, editor or search bar, and leaves it (its Unfocused runs)
+//   set <list> <n> <field> <text>       types into an entry of a list's n-th row: field is its binding path, placeholder or n-th entry
+//   click <target>                      presses a button, an image button, a toolbar item or a tab
 //   tap <target>                        taps a view; the tap lands on the nearest one that listens for it
 //   pick <target> <item or n>           picks from a picker
-//   row <target> <text or n>            taps a row of a list or grid (n counts from 1)
+//   row <target> <n or text>            taps a row of a list or grid (n counts from 1; a row showing the text wins over one holding it)
 //   cell <grid> <row> <column> <value>  types into a grid cell
-//   date <target> <yyyy-mm-dd>  |  time <target> <hh:mm>  |  toggle <target>
+//   date <target> <yyyy-mm-dd>  |  time <target> <hh:mm>
+//   toggle <target> [heading]           a switch, or the one beside a label (in a grid: in its row, under the heading's column)
 //   answer [text]                       answers the prompt or action sheet shown (no text: cancel)
 //   back  |  menu (opens or closes the page's menu)  |  quit
 using System;
@@ -92,7 +95,10 @@ namespace FormsHost
                         Console.WriteLine(host.Pending);
                     break;
                 case "set":
-                    Find<InputView>(page, Arg(1)).Text = Rest(2);
+                    if (words.Length > 4 && int.TryParse(Arg(2), out _) && Find<Element>(page, Arg(1)) is View list && IsList(list))
+                        Type(RowInput(list, Arg(2), Arg(3)), Rest(4));
+                    else
+                        Type(Find<InputView>(page, Arg(1)), Rest(2));
                     break;
                 case "click":
                     Click(page, Rest(1));
@@ -116,7 +122,7 @@ namespace FormsHost
                     Find<TimePicker>(page, Arg(1)).Time = TimeSpan.Parse(Rest(2), CultureInfo.InvariantCulture);
                     break;
                 case "toggle":
-                    var control = Find<View>(page, Rest(1));
+                    var control = Toggler(page, words);
                     if (control is Switch toggle)
                         toggle.IsToggled = !toggle.IsToggled;
                     else if (control is CheckBox box)
@@ -139,17 +145,69 @@ namespace FormsHost
         }
 
         // What a target names on the page, shown and enabled: x:Name, a field of the page (or of the pages around it),
-        // else the first shown element whose text, placeholder or title it is.
+        // else (or where that is hidden) the first shown element whose text, placeholder, title or style id it is, else
+        // the only shown one of that kind (Editor, Entry, SearchBar).
         static T Find<T>(Page page, string target) where T : class
         {
-            var found = Named(page, target).OfType<T>().FirstOrDefault()
-                ?? Shown(page).Where(e => Text(e) == target).OfType<T>().FirstOrDefault()
+            var named = Named(page, target).OfType<T>().FirstOrDefault();
+            var found = (named is Element hidden && !OnScreen(hidden) ? null : named)
+                ?? OnPage(page).Where(e => Text(e) == target || e.StyleId == target).OfType<T>().FirstOrDefault()
+                ?? named
+                ?? (OnPage(page).OfType<T>().Where(e => e.GetType().Name == target).Take(2).ToList() is var kind && kind.Count == 1 ? kind[0] : null)
                 ?? throw new ArgumentException("no " + typeof(T).Name + " " + target + " on the page");
             if (found is Element shown && !OnScreen(shown))
                 throw new InvalidOperationException(target + " is not shown");
             if (found is VisualElement element && !element.IsEnabled)
                 throw new InvalidOperationException(target + " is not enabled");
             return found;
+        }
+
+        // typed as a finger does: the input takes the focus, gets the text and is left (its Unfocused runs)
+        static void Type(InputView input, string text)
+        {
+            input.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+            input.Text = text;
+            input.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+        }
+
+        // an entry in a list's n-th row: by the path it binds, its placeholder or its place among the row's entries (from 1)
+        static InputView RowInput(View list, string n, string field)
+        {
+            var rows = Rows(list);
+            var inputs = Shown(rows[Choose(rows.Select(r => r.Text).ToList(), n, true)].View).OfType<InputView>().ToList();
+            var context = typeof(BindableObject).GetMethod("GetContext", BindingFlags.Instance | BindingFlags.NonPublic);
+            string Path(InputView input) => ((context.Invoke(input, new object[] { InputView.TextProperty }) is object c ? c.GetType().GetField("Binding").GetValue(c) : null) as Binding)?.Path;
+            return inputs.FirstOrDefault(i => Path(i) == field || Text(i) == field)
+                ?? (int.TryParse(field, out var k) && k >= 1 && k <= inputs.Count ? inputs[k - 1] : throw new ArgumentException("no entry " + field + " in that row"));
+        }
+
+        // a switch by its target, else the one beside the label it names (in a grid: in the label's row, under the
+        // column that the words after the label head)
+        static View Toggler(Page page, string[] words)
+        {
+            var whole = string.Join(" ", words.Skip(1));
+            string heading = null;
+            View found;
+            try
+            {
+                found = Find<View>(page, whole);
+            }
+            catch (ArgumentException) when (words.Length > 2)
+            {
+                found = Find<View>(page, words[1]);
+                heading = string.Join(" ", words.Skip(2));
+            }
+            if (found is Switch || found is CheckBox)
+                return found;
+            for (Element inside = found, e = found.Parent; e is Layout<View> layout; inside = e, e = e.Parent)
+            {
+                var beside = layout.Children.Where(v => v != inside && (!(layout is Grid) || Grid.GetRow(v) == Grid.GetRow((View)inside)))
+                    .Where(v => heading == null || layout.Children.Any(h => Grid.GetColumn(h) == Grid.GetColumn(v) && Text(h) == heading))
+                    .SelectMany(Shown).FirstOrDefault(v => v is Switch || v is CheckBox);
+                if (beside != null)
+                    return (View)beside;
+            }
+            throw new ArgumentException(whole + " is no switch");
         }
 
         static IEnumerable<object> Named(Page page, string name)
@@ -184,6 +242,7 @@ namespace FormsHost
             switch (e)
             {
                 case Button button: return button.Text;
+                case ImageButton image: return (image.Source as FileImageSource)?.File;
                 case Label label: return label.Text ?? label.FormattedText?.ToString();
                 case Entry entry: return entry.Placeholder;
                 case Editor editor: return editor.Placeholder;
@@ -191,6 +250,10 @@ namespace FormsHost
                 default: return null;
             }
         }
+
+        // what the page shows: its title bar's view, then the page
+        static IEnumerable<Element> OnPage(Page page) =>
+            (NavigationPage.GetTitleView(page) is View title ? Shown(title) : new Element[0]).Concat(Shown(page));
 
         // the shown elements, the rows of lists among them
         static IEnumerable<Element> Shown(Element e)
@@ -231,7 +294,7 @@ namespace FormsHost
                 ((IMenuItemController)toolbar).Activate();
             else if (tab != null)
                 tabs.CurrentPage = tab;
-            else if (Find<Element>(page, target) is Button button)
+            else if (Find<Element>(page, target) is IButtonController button && (button is Button || button is ImageButton))
                 button.SendClicked();
             else
                 throw new ArgumentException(target + " is no button");
@@ -250,9 +313,9 @@ namespace FormsHost
                         tap.SendTapped((View)e);
                     return;
                 }
-                if (e is Button button)
+                if (e is Button || e is ImageButton)
                 {
-                    button.SendClicked();
+                    ((IButtonController)e).SendClicked();
                     return;
                 }
                 if (IsList(e) && inside != null)
@@ -277,13 +340,17 @@ namespace FormsHost
                 throw new ArgumentException("no picker there");
         }
 
-        // an item by its text, else the first that holds it, else its number (from 1)
-        static int Choose(IList<string> texts, string choice)
+        // an item by its text (a row's: one of the texts it shows), else the first that holds it, else its number (from 1);
+        // a row's number comes first
+        static int Choose(IList<string> texts, string choice, bool numberFirst = false)
         {
-            var index = texts.IndexOf(choice);
+            var isNumber = int.TryParse(choice, out var number) && number >= 1 && number <= texts.Count;
+            var index = numberFirst && isNumber ? number - 1 : texts.IndexOf(choice);
+            if (index < 0)
+                index = texts.ToList().FindIndex(t => t != null && Regex.Split(t, " · | \\| ").Contains(choice, StringComparer.OrdinalIgnoreCase));
             if (index < 0)
                 index = texts.ToList().FindIndex(t => t != null && t.Contains(choice, StringComparison.OrdinalIgnoreCase));
-            if (index < 0 && int.TryParse(choice, out var number) && number >= 1 && number <= texts.Count)
+            if (index < 0 && isNumber)
                 index = number - 1;
             if (index < 0)
                 throw new ArgumentException("no " + choice + " among " + texts.Count);
@@ -357,11 +424,11 @@ namespace FormsHost
         static void Row(View list, string choice)
         {
             if (list is SfDataGrid grid)
-                new GridSelectionController(grid).ProcessingPointerTouchUp(new RowColumnIndex(Choose(GridRows(grid), choice) + 1, 0));
+                new GridSelectionController(grid).ProcessingPointerTouchUp(new RowColumnIndex(Choose(GridRows(grid), choice, true) + 1, 0));
             else if (IsList(list))
             {
                 var rows = Rows(list);
-                TapRow(list, rows[Choose(rows.Select(r => r.Text).ToList(), choice)]);
+                TapRow(list, rows[Choose(rows.Select(r => r.Text).ToList(), choice, true)]);
             }
             else
                 throw new ArgumentException("no list there");
@@ -413,7 +480,7 @@ namespace FormsHost
         // A cell is edited as on screen: the grid puts it in edit, the value is typed, the grid commits it.
         static void Cell(SfDataGrid grid, string row, string columnName, string value)
         {
-            var rowIndex = Choose(GridRows(grid), row) + 1;
+            var rowIndex = Choose(GridRows(grid), row, true) + 1;
             var column = Columns(grid).FirstOrDefault(c => c.MappingName == columnName || c.HeaderText == columnName)
                 ?? throw new ArgumentException("no column " + columnName);
             if (!grid.BeginEdit(rowIndex, grid.Columns.IndexOf(column)))
@@ -470,7 +537,10 @@ namespace FormsHost
                     foreach (var field in type.GetFields(AnyField))
                         if (field.GetValue(field.IsStatic ? null : owner) is Element element && !names.ContainsKey(element))
                             names[element] = field.Name;
-            Describe(page, e => e.StyleId ?? (names.TryGetValue(e, out var name) ? name : null));
+            string NameOf(Element e) => e.StyleId ?? (names.TryGetValue(e, out var name) ? name : null);
+            if (NavigationPage.GetTitleView(page) is View title)
+                Describe(title, NameOf);
+            Describe(page, NameOf);
         }
 
         static void Describe(Element e, Func<Element, string> nameOf)
@@ -479,7 +549,7 @@ namespace FormsHost
                 return;
             var name = nameOf(e);
             var off = e is VisualElement element && !element.IsEnabled ? " (not enabled)" : "";
-            string Value(string value) => (name ?? "") + ": " + value + off;
+            string Value(string value) => (name ?? e.GetType().Name) + ": " + value + off;
             switch (e)
             {
                 case Label label when !string.IsNullOrWhiteSpace(Text(label)):
@@ -487,6 +557,14 @@ namespace FormsHost
                     return;
                 case Button button:
                     Console.WriteLine("[" + (button.Text ?? name) + "]" + off);
+                    return;
+                case ImageButton image:
+                    Console.WriteLine("[" + (name ?? Text(image)) + "]" + off);
+                    return;
+                case Microcharts.Forms.ChartView chart:
+                    Console.WriteLine("chart" + (name == null ? "" : " " + name) + ":");
+                    foreach (var point in chart.Chart?.Entries ?? new Microcharts.ChartEntry[0])
+                        Console.WriteLine("  " + point.Label + ": " + (point.ValueLabel ?? point.Value.ToString(CultureInfo.CurrentCulture)));
                     return;
                 case Entry entry:
                     Console.WriteLine(Value(string.IsNullOrEmpty(entry.Text) ? "(" + entry.Placeholder + ")" : entry.Text));
