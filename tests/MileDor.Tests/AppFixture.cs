@@ -104,6 +104,18 @@ namespace MileDor.Tests
         /// <summary>Presses the button of a page built in code that shows that text.</summary>
         public void ClickText(Element page, string text) => Host.Invoke(() => Find<Button>(page, b => b.Text == text).SendClicked());
 
+        /// <summary>Types the text on the comment page (modalTextEditor) once it shows and presses Continue.</summary>
+        public void Comment(string text)
+        {
+            var comment = WaitFor(() => Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
+            Host.Invoke(() =>
+            {
+                var grid = (Grid)comment.Content;
+                grid.Children.OfType<Editor>().Single().Text = text;
+                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
+            });
+        }
+
         /// <summary>A control of a page built in code (a field of the page, or of a base class).</summary>
         public T Field<T>(object owner, string name) where T : class
         {

@@ -184,13 +184,7 @@ namespace MileDor.Tests
         void Recall(PDFViewer viewer, string text)
         {
             _app.Click(viewer, "BtnRecall");
-            var comment = _app.WaitFor(() => _app.Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
-            _app.Host.Invoke(() =>
-            {
-                var grid = (Grid)comment.Content;
-                grid.Children.OfType<Editor>().Single().Text = text;
-                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
-            });
+            _app.Comment(text);
         }
 
         // Signs in and taps the dashboard menu entry with that text.

@@ -232,13 +232,7 @@ namespace MileDor.Tests
             _app.WaitForLog("alert Order Creation Successful: The order has been created successfully");
             Assert.Equal("Approved", Locked(() => Data.PurchaseOrderByNumber(number).Status));
             _app.Click(OpenApproval(_app.Page<NewApprovals>(), "CollectionApproved", number), "BtnRecall");
-            var comment = _app.WaitFor(() => _app.Host.CurrentPage is ContentPage p && p.Content is Grid g && g.Children.OfType<Editor>().Any() ? p : null);
-            _app.Host.Invoke(() =>
-            {
-                var grid = (Grid)comment.Content;
-                grid.Children.OfType<Editor>().Single().Text = "Fewer onions";
-                grid.Children.OfType<Button>().Single(b => b.Text == "Continue").SendClicked();
-            });
+            _app.Comment("Fewer onions");
 
             // re-issued with another quantity: the same order, awaiting approval again
             var po = _app.Page<PurchaseOrderPage>();
