@@ -5,7 +5,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ViewSalesOrders", ReplyAction="http://tempuri.org/IService1/ViewSalesOrdersResponse")]
     WcfService2.Service1ViewSalesmanagement[] ViewSalesOrders();
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ViewSalesOrders", ReplyAction="http://tempuri.org/IService1/ViewSalesOrdersResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/ViewSalesOrders", ReplyAction="http://tempuri.org/IService1/ViewSalesOrdersResponse")]
     System.IAsyncResult BeginViewSalesOrders(System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1ViewSalesmanagement[] EndViewSalesOrders(System.IAsyncResult result);
@@ -13,7 +13,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSalesFromPO", ReplyAction="http://tempuri.org/IService1/GetSalesFromPOResponse")]
     WcfService2.Service1ViewSalesmanagement[] GetSalesFromPO(int UserID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSalesFromPO", ReplyAction="http://tempuri.org/IService1/GetSalesFromPOResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSalesFromPO", ReplyAction="http://tempuri.org/IService1/GetSalesFromPOResponse")]
     System.IAsyncResult BeginGetSalesFromPO(int UserID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1ViewSalesmanagement[] EndGetSalesFromPO(System.IAsyncResult result);
@@ -21,7 +21,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformationResponse")]
     WcfService2.Service1SalesFromPOClass[] GetSelectedSalesFromPOPickerInformation(int DocumentID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformationResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOPickerInformationResponse")]
     System.IAsyncResult BeginGetSelectedSalesFromPOPickerInformation(int DocumentID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1SalesFromPOClass[] EndGetSelectedSalesFromPOPickerInformation(System.IAsyncResult result);
@@ -29,7 +29,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomationResponse")]
     WcfService2.Service1SalesPOItemInformationClass[] GetSelectedSalesFromPOInfomation(int DocumentID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomationResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromPOInfomationResponse")]
     System.IAsyncResult BeginGetSelectedSalesFromPOInfomation(int DocumentID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1SalesPOItemInformationClass[] EndGetSelectedSalesFromPOInfomation(System.IAsyncResult result);
@@ -37,7 +37,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/SaveSalesOrders", ReplyAction="http://tempuri.org/IService1/SaveSalesOrdersResponse")]
     string SaveSalesOrders(WcfService2.Service1SalesOrders SalesData);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/SaveSalesOrders", ReplyAction="http://tempuri.org/IService1/SaveSalesOrdersResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/SaveSalesOrders", ReplyAction="http://tempuri.org/IService1/SaveSalesOrdersResponse")]
     System.IAsyncResult BeginSaveSalesOrders(WcfService2.Service1SalesOrders SalesData, System.AsyncCallback callback, object asyncState);
     
     string EndSaveSalesOrders(System.IAsyncResult result);
@@ -50,7 +50,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSalesFromInvoice", ReplyAction="http://tempuri.org/IService1/GetSalesFromInvoiceResponse")]
     WcfService2.Service1ViewSalesmanagement[] GetSalesFromInvoice(int UserID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSalesFromInvoice", ReplyAction="http://tempuri.org/IService1/GetSalesFromInvoiceResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSalesFromInvoice", ReplyAction="http://tempuri.org/IService1/GetSalesFromInvoiceResponse")]
     System.IAsyncResult BeginGetSalesFromInvoice(int UserID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1ViewSalesmanagement[] EndGetSalesFromInvoice(System.IAsyncResult result);
@@ -58,7 +58,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformationResponse")]
     WcfService2.Service1SalesFromPOClass[] GetSelectedSalesFromInvoicePickerInformation(int DocumentID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformationResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoicePickerInformationResponse")]
     System.IAsyncResult BeginGetSelectedSalesFromInvoicePickerInformation(int DocumentID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1SalesFromPOClass[] EndGetSelectedSalesFromInvoicePickerInformation(System.IAsyncResult result);
@@ -66,7 +66,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomationResponse")]
     WcfService2.Service1SalesPOItemInformationClass[] GetSelectedSalesFromInvoiceInfomation(int DocumentID);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomationResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomation", ReplyAction="http://tempuri.org/IService1/GetSelectedSalesFromInvoiceInfomationResponse")]
     System.IAsyncResult BeginGetSelectedSalesFromInvoiceInfomation(int DocumentID, System.AsyncCallback callback, object asyncState);
     
     WcfService2.Service1SalesPOItemInformationClass[] EndGetSelectedSalesFromInvoiceInfomation(System.IAsyncResult result);
@@ -74,7 +74,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/SaveSalesInvoice", ReplyAction="http://tempuri.org/IService1/SaveSalesInvoiceResponse")]
     string SaveSalesInvoice(WcfService2.Service1SalesInvoice SalesData);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/SaveSalesInvoice", ReplyAction="http://tempuri.org/IService1/SaveSalesInvoiceResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/SaveSalesInvoice", ReplyAction="http://tempuri.org/IService1/SaveSalesInvoiceResponse")]
     System.IAsyncResult BeginSaveSalesInvoice(WcfService2.Service1SalesInvoice SalesData, System.AsyncCallback callback, object asyncState);
     
     string EndSaveSalesInvoice(System.IAsyncResult result);
@@ -102,7 +102,7 @@ public interface IService1
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/WCFCreateSalesDelivery", ReplyAction="http://tempuri.org/IService1/WCFCreateSalesDeliveryResponse")]
     string WCFCreateSalesDelivery(WcfService2.Service1WCFSalesDeliveryDTO SalesDeliveryDTO);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/WCFCreateSalesDelivery", ReplyAction="http://tempuri.org/IService1/WCFCreateSalesDeliveryResponse")]
+    [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService1/WCFCreateSalesDelivery", ReplyAction="http://tempuri.org/IService1/WCFCreateSalesDeliveryResponse")]
     System.IAsyncResult BeginWCFCreateSalesDelivery(WcfService2.Service1WCFSalesDeliveryDTO SalesDeliveryDTO, System.AsyncCallback callback, object asyncState);
     
     string EndWCFCreateSalesDelivery(System.IAsyncResult result);
