@@ -100,9 +100,9 @@ namespace MileDor.Classes
             try
             {
                 var item = hard;
-                // The check is a case-sensitive substring test anywhere in Name. "scan.pdf.jpg"
-                // takes the PDF branch, while "SCAN.PDF" is treated as an image.
-                if(!item.Name.Contains(".pdf"))
+                // The check is a case-insensitive substring test anywhere in Name. "scan.pdf.jpg"
+                // takes the PDF branch, as does "SCAN.PDF".
+                if(item.Name.IndexOf(".pdf", StringComparison.OrdinalIgnoreCase) < 0)
                 {
                     // FromStream takes a factory, so the base64 text is decoded each time the
                     // image opens the stream. A decode error here happens later, outside this try.
@@ -115,7 +115,7 @@ namespace MileDor.Classes
                 }
 
                 
-                if (item.Name.Contains(".pdf"))
+                if (item.Name.IndexOf(".pdf", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
                     image1.IsVisible = false;
                     remove.IsVisible = true;
