@@ -29,12 +29,12 @@ namespace MileDor.Classes
                                 defaultValue: null);
 
         /// <summary>
-        /// Stores its value in an ordinary auto-property rather than through GetValue and SetValue.
+        /// Stores its value through GetValue and SetValue on EnterTextProperty.
         /// </summary>
         public string Placeholder
         {
-            get;
-            set;
+            get { return (string)GetValue(EnterTextProperty); }
+            set { SetValue(EnterTextProperty, value); }
         }
     }
 }
