@@ -41,7 +41,7 @@ namespace MileDor.Classes
 
                         if (PurchaseOrder.SupplierTaxBool)
                         {
-                            taxPercent = displayItems.FirstOrDefault(x => x.itemName == Name).itemPercentage;
+                            taxPercent = displayItems.FirstOrDefault(x => x.itemName == Name)?.itemPercentage ?? 0;
                         }
                         else
                         {
@@ -82,7 +82,7 @@ namespace MileDor.Classes
                     decimal Quantity = TabbedInvoicesPage.viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Quantity;
                     decimal Price = TabbedInvoicesPage.viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Price;
                     string Name = TabbedInvoicesPage.viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Name;
-                    decimal taxPercent = displayItems.FirstOrDefault(x => x.itemName == Name).itemPercentage;
+                    decimal taxPercent = displayItems.FirstOrDefault(x => x.itemName == Name)?.itemPercentage ?? 0;
 
                     subTotal = Quantity * Price;
                     vatTotal = subTotal * (taxPercent / 100);
@@ -118,7 +118,7 @@ namespace MileDor.Classes
                     decimal Quantity = (decimal)NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Qty;
                     decimal Price = NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice;
                     string Name = NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().ItemDescription;
-                    decimal taxPercent = ItemsobjLST.FirstOrDefault(x => x.itemName == Name).itemPercentage;
+                    decimal taxPercent = ItemsobjLST?.FirstOrDefault(x => x.itemName == Name)?.itemPercentage ?? 0;
 
                      subTotal = Quantity * Price;
                      vatTotal = subTotal * (taxPercent / 100);
