@@ -78,6 +78,7 @@ namespace MileDor.Classes
                     // check if string is empty
                     if (!string.IsNullOrEmpty(txtActivationKey.Text))
                     {
+                        button_Continue.IsEnabled = false;
                         await activeObj.PopModalAsync();
                         taskCompletetion.SetResult(txtActivationKey.Text);
                     }
