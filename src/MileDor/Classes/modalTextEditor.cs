@@ -1,8 +1,8 @@
 /*
  * Collects a free-text comment by pushing a page with a logo, a label image, an editor and two
  * buttons onto the navigation passed to the constructor. openModal returns a task that completes
- * with the editor text only when Continue is tapped. Cancel sets isCancel and pops the page
- * without completing the task. commentPage is assigned inside openModal, so openModal must run
+ * with the editor text when Continue is tapped. Cancel sets isCancel, pops the page and
+ * cancels the task. commentPage is assigned inside openModal, so openModal must run
  * before CloseModal. The same Editor instance is reused on every open and cleared each time.
  */
 using System;
@@ -128,6 +128,7 @@ namespace MileDor.Classes
                 {
                     isCancel = true;
                     await commentPage.PopAsync();
+                    taskCompletetion.TrySetCanceled();
                 };
 
                 // The push is not awaited, and the returned task does not depend on it.
