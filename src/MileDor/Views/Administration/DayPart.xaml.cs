@@ -372,30 +372,6 @@ namespace MileDor.Views.Administration
                 {
                     try
                     {
-                        App._client.AddDayCompleted += (s, eArgs) =>
-                        {
-                            Device.BeginInvokeOnMainThread(async () =>
-                            {
-                                if (eArgs.Error != null)
-                                {
-                                    await App.exReport.GenerateReport(this, eArgs.Error);
-                                }
-                                else if (eArgs.Cancelled)
-                                {
-                                    await DisplayAlert("Day Part Cancellation", "Saving a Day Part has been cancelled", "Ok");
-                                }
-                                else if (eArgs.Result)
-                                {
-                                    await DisplayAlert("Day Part Submission", "Submitting a Day Part has been successful", "Ok");
-                                    Navigation.PopModalAsync();
-                                }
-                                else
-                                {
-                                    await DisplayAlert("Day Part Submission", "Submitting a Day Part has been unsuccessful", "Ok");
-                                }
-                            });
-                        };
-
                         var dayPartDetials = new FAN_DayPartDetails
                         {
                             CompanyID = companyID,
@@ -439,6 +415,31 @@ namespace MileDor.Views.Administration
             App._client.GetUserBusinessUnitsCompleted += _client_GetUserBusinessUnitsCompleted;
             App._client.ListBusinessUnitCompleted += _client_ListBusinessUnitCompleted;
             App._client.GetAllDaysCompleted += _client_GetAllDaysCompleted;
+            App._client.AddDayCompleted += _client_AddDayCompleted;
+        }
+
+        private void _client_AddDayCompleted(object s, AddDayCompletedEventArgs eArgs)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (eArgs.Error != null)
+                {
+                    await App.exReport.GenerateReport(this, eArgs.Error);
+                }
+                else if (eArgs.Cancelled)
+                {
+                    await DisplayAlert("Day Part Cancellation", "Saving a Day Part has been cancelled", "Ok");
+                }
+                else if (eArgs.Result)
+                {
+                    await DisplayAlert("Day Part Submission", "Submitting a Day Part has been successful", "Ok");
+                    await Navigation.PopModalAsync();
+                }
+                else
+                {
+                    await DisplayAlert("Day Part Submission", "Submitting a Day Part has been unsuccessful", "Ok");
+                }
+            });
         }
 
         private class DayPartRecords
