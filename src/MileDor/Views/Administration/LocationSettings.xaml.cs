@@ -399,7 +399,7 @@ namespace MileDor.Views.Administration
                         HelperClasses.NetworkLocationHelper NetworkLocationStorHelp = new HelperClasses.NetworkLocationHelper();
                         NetworkLocation fixedvaluesrec = NetworkLocationStorHelp.ReadNetworkLocationList();
 
-                        int id = Admin.AllNetworkLocationList.Max(x => int.Parse(x.LocationID)) + 1;
+                        int id = Admin.AllNetworkLocationList.Select(x => int.Parse(x.LocationID)).DefaultIfEmpty(0).Max() + 1;
 
                         newlocation.LocationID = id.ToString();
                         newlocation.NetworkLocationName = LocationNameEntry.Text;
@@ -431,7 +431,8 @@ namespace MileDor.Views.Administration
                         Admin.AllNetworkLocationList.Add(rslts.Records.FirstOrDefault());
 
                         var result1 = await ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, postingBrush, null);
-                        Admin.AllNetworkLocationList = result1;
+                        if (result1 != null)
+                            Admin.AllNetworkLocationList = result1;
                         Admin.AllNetworkLocationList = Admin.AllNetworkLocationList.OrderBy(x => x.LocationID).ToList();
                         
                         LocationSettings Page = new LocationSettings();
@@ -459,8 +460,6 @@ namespace MileDor.Views.Administration
                 this.Navigation.InsertPageBefore(Page, this);
                 await this.Navigation.PopAsync();
             }
-            this.Navigation.RemovePage(this);
-            await this.Navigation.PopAsync();
 
         }
 
