@@ -110,7 +110,7 @@ namespace MileDor.Views.Administration
 
                             foreach (FAN_BOM_Details itemDet in productsUsageAndPredictionsInfoObj.RecipeDetails.Where(s => s.BOMInfoID == currentRecipeInfo.BOMInfoID))
                             {
-                                if (breakDownViewModel.Where(s => s.ItemName == itemDet.ItemDescription && s.ProductName == productInfo.Name + "-Product").Count() >= 0)
+                                if (breakDownViewModel.Where(s => s.ItemName == itemDet.ItemDescription && s.ProductName == productInfo.Name + "-Product").Count() == 0)
                                 {
                                     breakDownViewModel.Add(new ProductBreakdown()
                                     {
@@ -163,6 +163,7 @@ namespace MileDor.Views.Administration
                 }
                 catch (Exception exxxx)
                 {
+                    App.exReport.GenerateReport(this, exxxx);
                 }
             }
             try
@@ -237,6 +238,7 @@ namespace MileDor.Views.Administration
             }
             catch (Exception ex)
             {
+                App.exReport.GenerateReport(this, ex);
             }
         }
 
