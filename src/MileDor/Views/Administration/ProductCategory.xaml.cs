@@ -51,7 +51,7 @@ namespace MileDor.Views.Administration
                     if (e.Error != null || e.Cancelled)
                     {
                         // throw an exception;
-                        throw new NullReferenceException();
+                        throw e.Error ?? new OperationCanceledException();
                     }
                     else
                     {
@@ -76,10 +76,10 @@ namespace MileDor.Views.Administration
                 try
                 {
                     // check if the asynchronous operation has encountered an exception or having internet connection error or cancelled.
-                    if (e.Error != null || e.Cancelled)
+                    if (e.Error != null)
                     {
                         // throw an exception;
-                        throw new NullReferenceException();
+                        throw e.Error;
                     }
                     else
                     {
@@ -248,6 +248,7 @@ namespace MileDor.Views.Administration
                 NewCategoryName = ProductCategoryName.Text;
 
                 //wcf method
+                App._client.InsertProductCategoryCompleted -= _client_InsertProductCategoryCompleted;
                 App._client.InsertProductCategoryCompleted += _client_InsertProductCategoryCompleted;
                 App._client.InsertProductCategoryAsync(NewCategoryName, NewCategoryDescription, NewIsActive);
             });
@@ -266,8 +267,13 @@ namespace MileDor.Views.Administration
             else { updatedIsActive = false; }
 
             //wcf method
+            if (!int.TryParse(chosenDTID, out int chosenCategoryId))
+            {
+                return;
+            }
+            App._client.UpdateProductCategoryCompleted -= _client_UpdateProductCategoryCompleted;
             App._client.UpdateProductCategoryCompleted += _client_UpdateProductCategoryCompleted;
-            App._client.UpdateProductCategoryAsync(int.Parse(chosenDTID), updatedName, updatedDescription, updatedIsActive);
+            App._client.UpdateProductCategoryAsync(chosenCategoryId, updatedName, updatedDescription, updatedIsActive);
         }
 
         void SfListviewLocation_SelectionChanged(object sender, Syncfusion.ListView.XForms.ItemSelectionChangedEventArgs e)
@@ -281,6 +287,7 @@ namespace MileDor.Views.Administration
             //asynchronously calls for web service of this category name
             UpdateProductCategoryName.Text = selectedCategoryName;
 
+            App._client.selectedCategoryInfoCompleted -= _client_selectedCategoryInfoCompleted;
             App._client.selectedCategoryInfoCompleted += _client_selectedCategoryInfoCompleted;
             App._client.selectedCategoryInfoAsync(selectedCategoryName);
             }catch(Exception ex)
