@@ -63,9 +63,12 @@ namespace MileDor.Views
                     {
                         var decryptedUrl = await DecryptLocalData(UrlCache);
 
-                        App.wcfUrl = decryptedUrl == "" ? await GetWcfUrl(UrlCache) : decryptedUrl;
+                        if (decryptedUrl != "")
+                        {
+                            App.wcfUrl = decryptedUrl;
 
-                        Login();
+                            Login();
+                        }
                     }
                 }
                 else
@@ -84,9 +87,12 @@ namespace MileDor.Views
                             var decryptedUrl = await DecryptLocalData(UrlCache);
 
                             OverlayVisableTrue();
-                            App.wcfUrl = decryptedUrl == "" ? await GetWcfUrl(UrlCache) : decryptedUrl;
+                            if (decryptedUrl != "")
+                            {
+                                App.wcfUrl = decryptedUrl;
 
-                            Login();
+                                Login();
+                            }
                         }
                     }
                 }
@@ -244,7 +250,7 @@ namespace MileDor.Views
                     var responseResult = await response.Content.ReadAsStringAsync();
                     WcfAddressResponse json = JsonConvert.DeserializeObject<WcfAddressResponse>(responseResult);
 
-                    string result = json.Address;
+                    string result = json?.Address ?? "";
 
                     return result;
                 }
