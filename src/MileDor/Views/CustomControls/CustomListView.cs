@@ -97,9 +97,9 @@ namespace MileDor.Views.CustomControls
                 
                 case nameof(ItemsSource):
                     // Newest dates come first, and documents with the same date follow in
-                    // ascending number order, so same-day "B2" and "A1" show as A1, B2. This call
-                    // throws if ItemsSource is set to null.
-                    sfListView.ItemsSource = ItemsSource.OrderByDescending(x => x.DocumentDate).ThenBy(x => x.DocumentNumber);
+                    // ascending number order, so same-day "B2" and "A1" show as A1, B2. If
+                    // ItemsSource is set to null, the list is cleared and shows nothing.
+                    sfListView.ItemsSource = ItemsSource?.OrderByDescending(x => x.DocumentDate).ThenBy(x => x.DocumentNumber);
                     break;
 
                 case nameof(SearchBarVisible):
