@@ -57,7 +57,7 @@ namespace MileDor.Views.DataGrids.DataGridClasses
             set
             {
                 creditItems = value;
-                RaisePropertyChanged("Credit");
+                RaisePropertyChanged("Credit_Items");
             }
         }
 
@@ -85,7 +85,7 @@ namespace MileDor.Views.DataGrids.DataGridClasses
             set
             {
                 price = value;
-                RaisePropertyChanged("Price_Quoted");
+                RaisePropertyChanged("Price");
             }
         }
 
