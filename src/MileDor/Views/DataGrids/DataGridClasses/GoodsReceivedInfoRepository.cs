@@ -49,8 +49,10 @@ namespace MileDor.Views.DataGrids.DataGridClasses
                 }
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex);
+                gdr?.DisplayAlert("Error", "Unable to load the delivery lines.", "OK");
             }
         }
         public static ObservableCollection<GoodsReceivedInfo> DeliveryInfo { get; set; }
