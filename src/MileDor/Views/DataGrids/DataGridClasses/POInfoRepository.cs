@@ -54,6 +54,10 @@ namespace MileDor.Views.DataGrids.DataGridClasses
             try
             {
                 POInfo.Clear();
+                if (podg == null)
+                {
+                    return;
+                }
 
                 for (var i = 0; i < podg.gridList.Count; i++)
                 {
