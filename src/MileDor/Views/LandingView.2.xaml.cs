@@ -145,6 +145,7 @@ namespace MileDor.Views
                     //create new instance of imageinformation of a different size 200,200
                     imageInformation = new SKImageInfo(200, 200);
                     //create a new surface using the new image information
+                    surface.Dispose();
                     surface = SKSurface.Create(imageInformation);
                     canvas = surface.Canvas;
                     //loop through the number of data points (X-Axis Values)
@@ -169,6 +170,7 @@ namespace MileDor.Views
                     //create new instance of imageinformation of a different size
                     imageInformation = new SKImageInfo(imageWidth, 200);
                     //create a new surface using the new image information
+                    surface.Dispose();
                     surface = SKSurface.Create(imageInformation);
                     canvas = surface.Canvas;
                     //loop through the number of data points (X-Axis Values)
@@ -197,6 +199,7 @@ namespace MileDor.Views
                     //create new instance of imageinformation of a different size
                     imageInformation = new SKImageInfo(imageWidth2, 200);
                     //create a new surface using the new image information
+                    surface.Dispose();
                     surface = SKSurface.Create(imageInformation);
                     canvas = surface.Canvas;
                     //loop through the number of data points (X-Axis Values)
@@ -230,9 +233,10 @@ namespace MileDor.Views
             //take a snapshot of the image as a just encoded image (permanent PNG image)
             SKImage image = surface.Snapshot();
             SKData data = image.Encode();
+            surface.Dispose();
 
-            System.IO.Stream stream = data.AsStream();
-            return ImageSource.FromStream(() => stream);
+            byte[] bytes = data.ToArray();
+            return ImageSource.FromStream(() => new System.IO.MemoryStream(bytes));
         }
 
         public async Task GetPOBarData()
