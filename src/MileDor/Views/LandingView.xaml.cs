@@ -607,7 +607,7 @@ namespace MileDor.Views
                 }
                 else
                 {
-                    foreach (Service1RecentActivityClass item in PWResult)
+                    foreach (Service1RecentActivityClass item in PWResult.OrderByDescending(x => x.CreatedDate))
                     {
                         RecentActivityCollection.Add(new RecentActivityInfo()
                         {
@@ -620,7 +620,7 @@ namespace MileDor.Views
 
 
                     }
-                    ContactsList.ItemsSource = RecentActivityCollection.OrderByDescending(x => x.CreatedDate);
+                    ContactsList.ItemsSource = RecentActivityCollection;
                 }
 
 
@@ -634,6 +634,8 @@ namespace MileDor.Views
         public async Task GetKPIDashboards()
         {
             List<Service1KPIDashboardPOMOR> POMORResult = await ServiceTasks.GetPOOrdersMadeDashAsync(App.userID);
+            if (POMORResult == null || POMORResult.Count == 0)
+                POMORResult = new List<Service1KPIDashboardPOMOR> { new Service1KPIDashboardPOMOR() };
 
             lblPONum.Text = POMORResult[0].OrdersMade.ToString("N0", App.Configuration.DefaultNumberFormatInfo);
             lblPOOrderTotal.Text = POMORResult[0].OrdersMadeTotal.ToString("C", App.Configuration.DefaultNumberFormatInfo);
