@@ -8,6 +8,7 @@ using Xamarin.Essentials;
 using System.Timers;
 using System.ServiceModel;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace MileDor.Views
@@ -39,7 +40,11 @@ namespace MileDor.Views
 
                 // set the username and password to the retrieved values
                 this.name.Text = (string)properties["USERNAME"];
-                this.password.Text = (string)properties["PASSWORD"];
+                SecureStorage.GetAsync("PASSWORD").ContinueWith(t =>
+                {
+                    if (t.Status == TaskStatus.RanToCompletion && t.Result != null)
+                        Device.BeginInvokeOnMainThread(() => this.password.Text = t.Result);
+                });
 
             }
             catch
@@ -68,6 +73,7 @@ namespace MileDor.Views
         {
             logoutBool = true;
             Application.Current.Properties.Clear();
+            SecureStorage.Remove("PASSWORD");
             App.SetCompanyRegistration();  //This is used to allow the server to close if the company is not registered
         }
 
@@ -81,6 +87,7 @@ namespace MileDor.Views
                 // get properties
                 IDictionary<string, object> properties = Application.Current.Properties;
                 properties.Clear();
+                SecureStorage.Remove("PASSWORD");
 
                 {
                     // validate the username and password
@@ -90,7 +97,7 @@ namespace MileDor.Views
                         App.loggedBackAuth = true;
                         // save the username and password to the properties
                         properties["USERNAME"] = name.Text;
-                        properties["PASSWORD"] = password.Text;
+                        await SecureStorage.SetAsync("PASSWORD", password.Text);
 
                         var uid = await ServiceTasks.GetUserIdFromUsernameAsync(name.Text);
                         properties["UID"] = uid.ToString();
