@@ -233,7 +233,7 @@ namespace MileDor.Views
                         String[] result = e.Result;
                         var isFinal = result.FirstOrDefault();
 
-                        if (isFinal == "true" || isFinal != null || isFinal == "Final")
+                        if (isFinal == "true" || isFinal == "Final")
                         {
                             var approveReject = String.Empty;
                             var title = String.Empty;
@@ -256,6 +256,8 @@ namespace MileDor.Views
                             }
 
                             OverlayVisableFalse();
+
+                            bool sendingEmail = false;
 
                             if (!IsRecalled)
                             {
@@ -301,7 +303,11 @@ namespace MileDor.Views
                                         if (!SendEmail)
                                         {
                                         }
-                                        else App._client.QuoteSendEmailToggleAsync(SendPdf, App.userID);
+                                        else
+                                        {
+                                            sendingEmail = true;
+                                            App._client.QuoteSendEmailToggleAsync(SendPdf, App.userID);
+                                        }
                                     }
                                 }
 
@@ -350,7 +356,7 @@ namespace MileDor.Views
                                     await Navigation.PushModalAsync(new NavigationPage(new Quotes.NewQuote(GetQuoteDetails, true)));
                                 }
                             }
-                            else
+                            else if (!sendingEmail)
                             {
                                 await Navigation.PopModalAsync();
                             }
