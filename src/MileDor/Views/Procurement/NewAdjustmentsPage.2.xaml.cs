@@ -65,7 +65,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     createdDate = value;
-                    OnPropertyChanged("CreatedDate");
+                    OnPropertyChanged("Date");
                 }
             }
             public string PONumber
@@ -74,7 +74,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     poNumber = value;
-                    OnPropertyChanged("poNumber");
+                    OnPropertyChanged("PONumber");
                 }
             }
             public string Supplier
@@ -83,7 +83,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     supplier = value;
-                    OnPropertyChanged("supplier");
+                    OnPropertyChanged("Supplier");
                 }
             }
             public string Total
@@ -92,7 +92,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     total = value;
-                    OnPropertyChanged("total");
+                    OnPropertyChanged("Total");
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     date = value;
-                    OnPropertyChanged("date");
+                    OnPropertyChanged("Date");
                 }
             }
             public string DateYear
@@ -161,7 +161,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     dateYear = value;
-                    OnPropertyChanged("dateYear");
+                    OnPropertyChanged("DateYear");
                 }
             }
 
@@ -171,7 +171,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     comapnyName = value;
-                    OnPropertyChanged("comapnyName");
+                    OnPropertyChanged("CompanyName");
                 }
             }
             public string PONumber
@@ -180,7 +180,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     poNumber = value;
-                    OnPropertyChanged("poNumber");
+                    OnPropertyChanged("PONumber");
                 }
             }
             public string Supplier
@@ -189,7 +189,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     supplier = value;
-                    OnPropertyChanged("supplier");
+                    OnPropertyChanged("Supplier");
                 }
             }
             public string Total
@@ -198,7 +198,7 @@ namespace MileDor.Views.Procurement
                 set
                 {
                     total = value;
-                    OnPropertyChanged("total");
+                    OnPropertyChanged("Total");
                 }
             }
         }
