@@ -125,6 +125,8 @@ namespace MileDor.Views.Procurement
                 {
                     //Calculate the total.
                     var rowDataNew = item.Data;
+                    if (tempSource.CreditInfoCollection.Where(x => x == rowDataNew).FirstOrDefault() == null)
+                        continue;
                     var itemQ = tempSource.CreditInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Credit_Items;
                     var itemP = tempSource.CreditInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Price;
                     var itemN = tempSource.CreditInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Name;
