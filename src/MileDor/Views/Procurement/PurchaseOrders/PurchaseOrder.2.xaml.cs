@@ -86,6 +86,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
                     foreach (var DetailsItem in RecallList.poDetails)
                     {                            
+                        if (!items.ItemsInfoCollction.Any(X => X.Name == DetailsItem.itemDescription && X.ID == DetailsItem.itemID)) continue;
                         items.ItemsInfoCollction.FirstOrDefault(X => X.Name == DetailsItem.itemDescription && X.ID == DetailsItem.itemID).Price = DetailsItem.unitPrice;
                         items.ItemsInfoCollction.FirstOrDefault(X => X.Name == DetailsItem.itemDescription && X.ID == DetailsItem.itemID).Quantity = DetailsItem.qtyOrdered;
                         items.ItemsInfoCollction.FirstOrDefault(X => X.Name == DetailsItem.itemDescription && X.ID == DetailsItem.itemID).Total = DetailsItem.lineTotal;
@@ -175,10 +176,9 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
-
+                await App.exReport.GenerateReport(this, ex);
             }
             finally
             {
