@@ -171,7 +171,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
         {
             try
             {
-                filterText.Text = string.Empty;
+                Device.BeginInvokeOnMainThread(() => filterText.Text = string.Empty);
             }
             catch(Exception r) { }
             
