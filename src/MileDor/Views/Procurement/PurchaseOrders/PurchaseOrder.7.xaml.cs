@@ -54,6 +54,8 @@ namespace MileDor.Views.Procurement.PurchaseOrders
                         {
                             MemoryStream ms = new MemoryStream();
                             var bitmap = SKBitmap.Decode(b);
+                            if (bitmap == null)
+                                continue;
                             var image = SKImage.FromBitmap(bitmap);
                             using (var skDocument = SKDocument.CreatePdf(ms))
                             {
@@ -69,6 +71,8 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
                             PdfLoadedDocument ldoc = new PdfLoadedDocument(ms);
                             PdfDocumentBase.Merge(doc, ldoc);
+                            image.Dispose();
+                            bitmap.Dispose();
                             ms = null;
                             bitmap = null;
                             image = null;
