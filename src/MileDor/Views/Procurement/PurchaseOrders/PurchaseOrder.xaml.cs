@@ -213,7 +213,7 @@ namespace MileDor.Views.Procurement.PurchaseOrders
 
         public void EnableQuotesFeatures()
         {
-            ReviewQuotepdfViewerControl.HeightRequest = Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Height * 0.8;
+            ReviewQuotepdfViewerControl.HeightRequest = Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Height / Xamarin.Essentials.DeviceDisplay.MainDisplayInfo.Density * 0.8;
             grdAttachments.IsVisible = App.Configuration.GetEnabledFeatures("POApprovalEnabled");
             lblDiscount.IsVisible = App.Configuration.GetEnabledFeatures("POApprovalEnabled");
             edtDiscount.IsVisible = App.Configuration.GetEnabledFeatures("POApprovalEnabled");
