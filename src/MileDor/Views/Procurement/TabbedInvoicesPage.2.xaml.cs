@@ -34,7 +34,7 @@ namespace MileDor.Views.Procurement
 						decimal price = viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Price;
 						string Name = viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Name;
 
-						decimal taxPercent = displayItems.FirstOrDefault(x => x.itemName == ((Views.DataGrids.DataGridClasses.InvoiceInfo)rowDataNew).Name).itemPercentage;
+						decimal taxPercent = displayItems.FirstOrDefault(x => x.itemName == ((Views.DataGrids.DataGridClasses.InvoiceInfo)rowDataNew).Name)?.itemPercentage ?? 0;
 
 						subTotal = qty * price;
 						vatTotal = subTotal * (taxPercent / 100);
@@ -45,6 +45,9 @@ namespace MileDor.Views.Procurement
 					else
 					{
 						viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Quantity = 0;
+						viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().SubTotal = 0;
+						viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().TaxTotal = 0;
+						viewModel.InvoiceInfoCollection.Where(x => x == rowDataNew).FirstOrDefault().Total = 0;
 					}
 
 				}
@@ -69,8 +72,9 @@ namespace MileDor.Views.Procurement
 					dataGrid.View.Refresh();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				await App.exReport.GenerateReport(this, ex);
 			}
 		}
 
@@ -175,7 +179,7 @@ namespace MileDor.Views.Procurement
 		{
 			try
 			{
-				System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^\d*[\.\,]\d*");
+				System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^\d*[\.\,]?\d*");
 				var match = regex.Match(e.NewTextValue);
 				if (double.Parse(match.Value) >= 0)
 				{
@@ -201,7 +205,7 @@ namespace MileDor.Views.Procurement
 					}
 					else
 					{
-						companyName = sfBusinessUnits.SelectedItem.ToString();
+						companyName = sfBusinessUnits.SelectedItem?.ToString();
 					}
 				}
 				catch (NullReferenceException) { }
@@ -268,6 +272,7 @@ namespace MileDor.Views.Procurement
 				foreach (var item in viewModel.InvoiceInfoCollection)
 				{
 					Classes.stockItems GridItem = gridList.FirstOrDefault(x => x.itemID == item.ID);
+					if (GridItem == null) continue;
 					GridItem.itemQty = item.Quantity;
 					GridItem.itemPrice = item.Price;
 				}
@@ -336,7 +341,19 @@ namespace MileDor.Views.Procurement
 
 		private async void entInvoiceNum_TextChanged(object sender, TextChangedEventArgs e)
 		{
-			invNumberAvailable = await ServiceTasks.InvNoAvailableAsync(entInvoiceNum.Text.ToString(), supplierDetailsID);
+			try
+			{
+				string requestedText = entInvoiceNum.Text.ToString();
+				var available = await ServiceTasks.InvNoAvailableAsync(requestedText, supplierDetailsID);
+				if (requestedText == entInvoiceNum.Text)
+				{
+					invNumberAvailable = available;
+				}
+			}
+			catch (Exception ex)
+			{
+				await App.exReport.GenerateReport(this, ex);
+			}
 		}
         private void DataGrid_GridTapped(object sender, GridTappedEventArgs e)
         {
