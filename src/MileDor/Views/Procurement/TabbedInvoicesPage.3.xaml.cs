@@ -469,7 +469,7 @@ namespace MileDor.Views.Procurement
                 IsEnabled = true,
                 NavigationMode = NavigationMode.Cell,
                 AllowEditing = true,
-                SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode.None,
+                SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode.Single,
                 EditTapAction = TapAction.OnTap,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 AutoGenerateColumns = false
