@@ -294,7 +294,7 @@ namespace MileDor.Views.Procurement
 								try {
 									try
 									{
-										budgetAmount = decimal.Parse(BudgetAmountEntry.Text.Replace(',', '.'));
+										budgetAmount = decimal.Parse(BudgetAmountEntry.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 									}
                                     catch
                                     {
@@ -524,6 +524,13 @@ namespace MileDor.Views.Procurement
 			}
 			finally
 			{
+				if (suppliers == null || !suppliers.Any(x => x.SupplierName == supplier))
+				{
+					OverlayVisableFalse();
+					await DisplayAlert("No Supplier Selected", "Please select a supplier from the list, then try again.", "OK");
+				}
+				else
+				{
 				city = suppliers.First(x => x.SupplierName == supplier).City;
 				supplierDetailsID = suppliers.First(x => x.SupplierName == supplier).SuppliersDetailsID;
 				supplierID = suppliers.First(x => x.SupplierName == supplier).SupplierID;
@@ -545,6 +552,7 @@ namespace MileDor.Views.Procurement
 				{
 					supplierClientlbl.Text = supplier;
 					OverlayVisableFalse();
+				}
 				}
 			}
 			
