@@ -53,9 +53,9 @@ namespace MileDor.Views.Quotes
 
 
                 var test1 = await DisplayAlert("Attention", "Would you like to select a document or take a photo", "Select a Document", "Take a Photo");
-                // The document path runs only when location is granted; otherwise, even after
-                // choosing "Select a Document", control falls to the camera branch.
-                if (test1 == true && locationPermission == PermissionStatus.Granted)
+                // The document path runs whenever "Select a Document" is chosen; otherwise control
+                // falls to the camera branch.
+                if (test1 == true)
                 {
                     FileData picture = await CrossFilePicker.Current.PickFile();
                     if (picture == null)
@@ -67,12 +67,12 @@ namespace MileDor.Views.Quotes
                     {
                         AttachName = picture.FileName;
                     }
-                    // The test is a case-sensitive substring match on the name. On failure the
+                    // The test is a case-insensitive substring match on the name. On failure the
                     // whole handler restarts, repeating the permission check and the
                     // document-or-photo prompt.
-                    if (!picture.FileName.Contains(".pdf"))
+                    if (!picture.FileName.ToLowerInvariant().Contains(".pdf"))
                     {
-                        DisplayAlert("Attention", "Please select a pdf", "OK");
+                        await DisplayAlert("Attention", "Please select a pdf", "OK");
                         btnAddAttachment_Clicked(sender, e);
                         return;
                     }
@@ -81,7 +81,10 @@ namespace MileDor.Views.Quotes
                     {
                         // The picker's stream is fully copied before the FileData is disposed, so
                         // the bytes outlive the picked file.
-                        picture.GetStream().CopyTo(ms);
+                        using (var stream = picture.GetStream())
+                        {
+                            stream.CopyTo(ms);
+                        }
                         picture.Dispose();
                         attacfile = ms.ToArray();
                         Attachfiles = Convert.ToBase64String(ms.ToArray());
@@ -93,18 +96,19 @@ namespace MileDor.Views.Quotes
                     if (!CrossMedia.Current.IsCameraAvailable || !CrossMedia.Current.IsTakePhotoSupported)
                     {
                         await DisplayAlert("Error !", ":( There is No Camera Avaialble.", "OK");
+                        OverlayVisableFalse();
                         return;
                     }
                     // check if we have permissions, if we request them permissions:
                     PermissionStatus cameraPermission = await CrossPermissions.Current.CheckPermissionStatusAsync(Permission.Camera);
                     // The result of this request is not stored. The block below repeats the
-                    // request under the same condition and records the outcome.
+                    // request when either permission is missing and records the outcome.
                     if (cameraPermission != PermissionStatus.Granted && locationPermission != PermissionStatus.Granted)
                     {
                         await CrossPermissions.Current.RequestPermissionsAsync(Permission.Camera);
                     }
                     // check if we have permissions, if we don't request them permissions:
-                    if (cameraPermission != PermissionStatus.Granted && locationPermission != PermissionStatus.Granted)
+                    if (cameraPermission != PermissionStatus.Granted || locationPermission != PermissionStatus.Granted)
                     {
                         if (await CrossPermissions.Current.ShouldShowRequestPermissionRationaleAsync(Permission.Camera))
                         {
@@ -136,17 +140,25 @@ namespace MileDor.Views.Quotes
                             AllowCropping = true
                         });
                     }
+                    if (file == null)
+                    {
+                        OverlayVisableFalse();
+                        return;
+                    }
                 }
 
                 if (file != null)
                 {
                     using (var ms = new MemoryStream())
                     {
-                        // The name is the text after the last backslash. For example, "a\b\c.jpg"
-                        // gives "c.jpg", while a path without backslashes is kept whole.
-                        var arrfile = file.Path.Split('\\');
+                        // The name is the text after the last backslash or slash. For example,
+                        // "a\b\c.jpg" or "a/b/c.jpg" gives "c.jpg", while a path without separators is kept whole.
+                        var arrfile = file.Path.Split('\\', '/');
                         AttachName = arrfile[arrfile.Length - 1];
-                        file.GetStream().CopyTo(ms);
+                        using (var stream = file.GetStream())
+                        {
+                            stream.CopyTo(ms);
+                        }
                         file.Dispose();
                         attacfile = ms.ToArray();
                         Attachfiles = Convert.ToBase64String(ms.ToArray());
@@ -313,11 +325,16 @@ namespace MileDor.Views.Quotes
         {
             OverlayAttachmentVisableTrue();
             // The entry removed is the first one whose name equals AttachName, which holds the
-            // name of the most recently added attachment. The count and label are then
-            // decremented.
-            viewModelatt.Remove(viewModelatt.Where(x => x.name == AttachName).FirstOrDefault());
+            // name of the most recently added attachment. When an entry is found, the count is
+            // then decremented; the label is refreshed.
+            var removedAttachment = viewModelatt.Where(x => x.name == AttachName).FirstOrDefault();
+            if (removedAttachment != null)
+            {
+                lstAttachment.Remove(removedAttachment.doc);
+                viewModelatt.Remove(removedAttachment);
+                Count -= 1;
+            }
             sfListView.ItemsSource = viewModelatt;
-            Count -= 1;
             btnViewAttachment.Text = "View Attachment (" + Count.ToString() + ")";
         }
 
