@@ -748,8 +748,8 @@ namespace MileDor.Views.Quotes
                                     quote.TaxAmount = totalTax;
                                     quote.Total = totalSale;
                                     quote.CustomerId = (int)sfClients.SelectedValue;
-                                    quote.ContactId = (int)ContactPicker.SelectedValue;
-                                    quote.ShipTo = (int)Shiptopicker.SelectedValue;
+                                    quote.ContactId = (int?)ContactPicker.SelectedValue ?? 0;
+                                    quote.ShipTo = (int?)Shiptopicker.SelectedValue ?? 0;
                                     quote.Comment = comment;
                                     quote.TermsId = (int)TermsPicker.SelectedValue;
                                     quote.DisplayDiscount = isDiscount;
@@ -895,7 +895,7 @@ namespace MileDor.Views.Quotes
             {
                 if (cmpnies != null && cmpnies.Count > 0)
                 {
-                    sfCompanyPicker.SelectedIndex = _cmpnies.FindIndex(s => s.CompanyId == companyDetail.CompanyId);
+                    sfCompanyPicker.SelectedIndex = _cmpnies.FindIndex(s => s.CompanyId == companyDetail.CompanyId) + 1;
                 }
             }
             if (externalQuote)
@@ -921,8 +921,8 @@ namespace MileDor.Views.Quotes
                 }
                 else
                 {
-                   var customer = _defaultCustomers.First(c=>c.CustomerId==lastSelected.CustomerId);
-                    filterString = $"{customer.CustomerNo} {customer.CompanyName}";
+                   var customer = _defaultCustomers.FirstOrDefault(c=>c.CustomerId==lastSelected.CustomerId);
+                    filterString = $"{customer?.CustomerNo} {customer?.CompanyName}";
                     if (customer != null) await FillCustomerData(customer);
                 }
             }
@@ -1054,7 +1054,7 @@ namespace MileDor.Views.Quotes
         {
             if (sfClients.SelectedIndex < 0) return;
             if (sfClients.ItemsSource == null) return;
-            if (sfClients.SelectedIndex == CustomerPicklist.PicklistID) return;
+            if (CustomerPicklist != null && CustomerPicklistService[(int)sfClients.SelectedIndex].PicklistID == CustomerPicklist.PicklistID) return;
 
             int? storedLastSelection = lastSelected?.CustomerId;
             CustomerPicklist = CustomerPicklistService[(int)sfClients.SelectedIndex];
@@ -1068,7 +1068,7 @@ namespace MileDor.Views.Quotes
                 if (!confirm)
                 {
                     // since index null on the cancel button is hit then return back to the previous choice on the client picker 
-                    sfClients.SelectedIndex = _defaultCustomers.FindIndex(f => f.CustomerId == storedLastSelection);
+                    sfClients.SelectedIndex = CustomerPicklistService.FindIndex(f => f.PicklistID == storedLastSelection);
                     return;
                 }
             }
@@ -1142,7 +1142,7 @@ namespace MileDor.Views.Quotes
         }
         private async void SubmitClientBtn_Clicked(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(sfCompanyPicker.SelectedItem.ToString()))
+            if (sfCompanyPicker.SelectedIndex <= 0)
             {
                 await Toasted.ToastError("Kindly Choose a Company");
                 return;
@@ -1158,22 +1158,22 @@ namespace MileDor.Views.Quotes
                 await Toasted.ToastError("Kindly Choose a Client");
                 return;
             }
-            if (ContactPicker.SelectedIndex <= 0 && contacts.IsVisible == true)
+            if (ContactPicker.SelectedIndex < 0 && contacts.IsVisible == true)
             {
                 await Toasted.ToastError("Kindly Choose a Contact");
                 return;
             }
-            if (Shiptopicker.SelectedIndex <= 0 && Shipto.IsVisible == true)
+            if (Shiptopicker.SelectedIndex < 0 && Shipto.IsVisible == true)
             {
                 await Toasted.ToastError("Kindly Choose ShipTo");
                 return;
             }
-            if (TermsPicker.SelectedIndex <= 0 && Terms.IsVisible == true)
+            if (TermsPicker.SelectedIndex < 0 && Terms.IsVisible == true)
             {
                 await Toasted.ToastError("Kindly Choose Terms");
                 return;
             }
-            if (Currencies.SelectedIndex <= 0 && Currencies.IsVisible == true)
+            if (Currencies.SelectedIndex < 0 && Currencies.IsVisible == true)
             {
                 await Toasted.ToastError("Kindly Choose Currency");
                 return;
@@ -1230,7 +1230,9 @@ namespace MileDor.Views.Quotes
             }
             _defaultCurrencies = await _currencyService.GetCurrencies();
             dataGrid.GridStyle = new DataGridStyle();
+            dataGrid.ItemTapped -= DataGrid_ItemTapped;
             dataGrid.ItemTapped += DataGrid_ItemTapped;
+            RefreshData();
             var searchColumn = dataGrid.SortColumnDescriptions.FirstOrDefault(c => c.ColumnName == "InventoryDesc");
             if (searchColumn == null)
             {
@@ -1263,12 +1265,12 @@ namespace MileDor.Views.Quotes
             discountPercentage = 0;
             subTotal = 0.0m;
             sortOrder = 1;
-            RefreshData();
         }
         ObservableCollection<InventoryItem> s = new ObservableCollection<InventoryItem>();
 
         private async void DataGrid_ItemTapped(object sender, ItemTappedEventArgs e)
         {
+            if (!(e.RecordItem is InventoryItem)) return;
             var his = (e.RecordItem as InventoryItem).ItemQty;
             var sales = (e.RecordItem as InventoryItem).ItemPrice;
             var pcnt = ((e.RecordItem as InventoryItem).IntTaxRate + 100) / 100;
@@ -1291,9 +1293,9 @@ namespace MileDor.Views.Quotes
                         {
                             record.ItemQty = 1;
                         }
-                        record.IntTaxRate = record.TaxAvailable != null ? pcnt : 100;
+                        record.IntTaxRate = record.TaxAvailable != null ? record.IntTaxRate : 0;
                         record.ItemTaxAmount = (sales * pcnt);
-                        record.LineTotal = his * ((record.IntTaxRate + 100) / 100 * sales);
+                        record.LineTotal = record.ItemQty * ((record.IntTaxRate + 100) / 100 * sales);
                         var itemDescription = record.InventoryDesc + " ( Updated )";
                         record.InventoryDesc = itemDescription;
                     }
@@ -1307,9 +1309,9 @@ namespace MileDor.Views.Quotes
                         {
                             record.ItemQty = 0;
                         }
-                        record.IntTaxRate = record.TaxAvailable != null ? pcnt : 100;
+                        record.IntTaxRate = record.TaxAvailable != null ? record.IntTaxRate : 0;
                         record.ItemTaxAmount = (sales * pcnt);
-                        record.LineTotal = his * ((record.IntTaxRate + 100) / 100 * sales);
+                        record.LineTotal = record.ItemQty * ((record.IntTaxRate + 100) / 100 * sales);
                     }
                 }
             }
