@@ -306,6 +306,8 @@ namespace MileDor.Views.Quotes
                                 PdfLoadedDocument loadedDocument = new PdfLoadedDocument(mes2);
                                 PdfDocumentBase.Merge(pdfDocument, loadedDocument);
                                 mes2 = null;
+                                img.Dispose();
+                                imgdata.Dispose();
                                 imgdata = null;
                                 img = null;
                                 loadedDocument = null;
