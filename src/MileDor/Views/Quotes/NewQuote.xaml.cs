@@ -104,6 +104,8 @@ namespace MileDor.Views.Quotes
             }
             catch (Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex);
+                OverlayVisableFalse();
                 await DisplayAlert("Transaction", "Error occured While saving", "ok");
             }
         }
@@ -121,6 +123,8 @@ namespace MileDor.Views.Quotes
         public async Task<byte[]> CombinedAttachments(List<byte[]> attachments)
         {
             MemoryStream outputStream = new MemoryStream();
+            PdfDocument finalDocument = new PdfDocument();
+            List<PdfLoadedDocument> loadedDocuments = new List<PdfLoadedDocument>();
 
             foreach (var attachedfiles in attachments)
             {
@@ -134,8 +138,18 @@ namespace MileDor.Views.Quotes
                     document = new PdfLoadedDocument(ConvertImage(attachedfiles));
                 }
 
-                document.Save(outputStream);
-                document.Close();
+                PdfDocumentBase.Merge(finalDocument, document);
+                loadedDocuments.Add(document);
+            }
+
+            if (loadedDocuments.Count > 0)
+            {
+                finalDocument.Save(outputStream);
+            }
+            finalDocument.Close(true);
+            foreach (var document in loadedDocuments)
+            {
+                document.Close(true);
             }
 
             return outputStream.ToArray();
@@ -159,6 +173,8 @@ namespace MileDor.Views.Quotes
                     document.Close();
                 }
             }
+            skImage.Dispose();
+            bitmap.Dispose();
             return outputStream;
         }
 
@@ -195,7 +211,7 @@ namespace MileDor.Views.Quotes
                 vatTotal = (subTotal * (supVat / 100));
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().LineSubtotal = subTotal;
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().LineMarkUp = DmarkupTotal;
-                viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().LineDiscount = (DDiscountTotal) * (supVat / 100);
+                viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().LineDiscount = (DDiscountTotal);
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().LineTaxTotal = vatTotal;
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Total = subTotal;
 
