@@ -69,6 +69,7 @@ namespace MileDor.Views.Sales_Management.Sales_Invoice
                 }
                 catch (Exception exn)
                 {
+                    OverlayVisableFalse();
                     await App.exReport.GenerateReport(this, exn);
                 }
             });
