@@ -159,7 +159,7 @@ namespace MileDor.Views.SetupCompany
         }
         private void tapImgMenu_Tapped(object sender, EventArgs e)
         {
-            companyInfoPicker.IsEnabled = false;
+            companyInfoPicker.IsEnabled = true;
             companyInfoPicker.IsVisible = false;
             companyInfoPicker.Focus();
         }
