@@ -60,10 +60,10 @@ namespace MileDor.Views.SupplierAndClient
         {
             Device.BeginInvokeOnMainThread(() =>
             {
-                var keyword = entsearch.Text;
+                var keyword = entsearch.Text ?? string.Empty;
                 var results = searchResults.Where(x => x.ToLower().Contains(keyword.ToLower()));
 
-                if (results != null)
+                if (results.Any())
                 {
                     clientContracts.ItemsSource = results;
                 }
@@ -81,12 +81,12 @@ namespace MileDor.Views.SupplierAndClient
 
         private void clientContractPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (clientContractPicker.SelectedIndex == 0)
+            if (clientContractPicker.SelectedIndex == 1)
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     DisplayAlert("Feature Request", "This feature is coming soon", "OK");
                 });
-            else if (clientContractPicker.SelectedIndex == 1)
+            else if (clientContractPicker.SelectedIndex == 0)
                 Navigation.PopModalAsync();
         }
 
