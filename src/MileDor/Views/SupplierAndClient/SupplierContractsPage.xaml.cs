@@ -66,7 +66,7 @@ namespace MileDor.Views.SupplierAndClient
         {
             Device.BeginInvokeOnMainThread(() =>
             {
-                string keyword = entsearch.Text;
+                string keyword = entsearch.Text ?? string.Empty;
                 var result = searchResults.Where(saveselectsrock => saveselectsrock.ToLower().Contains(keyword.ToLower()));
                 if (result.Any())
                 {
@@ -108,7 +108,7 @@ namespace MileDor.Views.SupplierAndClient
         //picker
         void tapImgMenu_Tapped(object sender, EventArgs e)
         {
-            supplierContractsPicker.IsEnabled = false;
+            supplierContractsPicker.IsEnabled = true;
             supplierContractsPicker.IsVisible = false;
             supplierContractsPicker.Focus();
         }
