@@ -269,6 +269,7 @@ namespace MileDor.Views.SupplierAndClient
                 }
                 catch (Exception e)
                 {
+                    System.Diagnostics.Debug.WriteLine(e);
                     
                 }
             }
@@ -355,7 +356,7 @@ namespace MileDor.Views.SupplierAndClient
                 }
                 catch (Exception e)
                 {
-
+                    System.Diagnostics.Debug.WriteLine(e);
                 }
             }
 
@@ -427,7 +428,7 @@ namespace MileDor.Views.SupplierAndClient
                 }
                 catch (Exception e)
                 {
-
+                    System.Diagnostics.Debug.WriteLine(e);
                 }
             }
 
