@@ -38,8 +38,8 @@ namespace MileDor.Views.TestingPages
         }
         public async void authAPi()
         {
-            // Any failure in the request or the alert is caught and dropped, so nothing is shown
-            // in that case.
+            // Any failure in the request or the alert is caught and its message is shown in an
+            // alert.
             try
             {
                 string responseString = string.Empty;
@@ -52,7 +52,8 @@ namespace MileDor.Views.TestingPages
                         { "auth_type", "U" }
                     };
                 var baseaddr = new Uri(Environment.GetEnvironmentVariable("MILEDOR_LOGIN_API_URL") ?? "https://api.example");
-                HttpClient client = new HttpClient();
+                using (HttpClient client = new HttpClient())
+                {
                 client.BaseAddress = baseaddr;
 
                 var content = new FormUrlEncodedContent(values);
@@ -64,10 +65,11 @@ namespace MileDor.Views.TestingPages
                 responseString = await response.Content.ReadAsStringAsync();
                 await DisplayAlert("Auth Response", "Message: " + responseString, "Ok");
                 var ResponseDetails = responseString.Split(',');
+                }
             }
             catch (Exception ex)
             {
-
+                await DisplayAlert("Auth Response", "Message: " + ex.Message, "Ok");
             }
         }
     }
