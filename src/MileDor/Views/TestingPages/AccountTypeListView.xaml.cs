@@ -106,7 +106,7 @@ namespace MileDor.Views.TestingPages
 
             Administration.AccountTypeSetup.Type = ATType;
             Administration.AccountTypeSetup.ActiveToggled = ATActive;
-            accountTypeSetup.SelectedAccountTypeClicked();
+            accountTypeSetup?.SelectedAccountTypeClicked();
             Navigation.PopAsync();
         }
 
