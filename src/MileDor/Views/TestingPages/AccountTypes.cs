@@ -34,7 +34,7 @@ namespace MileDor.Views.TestingPages
             set
             {
                 this.active = value;
-                this.OnPropertyChanged("active");
+                this.OnPropertyChanged("Active");
             }
         }
         public string Type
@@ -46,7 +46,7 @@ namespace MileDor.Views.TestingPages
             set
             {
                 this.type = value;
-                this.OnPropertyChanged("categories");
+                this.OnPropertyChanged("Type");
             }
         }
     }
