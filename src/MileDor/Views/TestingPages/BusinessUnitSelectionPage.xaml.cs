@@ -54,22 +54,22 @@ namespace MileDor.Views.TestingPages
         /// Each setter stores the value and then notifies, even when the new value equals the old
         /// one, so listeners get an event on every assignment.
         /// </summary>
-        public string Active { get { return active; } set { active = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitAddress1 { get { return businessunitAddress1; } set { businessunitAddress1 = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitAddress2 { get { return businessunitAddress2; } set { businessunitAddress2 = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitAddress3 { get { return businessunitAddress3; } set { businessunitAddress3 = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitCityID { get { return businessunitCityID; } set { businessunitCityID = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitCompanyName { get { return businessunitCompanyName; } set { businessunitCompanyName = value; OnPropertyChanged("businessunitactive"); } }
-        public string BusinessUnitName { get { return businessunitName; } set { businessunitName = value; OnPropertyChanged("businessunitname"); } }
-        public string ExternalID { get { return externalID; } set { externalID = value; OnPropertyChanged("businessunitactive"); } }
-        public string FranchiseCorporate { get { return franchiseCorporate; } set { franchiseCorporate = value; OnPropertyChanged("businessunitactive"); } }
-        public string GL_Code { get { return gL_Code; } set { gL_Code = value; OnPropertyChanged("businessunitactive"); } }
-        public string Postal1 { get { return postal1; } set { postal1 = value; OnPropertyChanged("businessunitactive"); } }
-        public string Postal2 { get { return postal2; } set { postal2 = value; OnPropertyChanged("businessunitactive"); } }
-        public string Postal3 { get { return postal3; } set { postal3 = value; OnPropertyChanged("businessunitactive"); } }
-        public string PrimaryEmail { get { return primaryEmail; } set { primaryEmail = value; OnPropertyChanged("businessunitactive"); } }
-        public string RedCATID { get { return redCATID; } set { redCATID = value; OnPropertyChanged("businessunitactive"); } }
-        public string Telephone { get { return telephone; } set { telephone = value; OnPropertyChanged("businessunitactive"); } }
+        public string Active { get { return active; } set { active = value; OnPropertyChanged("Active"); } }
+        public string BusinessUnitAddress1 { get { return businessunitAddress1; } set { businessunitAddress1 = value; OnPropertyChanged("BusinessUnitAddress1"); } }
+        public string BusinessUnitAddress2 { get { return businessunitAddress2; } set { businessunitAddress2 = value; OnPropertyChanged("BusinessUnitAddress2"); } }
+        public string BusinessUnitAddress3 { get { return businessunitAddress3; } set { businessunitAddress3 = value; OnPropertyChanged("BusinessUnitAddress3"); } }
+        public string BusinessUnitCityID { get { return businessunitCityID; } set { businessunitCityID = value; OnPropertyChanged("BusinessUnitCityID"); } }
+        public string BusinessUnitCompanyName { get { return businessunitCompanyName; } set { businessunitCompanyName = value; OnPropertyChanged("BusinessUnitCompanyName"); } }
+        public string BusinessUnitName { get { return businessunitName; } set { businessunitName = value; OnPropertyChanged("BusinessUnitName"); } }
+        public string ExternalID { get { return externalID; } set { externalID = value; OnPropertyChanged("ExternalID"); } }
+        public string FranchiseCorporate { get { return franchiseCorporate; } set { franchiseCorporate = value; OnPropertyChanged("FranchiseCorporate"); } }
+        public string GL_Code { get { return gL_Code; } set { gL_Code = value; OnPropertyChanged("GL_Code"); } }
+        public string Postal1 { get { return postal1; } set { postal1 = value; OnPropertyChanged("Postal1"); } }
+        public string Postal2 { get { return postal2; } set { postal2 = value; OnPropertyChanged("Postal2"); } }
+        public string Postal3 { get { return postal3; } set { postal3 = value; OnPropertyChanged("Postal3"); } }
+        public string PrimaryEmail { get { return primaryEmail; } set { primaryEmail = value; OnPropertyChanged("PrimaryEmail"); } }
+        public string RedCATID { get { return redCATID; } set { redCATID = value; OnPropertyChanged("RedCATID"); } }
+        public string Telephone { get { return telephone; } set { telephone = value; OnPropertyChanged("Telephone"); } }
         #endregion
 
     }
