@@ -40,7 +40,7 @@ namespace MileDor.Views.TestingPages
                 set
                 {
                     city = value;
-                    this.OnPropertyChanged("city");
+                    this.OnPropertyChanged("City");
                 }
             }
 
@@ -53,7 +53,7 @@ namespace MileDor.Views.TestingPages
                 set
                 {
                     supplierDetailsID = value;
-                    this.OnPropertyChanged("supplierDetailsID");
+                    this.OnPropertyChanged("SupplierDetailsID");
                 }
             }
 
@@ -66,7 +66,7 @@ namespace MileDor.Views.TestingPages
                 set
                 {
                     supplier = value;
-                    this.OnPropertyChanged("supplier");
+                    this.OnPropertyChanged("SupplierName");
                 }
             }
         }
