@@ -209,17 +209,22 @@ namespace MileDor.Tests
             _app.WaitFor(() => _app.Host.Invoke(() => picker.ItemsSource));
             var name = Unique("Depot");
             _app.Tap(_app.Field<View>(page, "newTabButton"));
-            _app.Host.Invoke(() =>
-            {
-                _app.Field<Entry>(page, "LocationNameEntry").Text = name;
-                _app.Field<Entry>(page, "Address1Entry").Text = "9 Depot Lane";
-                _app.Field<Switch>(page, "AddressSwitch").IsToggled = true;
-            });
+            _app.Host.Invoke(() => _app.Field<Entry>(page, "LocationNameEntry").Text = name);
             _app.Tap(_app.Field<View>(page, "CityIDLabelTouch"));
             Assert.True(_app.Host.Invoke(() => picker.IsOpen));   // the dialog with its buttons
             _app.Host.Invoke(() => picker.SelectedItem = "2");
             _app.Host.Invoke(() => _app.Field<Button>(page, "OKBtn").SendClicked());
             Assert.False(_app.Host.Invoke(() => picker.IsOpen));
+            // without an address the form stays, with what was typed
+            _app.Host.Invoke(() => _app.Field<Button>(page, "SaveAddNewLocationButton").SendClicked());
+            _app.WaitForLog("alert Error: You need to Enter a value for Address Line 1");
+            Assert.Same(page, _app.Host.Invoke(() => _app.Host.CurrentPage));
+            Assert.Equal(name, _app.Host.Invoke(() => _app.Field<Entry>(page, "LocationNameEntry").Text));
+            _app.Host.Invoke(() =>
+            {
+                _app.Field<Entry>(page, "Address1Entry").Text = "9 Depot Lane";
+                _app.Field<Switch>(page, "AddressSwitch").IsToggled = true;
+            });
             _app.Host.Invoke(() => _app.Field<Button>(page, "SaveAddNewLocationButton").SendClicked());
             _app.WaitForLog("alert Add New Network Location: Location " + name + " saved");
 

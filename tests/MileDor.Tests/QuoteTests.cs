@@ -48,6 +48,7 @@ namespace MileDor.Tests
             Press(page, "SaveData");  // "Process Quote": keeps the lines with a quantity
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Button>(page, "SaveData").Text == "Submit" ? page : null));
             Assert.Equal("$ 31.54", _app.Host.Invoke(() => _app.Field<Label>(page, "sublabel").Text));
+            Assert.Equal("$ 1.44", _app.Host.Invoke(() => _app.Field<Label>(page, "Discountlabel").Text));
             Assert.Equal(2, _app.Host.Invoke(() => ((IEnumerable)_app.Field<View>(page, "dataGrid").GetType().GetProperty("ItemsSource").GetValue(_app.Field<View>(page, "dataGrid"))).Cast<object>().Count()));
 
             Press(page, "btnAddCommentbtn");

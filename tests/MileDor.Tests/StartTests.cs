@@ -40,6 +40,21 @@ namespace MileDor.Tests
             // the next start signs in to the registered company by itself
             _app.StartApp();
             _app.Page<LoginPage>();
+
+            // a company the registry no longer knows is asked for once, and the app stays on registration
+            var company = _app.Server.Data.CompanyByKey("DEMO01");
+            company.Key = "DEMO02";
+            try
+            {
+                _app.StartApp();
+                _app.WaitForLog("alert Error: Invalid company information, please login again");
+                Assert.IsType<CompanyRegistration>(_app.Host.Invoke(() => _app.Host.CurrentPage));
+                Assert.DoesNotContain(_app.Host.Log, l => l.Contains("could not be found"));
+            }
+            finally
+            {
+                company.Key = "DEMO01";
+            }
         }
     }
 }
