@@ -75,7 +75,7 @@ namespace MileDor.Views.Administration
             {
                 try
                 {
-                    // check if the asynchronous operation has encountered an exception or having internet connection error or cancelled.
+                    // check if the asynchronous operation has encountered an exception or having internet connection error.
                     if (e.Error != null)
                     {
                         // throw an exception;

@@ -467,14 +467,14 @@ namespace MileDor.Views.Procurement
 			decimal subTotal = quantity * price;
 			decimal tax = subTotal * (percentage/100);
 
-			decimal testSub = viewModel.InvoiceInfoCollection.Sum(x => x.SubTotal);
-			decimal testTax = viewModel.InvoiceInfoCollection.Sum(x => x.TaxTotal);
-			decimal testTotal = viewModel.InvoiceInfoCollection.Sum(x => x.Total);
+			decimal sumSubTotal = viewModel.InvoiceInfoCollection.Sum(x => x.SubTotal);
+			decimal sumTaxTotal = viewModel.InvoiceInfoCollection.Sum(x => x.TaxTotal);
+			decimal sumTotal = viewModel.InvoiceInfoCollection.Sum(x => x.Total);
 
 
-			 decimal subToTalCorrected = (Math.Floor((decimal)(testSub * 100))) / 100; 
-			decimal taxToTalCorrected = (Math.Floor((decimal)(testTax * 100))) / 100; 
-			decimal totalToTalCorrected = (Math.Floor((decimal)(testTotal * 100))) / 100; 
+			 decimal subToTalCorrected = (Math.Floor(sumSubTotal * 100)) / 100; 
+			decimal taxToTalCorrected = (Math.Floor(sumTaxTotal * 100)) / 100; 
+			decimal totalToTalCorrected = (Math.Floor(sumTotal * 100)) / 100; 
 
 			sublabel.Text = (subToTalCorrected).ToString("C", App.Configuration.DefaultNumberFormatInfo);
 			taxlabel.Text = (taxToTalCorrected).ToString("C", App.Configuration.DefaultNumberFormatInfo);

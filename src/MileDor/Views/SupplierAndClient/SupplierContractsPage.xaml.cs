@@ -67,7 +67,7 @@ namespace MileDor.Views.SupplierAndClient
             Device.BeginInvokeOnMainThread(() =>
             {
                 string keyword = entsearch.Text ?? string.Empty;
-                var result = searchResults.Where(saveselectsrock => saveselectsrock.ToLower().Contains(keyword.ToLower()));
+                var result = searchResults.Where(contract => contract.ToLower().Contains(keyword.ToLower()));
                 if (result.Any())
                 {
                     supplierContracts.ItemsSource = result;

@@ -39,7 +39,7 @@ namespace MileDor.Views.DataGrids.DataGridClasses
                     itemSupplierID = gdr.poDelivery[i].itemSupplierID;
                     paidPrice = (decimal)(gdr.poDelivery[i].paidPrice * gdr.poDelivery[i].QtyReceived);
                     itemID = gdr.poDelivery[i].itemID;
-                    vatTotal = (double)(double)gdr.poDelivery[i].vatTotal;
+                    vatTotal = (double)gdr.poDelivery[i].vatTotal;
 
                     DeliveryInfo.Add(new GoodsReceivedInfo(itemName, QtyOrdered, QtyReceived, quotedPrice, quotedPrice, comments, itemCode, unitSize, category, supplierName, itemSupplierID, paidPrice, gdr, itemID, ""));
                 }
