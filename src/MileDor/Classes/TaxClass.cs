@@ -115,7 +115,7 @@ namespace MileDor.Classes
                 foreach (var rowData in dataGrid.View.Records)
                 {
                     var rowDataNew = rowData.Data;
-                    decimal Quantity = (decimal)NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Qty;
+                    decimal Quantity = NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Qty;
                     decimal Price = NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice;
                     string Name = NewQuote.viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().ItemDescription;
                     decimal taxPercent = ItemsobjLST?.FirstOrDefault(x => x.itemName == Name)?.itemPercentage ?? 0;

@@ -276,7 +276,7 @@ namespace MileDor.Views.Administration
             try
             {
                 if (!isUWP)
-                    buUnit = userBusinessUnits[(int)sfBusinessUnits.SelectedIndex];
+                    buUnit = userBusinessUnits[sfBusinessUnits.SelectedIndex];
                 else
                     buUnit = userBusinessUnits.Where(s => s.companyName == buSelected).FirstOrDefault();
 
@@ -299,7 +299,7 @@ namespace MileDor.Views.Administration
             try
             {
                 if (!isUWP)
-                    dayPartInst = dayPartList[(int)sfDayParts.SelectedIndex];
+                    dayPartInst = dayPartList[sfDayParts.SelectedIndex];
                 else
                     dayPartInst = dayPartList.Where(s => s.DayPart == dayPartSelected).FirstOrDefault();
 

@@ -249,7 +249,7 @@ namespace MileDor.Views.Administration
 				{
 					if (((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty > 0)
 					{
-						((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Sell = (((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Sell_Price != 0) ? Convert.ToSingle(((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty) : (Convert.ToSingle(((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty) / (float)United_in_piece);
+						((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Sell = (((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Sell_Price != 0) ? Convert.ToSingle(((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty) : (Convert.ToSingle(((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty) / United_in_piece);
 						Infolist.Add(Convert.ToSingle(((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Sell));
 					}
 				}
@@ -395,7 +395,7 @@ namespace MileDor.Views.Administration
 			if (!string.IsNullOrWhiteSpace(filterText1.Text))
 			{
 				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => On.Description.ToLower().Contains(filterText1.Text.ToLower())));
 			}
 			else
 			{
@@ -445,7 +445,7 @@ namespace MileDor.Views.Administration
 			if (!string.IsNullOrWhiteSpace(filterText1.Text))
 			{
 				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(SelectedItems3);
-				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => ((ConsumptionViewModel)On).Description.ToLower().Contains(filterText1.Text.ToLower())));
+				dataGrid.ItemsSource = new ObservableCollection<ConsumptionViewModel>(CurrentList.Where(On => On.Description.ToLower().Contains(filterText1.Text.ToLower())));
 			}
 			else
 			{

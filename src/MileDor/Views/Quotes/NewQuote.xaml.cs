@@ -195,7 +195,7 @@ namespace MileDor.Views.Quotes
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Discount = viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Discount < 0 ? 0m : viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Discount;
                 viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice = viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice < 0m ? 0m : viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice;
 
-                decimal qty = (decimal)viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Qty;
+                decimal qty = viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().Qty;
 
                 decimal cost = viewModelDetails.Where(x => x == rowDataNew).FirstOrDefault().CostPrice;
 

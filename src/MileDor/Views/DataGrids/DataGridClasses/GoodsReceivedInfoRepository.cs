@@ -27,17 +27,17 @@ namespace MileDor.Views.DataGrids.DataGridClasses
 
                 for (int i = 0; i < gdr.poDelivery.Count; i++)
                 {
-                    QtyOrdered = (decimal)gdr.poDelivery[i].QtyOrdered;
-                    QtyReceived = (decimal)gdr.poDelivery[i].QtyReceived;
+                    QtyOrdered = gdr.poDelivery[i].QtyOrdered;
+                    QtyReceived = gdr.poDelivery[i].QtyReceived;
                     itemName = gdr.poDelivery[i].itemName;
-                    quotedPrice = (decimal)gdr.poDelivery[i].quotedPrice;
+                    quotedPrice = gdr.poDelivery[i].quotedPrice;
                     itemCode = gdr.poDelivery[i].itemCode;
                     comments = gdr.poDelivery[i].comments;
                     unitSize = gdr.poDelivery[i].unitSize;
                     category = gdr.poDelivery[i].category;
                     supplierName = gdr.poDelivery[i].supplierName;
                     itemSupplierID = gdr.poDelivery[i].itemSupplierID;
-                    paidPrice = (decimal)(gdr.poDelivery[i].paidPrice * gdr.poDelivery[i].QtyReceived);
+                    paidPrice = gdr.poDelivery[i].paidPrice * gdr.poDelivery[i].QtyReceived;
                     itemID = gdr.poDelivery[i].itemID;
                     vatTotal = (double)gdr.poDelivery[i].vatTotal;
 
