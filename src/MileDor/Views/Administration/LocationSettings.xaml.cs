@@ -430,9 +430,9 @@ namespace MileDor.Views.Administration
 
                         Admin.AllNetworkLocationList.Add(rslts.Records.FirstOrDefault());
 
-                        var result1 = await ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, postingBrush, null);
-                        if (result1 != null)
-                            Admin.AllNetworkLocationList = result1;
+                        var reloadedLocations = await ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, postingBrush, null);
+                        if (reloadedLocations != null)
+                            Admin.AllNetworkLocationList = reloadedLocations;
                         Admin.AllNetworkLocationList = Admin.AllNetworkLocationList.OrderBy(x => x.LocationID).ToList();
                         
                         LocationSettings Page = new LocationSettings();
@@ -528,13 +528,13 @@ namespace MileDor.Views.Administration
 
                         Admin.AllNetworkLocationList.Add(oldlocation);
 
-                        var result1 = await ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, postingBrush, null);
+                        var reloadedLocations = await ClassCRUD.ReadAll<List<NetworkLocation>>("NetworkLocation", url, postingBrush, null);
 
-                        if (result1 != null)
+                        if (reloadedLocations != null)
                         {
-                            if (result1.Any())
+                            if (reloadedLocations.Any())
                             {
-                                Admin.AllNetworkLocationList = result1;
+                                Admin.AllNetworkLocationList = reloadedLocations;
                                 Admin.AllNetworkLocationList = Admin.AllNetworkLocationList.OrderBy(x => x.LocationID).ToList();
                             }
                         }

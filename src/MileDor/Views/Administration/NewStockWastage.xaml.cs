@@ -707,7 +707,7 @@ namespace MileDor.Views.Administration
 					{
 						if (((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Code == ItemCodeEntry.Text)
 						{
-							var so1 = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Amount * Convert.ToDouble(QtySoldEntry.Text);
+							var soldAmount = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Amount * Convert.ToDouble(QtySoldEntry.Text);
 							var reduce = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty - Convert.ToDouble(QtySoldEntry.Text);
 							if (reduce < 0)
 							{
@@ -725,7 +725,7 @@ namespace MileDor.Views.Administration
 							}
 							else
 							{
-								lblTotalStockWastage.Text = Convert.ToString(Convert.ToDouble(TotalAmount.Text) + so1);
+								lblTotalStockWastage.Text = Convert.ToString(Convert.ToDouble(TotalAmount.Text) + soldAmount);
 							}
 							break;
 						}
@@ -756,7 +756,7 @@ namespace MileDor.Views.Administration
 					{
 						if (((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Code == ItemCodeEntry.Text)
 						{
-							var so1 = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Amount * Convert.ToDouble(QtySoldEntry.Text);
+							var soldAmount = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Amount * Convert.ToDouble(QtySoldEntry.Text);
 							var reduce = ((ConsumptionViewModel)dataGrid.SelectedItems[ik]).Total_Receipt_Qty - Convert.ToDouble(QtySoldEntry.Text);
 							if (reduce < 0)
 							{
@@ -764,7 +764,7 @@ namespace MileDor.Views.Administration
 								QtySoldEntry.Text = CostPriceEntry.Text = TermsEntry.Text = "0";
 								return;
 							}
-							lblTotalStockWastage.Text = Convert.ToString(Convert.ToDouble(TotalAmount.Text) + so1);
+							lblTotalStockWastage.Text = Convert.ToString(Convert.ToDouble(TotalAmount.Text) + soldAmount);
 							break;
 						}
 					}
