@@ -23,7 +23,7 @@ using Plugin.Media;
 using Plugin.FilePicker;
 using Plugin.FilePicker.Abstractions;
 using Syncfusion.SfRangeSlider.XForms;
-using Syncfusion.SfListView.XForms;
+using Syncfusion.ListView.XForms;
 using WcfService2;
 using WcfService2.Classes;
 using ItemsInfo = WcfService2.Classes.ItemsInfo;
