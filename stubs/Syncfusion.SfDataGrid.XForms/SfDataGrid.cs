@@ -286,9 +286,4 @@ namespace Syncfusion.SfDataGrid.XForms
         Row,
         Cell
     }
-
-    /// <summary>Named only by a using alias in MileDor.</summary>
-    public static class DataGridColumn
-    {
-    }
 }

@@ -140,9 +140,9 @@ namespace MileDor.Views.Procurement
 
                 }
 
-                var subTotal = Math.Round((decimal)tempSource.CreditInfoCollection.Sum(x => x.SubTotal), App.Configuration.DefaultDecimalPlaces);
-                var taxTotal = Math.Round((decimal)tempSource.CreditInfoCollection.Sum(x => x.TaxTotal), App.Configuration.DefaultDecimalPlaces);
-                var total = Math.Round((decimal)tempSource.CreditInfoCollection.Sum(x => x.Total), App.Configuration.DefaultDecimalPlaces);
+                var subTotal = Math.Round(tempSource.CreditInfoCollection.Sum(x => x.SubTotal), App.Configuration.DefaultDecimalPlaces);
+                var taxTotal = Math.Round(tempSource.CreditInfoCollection.Sum(x => x.TaxTotal), App.Configuration.DefaultDecimalPlaces);
+                var total = Math.Round(tempSource.CreditInfoCollection.Sum(x => x.Total), App.Configuration.DefaultDecimalPlaces);
 
                 NewCreditNote.dsubTotal = subTotal;
                 NewCreditNote.dtaxTotal = taxTotal;

@@ -52,10 +52,10 @@ namespace MileDor.Views.Quotes
 
 
 
-                var test1 = await DisplayAlert("Attention", "Would you like to select a document or take a photo", "Select a Document", "Take a Photo");
+                var selectDocument = await DisplayAlert("Attention", "Would you like to select a document or take a photo", "Select a Document", "Take a Photo");
                 // The document path runs whenever "Select a Document" is chosen; otherwise control
                 // falls to the camera branch.
-                if (test1 == true)
+                if (selectDocument == true)
                 {
                     FileData picture = await CrossFilePicker.Current.PickFile();
                     if (picture == null)

@@ -25,7 +25,7 @@ using System.Runtime.CompilerServices;
 using System.Linq.Expressions;
 using System.Reflection;
 using Color = Xamarin.Forms.Color;
-using DataGridColumn = Syncfusion.SfDataGrid.XForms.DataGridColumn;
+using DataGridColumn = Syncfusion.SfDataGrid.XForms.GridColumn;
 
 namespace MileDor.Views.Quotes
 {
@@ -280,10 +280,10 @@ namespace MileDor.Views.Quotes
                         {
                             try
                             {
-                                var test = new MemoryStream(attachment);
-                                PdfLoadedDocument attachtDoc = new PdfLoadedDocument(test);
+                                var attachmentStream = new MemoryStream(attachment);
+                                PdfLoadedDocument attachtDoc = new PdfLoadedDocument(attachmentStream);
                                 PdfDocumentBase.Merge(pdfDocument, attachtDoc);
-                                test = null;
+                                attachmentStream = null;
                                 attachtDoc = null;
                             }
                             catch
@@ -294,8 +294,8 @@ namespace MileDor.Views.Quotes
                                 var img = SKImage.FromBitmap(imgdata);
                                 using (var convertedpdf = SKDocument.CreatePdf(mes2))
                                 {
-                                    int width = (int)210 * 4; //A4 paper ISO_216
-                                    int height = (int)297 * 4;
+                                    int width = 210 * 4; //A4 paper ISO_216
+                                    int height = 297 * 4;
                                     using (var page = convertedpdf.BeginPage(width, height))
                                     {
                                         page.Clear(SKColors.White);
