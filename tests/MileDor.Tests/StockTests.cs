@@ -282,12 +282,22 @@ namespace MileDor.Tests
             _app.Toolbar(_app.Page<ViewStockWastage>(), "New");
             var page = _app.Page<NewStockWastage>();
             Pick(LoadedPicker(page, "pckBusinessUnits"), "Main Kitchen");
-            Pick(LoadedPicker(page, "pckCategory"), "Dry Goods");
-            var grid = _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<View>(page, "aiLayout").IsVisible || !(_app.Field<SfDataGrid>(page, "dataGrid").View?.Records.Count > 0) ? null : _app.Field<SfDataGrid>(page, "dataGrid")));
+            Func<string, SfDataGrid> loaded = code => _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<View>(page, "aiLayout").IsVisible
+                || _app.Field<SfDataGrid>(page, "dataGrid").View?.Records.FirstOrDefault()?.Data is not MileDor.Service.ConsumptionViewModel { Code: var first } || first != code ? null : _app.Field<SfDataGrid>(page, "dataGrid")));
+            // vegetables first; after Add Items the next category's items take their place in the grid
+            Pick(LoadedPicker(page, "pckCategory"), "Vegetables");
+            TapRow(loaded("TOM001"), r => ((MileDor.Service.ConsumptionViewModel)r).Code == "TOM001");
+            _app.Tap(_app.Field<View>(page, "BtnNext"));
+            _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<View>(page, "aiLayout").IsVisible ? null : page));
+            Pick(_app.Field<Picker>(page, "pckCategory"), "Dry Goods");
+            var grid = loaded("FLR001");
+            ClickShown(page, "BackToItemsBtn");
+            Assert.Equal(1, _app.Host.Invoke(() => grid.View.Records.Count));
 
             // flour chosen but nothing counted: refused
             Func<object, bool> flour = r => ((MileDor.Service.ConsumptionViewModel)r).Code == "FLR001";
             TapRow(grid, flour);
+            _app.Host.Invoke(() => _app.Field<Entry>(page, "txtPackUpDown").Text = "abc");   // no number: no error
             ClickShown(page, "BackToItemsBtn");
             ClickShown(page, "NextGridBtn");
             _app.WaitForLog("alert Alert: Kindly Select Valid Items First");
@@ -299,7 +309,13 @@ namespace MileDor.Tests
             ClickShown(page, "PlusBtnPack");
             Assert.Equal("2", _app.Host.Invoke(() => _app.Field<Label>(page, "TotalCountLbl").Text));
             ClickShown(page, "BackToItemsBtn");
-            Assert.Equal(1.6, _app.Host.Invoke(() => double.Parse(_app.Field<Label>(page, "lblTotalStockWastage").Text, System.Globalization.CultureInfo.InvariantCulture)), 3);
+            Func<double> total = () => _app.Host.Invoke(() => double.Parse(_app.Field<Label>(page, "lblTotalStockWastage").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(1.6, total(), 3);
+            // a number searched for is no wastage: the total holds only what the search shows
+            _app.Host.Invoke(() => _app.Field<SearchBar>(page, "filterText1").Text = "2");
+            Assert.Equal(0, total(), 3);
+            _app.Host.Invoke(() => _app.Field<SearchBar>(page, "filterText1").Text = "");
+            Assert.Equal(1.6, total(), 3);
             ClickShown(page, "NextGridBtn");
 
             _app.WaitForLog("alert Stock Wastage: Stock wastage SW-");

@@ -179,6 +179,7 @@ namespace MileDor.Views.Administration
 								currentlistPlus = AddPlusButton(currentlistQnty, CVM);
 								currentlistMinus = currentlistQnty;
 								await Task.Delay(10);
+								CurrentList.Clear();
 								if (CurrentList.Count != CVM.Count && CurrentList.Count < CVM.Count)
 								{
 									for (int i = CurrentList.Count; i < CVM.Count; i++)
@@ -215,6 +216,8 @@ namespace MileDor.Views.Administration
 							return;
 						}
 					}
+					else
+						aiLayout.IsVisible = activity.IsRunning = false;
 				}
 				else
 				{
@@ -403,8 +406,6 @@ namespace MileDor.Views.Administration
 			}
 
 			double Slidervalue = 0;
-			if (!string.IsNullOrWhiteSpace(filterText1.Text) && float.TryParse(filterText1.Text, out float typedValue))
-				Slidervalue = typedValue;
 			if (SelectedItems2.Count > 0)
 			{
 				for (var i = 0; i < SelectedItems2.Count; i++)
@@ -453,8 +454,6 @@ namespace MileDor.Views.Administration
 			}
 
 			double Slidervalue = RangeSliderValue;
-			if (!string.IsNullOrWhiteSpace(filterText1.Text) && float.TryParse(filterText1.Text, out float typedValue))
-				Slidervalue = typedValue;
 			if (SelectedItems2.Count > 0)
 			{
 				for (var i = 0; i < SelectedItems2.Count; i++)
@@ -616,7 +615,7 @@ namespace MileDor.Views.Administration
 			if (aiLayout.IsVisible == true) return;
 
 			TotalAmount.Text = lblTotalStockWastage.Text;
-			if (QtySoldEntry.Text != null && QtySoldEntry.Text != "0")
+			if (!string.IsNullOrEmpty(QtySoldEntry.Text) && QtySoldEntry.Text != "0")
 			{
 				QtySoldEntry.Text = Convert.ToString(Convert.ToDouble(QtySoldEntry.Text) - 1);
 			}
@@ -635,7 +634,7 @@ namespace MileDor.Views.Administration
 			if (aiLayout.IsVisible == true) return;
 
 			TotalAmount.Text = lblTotalStockWastage.Text;
-			if (QtySoldEntry.Text != null && QtySoldEntry.Text != "0")
+			if (!string.IsNullOrEmpty(QtySoldEntry.Text) && QtySoldEntry.Text != "0")
 			{
 				QtySoldEntry.Text = Convert.ToString(Convert.ToDouble(QtySoldEntry.Text) - 1);
 			}
@@ -684,7 +683,7 @@ namespace MileDor.Views.Administration
 			if (aiLayout.IsVisible == true) return;
 
 			bool WastageOVer = false;
-			if (!string.IsNullOrWhiteSpace(txtPackUpDown.Text))
+			if (Converts.IsDouble(txtPackUpDown.Text))
 			{
 				if (Convert.ToDouble(lblCurrentQty.Text) < Convert.ToDouble(txtPackUpDown.Text))
 					WastageOVer = true;
@@ -697,7 +696,7 @@ namespace MileDor.Views.Administration
 			{
 				if (WastageFrame.IsVisible == true)
 				{
-					if (QtySoldEntry.Text.Length == 5)
+					if (Convert.ToDouble(QtySoldEntry.Text) > 59999)
 					{
 						QtySoldEntry.Text = "59999";
 					}
@@ -747,7 +746,7 @@ namespace MileDor.Views.Administration
 			{
 				if (WastageLooseFrame.IsVisible == true)
 				{
-					if (QtySoldEntry.Text.Length == 5)
+					if (Convert.ToDouble(QtySoldEntry.Text) > 59999)
 					{
 						QtySoldEntry.Text = "59999";
 					}
@@ -770,7 +769,7 @@ namespace MileDor.Views.Administration
 					}
 				}
 			}
-			else
+			else if (!string.IsNullOrEmpty(QtySoldEntry.Text))
 			{
 				QtySoldEntry.Text = Convert.ToString(QtySoldEntry.Text.Remove(QtySoldEntry.Text.Length - 1));
 			}
