@@ -37,6 +37,9 @@ namespace MileDor.Tests
             {
                 contact.Text = number;
                 _app.Field<Entry>(page, "editLeadTime").Text = "5";
+                _app.Field<Switch>(page, "ediSwitch").IsToggled = false;
+                _app.Field<Entry>(page, "editSafetyStock").Text = "12";
+                _app.Field<Picker>(page, "orderDayPicker").SelectedItem = "Friday";
                 _app.Field<Button>(page, "btnSupplier").SendClicked();
             });
 
@@ -46,6 +49,9 @@ namespace MileDor.Tests
             Assert.Equal("88 Warehouse Lane", details.Address1);
             Assert.Equal(3, details.TermsId);
             Assert.Equal("10000000003", details.AccountNumber);
+            Assert.False(details.Edi);
+            Assert.Equal(12, details.SafetyStock);
+            Assert.Equal(new[] { "Friday" }, details.OrderDays);
         }
 
         [Fact]

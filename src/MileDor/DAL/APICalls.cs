@@ -72,7 +72,7 @@ namespace MileDor.DAL
             return Task.Factory.FromAsync(ch.BeginUpdateSupplierNew(s.supplierID, s.sExternalID.ToString(), s.gstID, s.termsID, s.countries ?? new int[0], s.companies ?? new int[0], s.supplierName, s.areaCode, s.address1, s.address2, s.address3, s.addressCityID, s.postalCityID, s.poBox, postalCode, s.postalAddress, string.Empty, string.Empty, s.contactNumber, s.faxCode, s.faxNumber, s.emailAddress, s.companyRegNumber, s.gstID != 0, s.vatNumber, s.edi, s.Active, s.activeDate, DateTime.MaxValue, s.bankID, s.accountName, bankName, s.branchCode, s.accountNumber, s.supplierRef, s.notes, s.orderFrom, s.orderTo, s.leadTime, s.safetyStock, s.variance, s.orderDays ?? new string[0], s.deliveryDays ?? new string[0], s.regions ?? new int[0], null, null), ch.EndUpdateSupplierNew);
         }
 
-        public static async Task<bool> UpdateSupplierDetails(int supplierAccountID, string supplierName, string areaCode, string contactNumber, string faxCode, string email, string faxNumber, string supplierReference, string registration, string vatNumber, string gst, string sExternalID)
+        public static async Task<bool> UpdateSupplierDetails(int supplierAccountID, string supplierName, string areaCode, string contactNumber, string faxCode, string email, string faxNumber, string supplierReference, string registration, string vatNumber, string gst, string sExternalID, bool edi, DateTime activeDate, string variance, string safetyStock, bool active)
         {
             Service1Suppliers s = await GetSupplier(supplierAccountID);
             int externalID;
@@ -88,6 +88,14 @@ namespace MileDor.DAL
             s.vatNumber = vatNumber;
             s.gstID = gst == "true" ? 1 : 0;
             s.sExternalID = externalID;
+            s.edi = edi;
+            s.activeDate = activeDate;
+            decimal number;
+            decimal.TryParse(variance, out number);
+            s.variance = number;
+            decimal.TryParse(safetyStock, out number);
+            s.safetyStock = number;
+            s.Active = active;
             return await UpdateSupplier(s);
         }
 
@@ -117,7 +125,7 @@ namespace MileDor.DAL
             return await UpdateSupplier(s, bank);
         }
 
-        public static async Task<bool> UpdateSupplierDetailsDay(int supplierAccountDetailID, string leadTime, string orderFrom, string orderTo, string deliverFrom, string deliverTo, string orderDayActive, string deliveryDayActive)
+        public static async Task<bool> UpdateSupplierDetailsDay(int supplierAccountDetailID, string leadTime, string orderFrom, string orderTo, string deliverFrom, string deliverTo, string orderDayActive, string deliveryDayActive, string orderDay, string deliveryDay)
         {
             Service1Suppliers s = await GetSupplier(supplierAccountDetailID);
             int lead;
@@ -127,10 +135,8 @@ namespace MileDor.DAL
             s.orderTo = TimeSpan.Parse(orderTo);
             s.deliveryFrom = TimeSpan.Parse(deliverFrom);
             s.deliveryTo = TimeSpan.Parse(deliverTo);
-            if (orderDayActive != "true")
-                s.orderDays = new string[0];
-            if (deliveryDayActive != "true")
-                s.deliveryDays = new string[0];
+            s.orderDays = orderDayActive == "true" ? new[] { orderDay } : new string[0];
+            s.deliveryDays = deliveryDayActive == "true" ? new[] { deliveryDay } : new string[0];
             return await UpdateSupplier(s);
         }
     }

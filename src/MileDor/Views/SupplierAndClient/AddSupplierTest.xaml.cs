@@ -411,7 +411,7 @@ namespace MileDor.Views.SupplierAndClient
                 gstFlag = "false";
             }
 
-            await APICalls.UpdateSupplierDetails(tempSupplied.SupplierAccountID, editSupplier.Text, editAreaCode.Text, editContactNumber.Text, editFaxCode.Text, editEmail.Text, editFaxNumber.Text, editSupplierReference.Text, editRegistration.Text, editVAT.Text, gstFlag, editSExternalID.Text);
+            await APICalls.UpdateSupplierDetails(tempSupplied.SupplierAccountID, editSupplier.Text, editAreaCode.Text, editContactNumber.Text, editFaxCode.Text, editEmail.Text, editFaxNumber.Text, editSupplierReference.Text, editRegistration.Text, editVAT.Text, gstFlag, editSExternalID.Text, ediSwitch.IsToggled, dpActiveDate.Date, editVariance.Text, editSafetyStock.Text, activeSwitch.IsToggled);
 
             await APICalls.UpdateSupplierAddress(tempSuppliedAddress.AddressID, editAddress1.Text, editAddress2.Text, editAddress3.Text, cityPicker.SelectedItem as string, editPOBox.Text, editPostalAddress.Text, editPostalCode.Text, postCityPicker.SelectedItem as string);
 
@@ -451,7 +451,7 @@ namespace MileDor.Views.SupplierAndClient
             {
                 ddActive = "false";
             }
-            await APICalls.UpdateSupplierDetailsDay(supplierDetail.SupplierAccountDetailID, editLeadTime.Text, tpOrderFrom.Time.ToString(), tpOrderTo.Time.ToString(), tpDeliverFrom.Time.ToString(), tpDeliverTo.Time.ToString(), odActive, ddActive);
+            await APICalls.UpdateSupplierDetailsDay(supplierDetail.SupplierAccountDetailID, editLeadTime.Text, tpOrderFrom.Time.ToString(), tpOrderTo.Time.ToString(), tpDeliverFrom.Time.ToString(), tpDeliverTo.Time.ToString(), odActive, ddActive, od, dd);
         }
     }
 }
