@@ -89,6 +89,7 @@ namespace MileDor.Tests
             var page = _app.Page<NewStockTake>();
             Pick(LoadedPicker(page, "pckBusinessUnits"), "Main Kitchen");
             Pick(LoadedPicker(page, "pckCategory"), "Dairy");
+            _app.Host.Invoke(() => _app.Field<DatePicker>(page, "datePicker").Date = DateTime.Today.AddDays(-1));
             _app.Tap(_app.Field<View>(page, "BtnNext"));
             var grid = _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<SfDataGrid>(page, "dataGrid").View?.Records.Count == 2 ? _app.Field<SfDataGrid>(page, "dataGrid") : null));
 
@@ -116,6 +117,7 @@ namespace MileDor.Tests
             lock (server) take = server.StockTakes.Last();
             _app.WaitFor(() => _app.Host.Invoke(() => ((IEnumerable)_app.Field<ListView>(list, "documentsList").ItemsSource)?.Cast<string>().FirstOrDefault(l => l.StartsWith(take.Number + " Dairy"))));
             Assert.Equal((20 - milkBefore) * 0.95m, take.Variance);
+            Assert.Equal(DateTime.Today.AddDays(-1), take.Date);
             lock (server) Assert.Equal(20, server.StockOf(3).OnHand);
         }
 

@@ -24,6 +24,7 @@ namespace MileDor.Views
         private Label txtOrder, txtItem, txtItems;
         private StackLayout RestOSTPageStack, MainStack;
         private Label lblBusinessUnits, lblDate, lblCategory;
+        private DatePicker datePicker;
         private BorderlessPicker pckBusinessUnits, pckCategory;
         private NextButton BtnNext;
         private ContentView SecondaryStack, thirdStack;
@@ -133,7 +134,7 @@ namespace MileDor.Views
                 GenerateColumns(dataGrid);
                 dataGrid.ItemsSource = repository.stockTakeInfoCollection;
                 IsNew = true;
-                lblDateScreen3.Text = DateTime.Now.ToString(App.Configuration?.DefaultDateFormat ?? "yyyy/MM/dd");
+                lblDateScreen3.Text = datePicker.Date.ToString(App.Configuration?.DefaultDateFormat ?? "yyyy/MM/dd");
                 lblDateScreen3.IsVisible = true;
                 ShowStep(1);
                 OverlayVisableFalse();
@@ -255,7 +256,7 @@ namespace MileDor.Views
                 CategoryID = currentRedCatID,
                 RestaurantName = sBusinessUnits.Split(';')[0],
                 UserID = App.userID,
-                Date = DateTime.Now,
+                Date = datePicker.Date,
                 ItemList = stockTakeInfoLastGrid.Select(s => new Items { ItemCode = s.ItemCode, OnHandQuantity = (int)s.CountTotalQTY, RedCatID = currentRedCatID }).ToList(),
                 gridList = stockTakeInfoLastGrid,
                 Variance = totalVarianceLbl.Text,

@@ -243,7 +243,7 @@ namespace MileDor.Views
             lblDate.HorizontalOptions = LayoutOptions.Start;
             selectionGrid.Children.Add(lblDate);
 
-            var datePicker = new DatePicker { HorizontalOptions = LayoutOptions.StartAndExpand };
+            datePicker = new DatePicker { HorizontalOptions = LayoutOptions.StartAndExpand };
             Grid.SetRow(datePicker, 1);
             Grid.SetColumn(datePicker, 1);
             datePicker.VerticalOptions = LayoutOptions.Start;
