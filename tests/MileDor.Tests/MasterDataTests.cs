@@ -176,6 +176,7 @@ namespace MileDor.Tests
             var nameEntry = _app.Field<Entry>(page, "SelectedCategoryLabel");
             Assert.Equal(name, _app.Host.Invoke(() => nameEntry.Text));
             Assert.True(_app.Host.Invoke(() => _app.Field<Switch>(page, "SelectedActiveSwitch").IsToggled));
+            Assert.Equal("0", _app.Host.Invoke(() => _app.Field<Label>(page, "SelectedParentUpdateIDLabel").Text));   // top level
             _app.Host.Invoke(() =>
             {
                 nameEntry.Text = name + " foods";
