@@ -125,6 +125,8 @@ namespace MileDor.Tests
             Assert.True(_app.Host.Invoke(() => grid.BeginEdit(1, 2)));
             SetLine(2, 9, 10, 0);
             _app.Host.Invoke(() => grid.EndEdit());
+            var onions = NewQuote.viewModelDetails.Single(d => d.ItemID == 2);   // the edited line's total follows at once
+            Assert.Equal(Math.Round(9 * onions.CostPrice * 1.1m, 2), _app.Host.Invoke(() => Math.Round(onions.Total, 2)));
             Press(page, "SaveData");
             _app.WaitFor(() => _app.Host.Invoke(() => _app.Field<Button>(page, "SaveData").Text == "Submit" ? page : null));
             Press(page, "SaveData");

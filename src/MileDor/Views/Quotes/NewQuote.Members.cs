@@ -88,6 +88,7 @@ namespace MileDor.Views.Quotes
                     var detail = recalledQuote?.QuotesDetails?.FirstOrDefault(x => x.ItemID == item.itemID);
                     viewModelDetails.Add(new DataGridDetailss
                     {
+                        nq = this,
                         ItemID = item.itemID,
                         ItemDescription = item.itemName,
                         ItemDescriptionLong = item.LongDescription,

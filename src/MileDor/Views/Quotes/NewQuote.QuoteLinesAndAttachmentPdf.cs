@@ -41,7 +41,7 @@ namespace MileDor.Views.Quotes
             public byte[] doc { get; set; }
             public string name { get; set; }
         }
-        public class DataGridDetailss : INotifyPropertyChanged
+        public class DataGridDetailss : INotifyPropertyChanged, IEditableObject
         {
             private decimal total;
             private decimal rate;
@@ -56,7 +56,7 @@ namespace MileDor.Views.Quotes
             private decimal DiscountA;
 
             private Dictionary<string, object> storedValues;
-            private NewQuote nq;
+            internal NewQuote nq;
 
 
 
