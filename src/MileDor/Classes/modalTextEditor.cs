@@ -2,7 +2,7 @@
  * Collects a free-text comment by pushing a page with a logo, a label image, an editor and two
  * buttons onto the navigation passed to the constructor. openModal returns a task that completes
  * with the editor text when Continue is tapped. Cancel sets isCancel, pops the page and
- * cancels the task. commentPage is assigned inside openModal, so openModal must run
+ * cancels the task, as CloseModal does. commentPage is assigned inside openModal, so openModal must run
  * before CloseModal. The same Editor instance is reused on every open and cleared each time.
  */
 using System;
@@ -23,6 +23,7 @@ namespace MileDor.Classes
         string EditorText;
         public bool isCancel;
         public Editor editor;
+        System.Threading.Tasks.TaskCompletionSource<String> taskCompletetion;
 
         public modalTextEditor(INavigation navigation)
         {
@@ -33,12 +34,12 @@ namespace MileDor.Classes
         }
 
         /// <summary>
-        /// Pops the comment page and always returns null. It does not complete a task that
-        /// openModal is still waiting on.
+        /// Pops the comment page, cancels the task that openModal returned and always returns null.
         /// </summary>
         public async System.Threading.Tasks.Task<String> CloseModal()
         {
             await commentPage.PopAsync();
+            taskCompletetion?.TrySetCanceled();
             return null;
         }
 
@@ -49,7 +50,7 @@ namespace MileDor.Classes
         public System.Threading.Tasks.Task<String> openModal()
         {
             isCancel = false;
-            System.Threading.Tasks.TaskCompletionSource<String> taskCompletetion = new System.Threading.Tasks.TaskCompletionSource<String>();
+            taskCompletetion = new System.Threading.Tasks.TaskCompletionSource<String>();
 
             Device.BeginInvokeOnMainThread(() =>
             {
