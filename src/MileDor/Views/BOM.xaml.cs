@@ -111,7 +111,7 @@ namespace MileDor.Views
 
         private void sfListview_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
-            if (sfListview.SelectedItems != null)
+            if (sfListview.SelectedItems != null && sfListview.SelectedItems.Count > 0)
             {
                 if (sfListview.SelectedItems.ToList()[0] is GroupResult)
                 {
@@ -148,7 +148,7 @@ namespace MileDor.Views
                 bomListSelection.IsVisible = true;
                 bomListSelection.IsEnabled = true;
                 bomCreationStack.Opacity = 0.25;
-                bomCreationStack.InputTransparent = false;
+                bomCreationStack.InputTransparent = true;
                 ocr.Opacity = 0.25;
             }
             else
@@ -156,7 +156,7 @@ namespace MileDor.Views
                 bomListSelection.IsVisible = false;
                 bomListSelection.IsEnabled = false;
                 bomCreationStack.Opacity = 1;
-                bomCreationStack.InputTransparent = true;
+                bomCreationStack.InputTransparent = false;
                 HamMenu_Reset();
             }
         }

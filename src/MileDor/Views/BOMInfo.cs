@@ -93,9 +93,9 @@ namespace MileDor.Views
                     {
                         UserID = int.Parse( UserID.ToString()),
                         ItemID = int.Parse(ItemID.ToString()),
-                        ItemCode = ItemCode.ToString(),
-                        Description = Description.ToString(),
-                        TaxID = TaxID.ToString(),
+                        ItemCode = ItemCode?.ToString(),
+                        Description = Description?.ToString(),
+                        TaxID = TaxID?.ToString(),
                         TypeID = int.Parse(TypeID.ToString()),
                         Category = Category.ToString(),
                         CreaetdDate = DateTime.Parse(CreaetdDate.ToString()),
