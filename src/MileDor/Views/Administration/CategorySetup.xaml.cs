@@ -937,7 +937,7 @@ namespace MileDor.Views.Administration
                 Model_SetupCategory IUI = (Model_SetupCategory)e.Item;
                 SelectedCategoryLabel.Text = IUI.Criteria_Number_Desc;
                 sfParentIDPickerNew.SelectItem(IUI.Criteria_ParentAccount_ID == null || IUI.Criteria_ParentAccount_ID == "~" ? string.Empty : IUI.Criteria_ParentAccount_ID.ToString());
-                SelectedParentIDLabel.Text = sfParentIDPickerNew.SelectedItem.ToString();
+                SelectedParentIDLabel.Text = sfParentIDPickerNew.SelectedItem?.ToString();
                 SelectedParentUpdateIDLabel.Text = SelectedParentIDLabel.Text;
                 SelectedParentIDLabel.Text = String.Empty;
                 SelectedActiveLabel.Text = IUI.Criteria_Active == 1 ? Localization.Resources.CategorySetup.Active : "InActive";
